@@ -1,0 +1,71 @@
+namespace App.Labels
+{
+    public class Tokens
+    {
+        public const string Ampersand = "&";
+        public const string Asterisk = "*";
+        public const string OpenBracket = "[";
+        public const string OpenBrace = "{";
+        public const string OpenParen = "(";
+        public const string CloseBracket = "]";
+        public const string CloseBrace = "}";
+        public const string CloseParen = ")";
+        public const string And = " AND ";
+        public const string EqualsSign = " = ";
+        public const string Colon = ":";
+        public const string CloseBracket2 = "]";
+        public const string CloseBrace2 = "}";
+        public const string CloseParen2 = ")";
+        public const string Comma = ",";
+        public const string QuoteCommaQuote = "', '";
+        public const string CommaSpace = ", ";
+        public const string Slash = "/";
+        public const string Hash = "#";
+        public const string EscapedNewLine = "\\n";
+        public const string Dot = ".";
+        public const string Colon2 = ":";
+        public const string Guid = "GUID";
+        public const string Id = "ID";
+        public const string GreaterThan = ">";
+        public const string Backslash = "\\";
+        public const string LessThan = "<";
+        public const string Pipe = "|";
+        public const string NonBreakingSpace = "&nbsp;";
+        public const string PluralSuffix = "s";
+        public const string Null = "NULL";
+        public const string OpenBracket2 = "[";
+        public const string OpenBrace2 = "{";
+        public const string OpenParen2 = "(";
+        public const string Plus = "+";
+        public const string QuestionMark = "?";
+        public const string DoubleQuote = "\"";
+        public const string Caret = "^";
+        public const string EscapedDoubleQuote = "\\\"";
+        public const string Colon3 = ":";
+        public const string SingleQuote = "'";
+        public const string Space = " ";
+        public const string WhitespacePattern = "\\s+";
+        public const string EscapedTab = "\\t";
+        public const string Underscore = "_";
+        public const string Asterisk2 = "*";
+        public const string Exclamation = "!";
+        public const string Int32TypeName = "System.Int32";
+        public const string DecimalTypeName = "System.Decimal";
+        public const string ObjectTypeName = "System.Object";
+        public const string Int32TypeName2 = "System.Int32";
+        public const string StringTypeName = "System.String";
+        public const string DoubleQuote2 = "\"";
+        public const string Slash2 = "/";
+        public const string Asterisk3 = "*";
+        public const string LineComment = "//";
+        public const string BlockCommentStart = "/*";
+        public const string OpenBrace3 = "{";
+        public const string CloseBrace3 = "}";
+        public const string BlockCommentEnd = "*/";
+        public const string EscapedNewLine2 = "\\n";
+        public const string Semicolon = ";";
+        public const string Hash2 = "#";
+        public const string TrueText = "true";
+        public const string OneText = "1";
+    }
+}

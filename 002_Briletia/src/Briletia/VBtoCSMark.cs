@@ -1,0 +1,24 @@
+namespace VbToCs
+{
+    public class VBtoCSMark : Common.W
+    {
+        private bool tokenSeen;
+
+        public bool TokenSeen
+        {
+            get
+            {
+                return this.tokenSeen;
+            }
+            set
+            {
+                this.tokenSeen = value;
+            }
+        }
+
+        public VBtoCSMark() : base()
+        {
+            this.tokenSeen = false;
+        }
+    }
+}

@@ -1,0 +1,551 @@
+using Common;
+
+public partial class SignalParser : Common.ParserBase {
+	public const int TokenBang = 1;
+
+	public const int TokenComma = 3;
+
+	public const int TokenEquals2 = 4;
+
+	public const int TokenFive = 5;
+
+	public const int TokenHash = 7;
+
+	public const int Limit = 11;
+
+	public const int TokenMinus3 = 12;
+
+	public const int ImportKeyword2 = 13;
+
+	public const int TokenFourteen = 14;
+
+	public const int TokenQuestion2 = 16;
+
+	public const int TokenSemicolon2 = 18;
+
+	public const int StringToken = 19;
+
+	public const int TokenTwenty = 20;
+
+	public const int TokenTwentyOne = 21;
+
+	public const int TokenYield = 24;
+
+	public const int TokenZone = 25;
+
+	public const int TokenArrow3 = 26;
+
+	public const int TokenBar2 = 27;
+
+	public const int TokenCaret3 = 28;
+
+	public const int EndToken = 29;
+
+	public const int TokenThirty = 30;
+
+	public const int TokenType31 = 31;
+
+	public const int TokenType32 = 32;
+
+	public const int TokenHyphen = 33;
+
+	public const int TokenJoin = 35;
+
+	public const int TokenType56 = 56;
+
+	private string accumulatedText;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet ClassBodyStart;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet DeclarationFollowSet;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet ExpectExpressionStart;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet ClauseSet;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet ArgumentFollowSet;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet RecoverSetOne;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet ArgumentFirstSet;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet ExpressionRecoverySet;
+
+	public static readonly Common.TokenSets.SetTable.TokenSet LookaheadSetF4;
+
+	public void ParseAssignment() {
+		TreeBuilder builder;
+		CommonSignal result;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1490317621)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			try {
+				switch (LA(1)) {
+					case 26: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenArrow3);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 24: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenYield);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 19:
+					case 20:
+					case 21:
+					case 22:
+					case 23:
+					case 11:
+					case 12:
+					case 13:
+					case 14:
+					case 15:
+					case 16: {
+						ParseSimpleExpression();
+						if (base.S.C == 0) {
+							base.V.H(builder, base.U);
+						}
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 25: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenZone);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					default:
+						throw new NestedErrorException(LT(1), getFilename());
+				}
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(ExpectExpressionStart);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 165363089)));
+		}
+	}
+
+	public void ParseCondition() {
+		TreeBuilder builder;
+		CommonSignal result;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1467271607)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			try {
+				switch (LA(1)) {
+					case 27: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenBar2);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 25: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenZone);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 11:
+					case 12:
+					case 13:
+					case 14:
+					case 16: {
+						ParseQualifiedName();
+						if (base.S.C == 0) {
+							base.V.H(builder, base.U);
+						}
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 19: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(StringToken);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					default:
+						throw new NestedErrorException(LT(1), getFilename());
+				}
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(DeclarationFollowSet);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 399976761)));
+		}
+	}
+
+	public void ParseDeclarator2() {
+		TreeBuilder builder;
+		CommonSignal result;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 500964298)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			try {
+				switch (LA(1)) {
+					case 25: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenZone);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 11: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(Limit);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 27: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenBar2);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 12: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenMinus3);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 13: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(ImportKeyword2);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 14: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenFourteen);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 16: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenQuestion2);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 29: {
+						match(EndToken);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 28: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(TokenCaret3);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					case 19: {
+						CommonSignal node = (CommonSignal) base.V.O(LT(1));
+						base.V.H(builder, node);
+						match(StringToken);
+						result = (CommonSignal) builder.B;
+						break;
+					}
+					default:
+						throw new NestedErrorException(LT(1), getFilename());
+				}
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(ClauseSet);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1177888705)));
+		}
+	}
+
+	public void ParseBlock() {
+		TreeBuilder builder;
+		CommonSignal result;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1960770028)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			try {
+				if (ClassBodyStart.member(LA(1))) {
+					ParseQualifiedName();
+					if (base.S.C == 0) {
+						base.V.H(builder, base.U);
+					}
+					result = (CommonSignal) builder.B;
+				} else if (LA(1) == StringToken) {
+					CommonSignal node = (CommonSignal) base.V.O(LT(1));
+					base.V.H(builder, node);
+					match(StringToken);
+					result = (CommonSignal) builder.B;
+				} else {
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(ArgumentFollowSet);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1698264852)));
+		}
+	}
+
+	public void ParseCommaList() {
+		TreeBuilder builder;
+		CommonSignal result;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1888447855)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			try {
+				ParseBracketedOptional();
+				if (base.S.C == 0) {
+					base.V.H(builder, base.U);
+				}
+				while (LA(1) == TokenType31) {
+					CommonSignal node = (CommonSignal) base.V.O(LT(1));
+					base.V.H(builder, node);
+					match(TokenType31);
+					ParseBracketedOptional();
+					if (base.S.C == 0) {
+						base.V.H(builder, base.U);
+					}
+				}
+				result = (CommonSignal) builder.B;
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(RecoverSetOne);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 768352005)));
+		}
+	}
+
+	public void ParseBracketedOptional() {
+		TreeBuilder builder;
+		CommonSignal result;
+		bool synPredMatched;
+		int marker;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 218422969)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			try {
+				synPredMatched = false;
+				if (LA(1) == TokenType32) {
+					marker = mark();
+					synPredMatched = true;
+					base.S.C++;
+					try {
+						try {
+							match(TokenType32);
+						} catch (RecognitionError ex) {
+							if (base.S.C != 0) {
+								throw;
+							}
+							Gt(ex);
+						}
+						match(TokenHyphen);
+					} catch (RecognitionError) {
+						synPredMatched = false;
+					}
+					rewind(marker);
+					base.S.C--;
+				}
+				if (synPredMatched) {
+					ParseTypeSuffix();
+					if (base.S.C == 0) {
+						base.V.H(builder, base.U);
+					}
+					result = (CommonSignal) builder.B;
+				} else if (ArgumentFirstSet.member(LA(1))) {
+					ParseQuietly();
+					if (base.S.C == 0) {
+						base.V.H(builder, base.U);
+					}
+					result = (CommonSignal) builder.B;
+				} else {
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(ExpressionRecoverySet);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 262851995)));
+		}
+	}
+
+	public void ParseTypeSuffix() {
+		TreeBuilder builder;
+		CommonSignal result;
+		Token firstToken;
+		CommonSignal firstNode;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1921710725)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			firstToken = null;
+			firstNode = null;
+			try {
+				try {
+					firstToken = LT(1);
+					firstNode = (CommonSignal) base.V.O(firstToken);
+					base.V.H(builder, firstNode);
+					match(TokenType32);
+				} catch (RecognitionError ex) {
+					if (base.S.C != 0) {
+						throw;
+					}
+					Gt(ex);
+				}
+				CommonSignal hyphenNode = (CommonSignal) base.V.O(LT(1));
+				base.V.H(builder, hyphenNode);
+				match(TokenHyphen);
+				ParseQualifiedName3();
+				if (base.S.C == 0) {
+					base.V.H(builder, base.U);
+				}
+				result = (CommonSignal) builder.B;
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(ExpressionRecoverySet);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1886685771)));
+		}
+	}
+
+	public void ParseQuietly() {
+		TreeBuilder builder;
+		CommonSignal result;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1671552914)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			try {
+				ParseQualifiedName3();
+				if (base.S.C == 0) {
+					base.V.H(builder, base.U);
+				}
+				result = (CommonSignal) builder.B;
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(ExpressionRecoverySet);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 517132161)));
+		}
+	}
+
+	public void ParseQualifiedName3() {
+		TreeBuilder builder;
+		CommonSignal result;
+		CommonSignal nameNode;
+		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 47250433)));
+		try {
+			base.U = null;
+			builder = new TreeBuilder();
+			result = null;
+			nameNode = null;
+			try {
+				ParseStatement5();
+				if (base.S.C == 0) {
+					nameNode = (CommonSignal) base.U;
+					base.V.H(builder, base.U);
+				}
+				if (base.S.C == 0) {
+					this.accumulatedText += nameNode.getText();
+				}
+				while (LA(1) == TokenType56) {
+					CommonSignal node = (CommonSignal) base.V.O(LT(1));
+					base.V.H(builder, node);
+					match(TokenType56);
+					if (base.S.C == 0) {
+						this.accumulatedText = this.accumulatedText + string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 429830142));
+					}
+					ParseStatement3();
+					if (base.S.C == 0) {
+						base.V.H(builder, base.U);
+					}
+				}
+				result = (CommonSignal) builder.B;
+			} catch (RecognitionError ex) {
+				if (base.S.C != 0) {
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(LookaheadSetF4);
+			}
+			base.U = result;
+		} finally {
+			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1557520790)));
+		}
+	}
+}

@@ -1,0 +1,682 @@
+using Common;
+using Common.Lines;
+
+public partial class SignalParser : ParserBase
+{
+	public void ParseAssignmentStatement()
+	{
+		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1785530739)));
+		try
+		{
+			U = null;
+			TreeBuilder currentAST = new TreeBuilder();
+			CommonSignal assignmentStatement_AST = null;
+			try
+			{
+				CommonSignal tmp1_AST = null;
+				tmp1_AST = (CommonSignal)V.O(LT(1));
+				V.U(currentAST, tmp1_AST);
+				match(NumberLiteral);
+				ParseExpressionList3();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				ParseOperand();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				while (ExpressionFirstSet2.member(LA(1)))
+				{
+					ParseStatementBody();
+					if (S.C == 0)
+					{
+						V.H(currentAST, U);
+					}
+				}
+				ParseExpression();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				assignmentStatement_AST = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C == 0)
+				{
+					Gt(ex);
+					consume();
+					consumeUntil(RecoverySet);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			U = assignmentStatement_AST;
+		}
+		finally
+		{
+			traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 1181162704)));
+		}
+	}
+
+	private void CheckDeclarationPrefix()
+	{
+		if (LA(1) != Bang)
+		{
+			return;
+		}
+		bool synPredMatched = false;
+		if (LA(1) == Bang)
+		{
+			int marker = mark();
+			synPredMatched = true;
+			S.C++;
+			try
+			{
+				match(Bang);
+				match(TokenType53);
+			}
+			catch (RecognitionError)
+			{
+				synPredMatched = false;
+			}
+			rewind(marker);
+			S.C--;
+		}
+		if (!synPredMatched)
+		{
+			LT(1).P(TokenType32);
+		}
+	}
+
+	public void ParseStatementBody()
+	{
+		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 676104254)));
+		try
+		{
+			U = null;
+			TreeBuilder currentAST = new TreeBuilder();
+			CommonSignal statementBody_AST = null;
+			try
+			{
+				bool synPredMatched = false;
+				if (LA(1) == TokenType32)
+				{
+					int marker = mark();
+					synPredMatched = true;
+					S.C++;
+					try
+					{
+						match(TokenType32);
+						match(TokenJoin);
+					}
+					catch (RecognitionError)
+					{
+						synPredMatched = false;
+					}
+					rewind(marker);
+					S.C--;
+				}
+				if (synPredMatched)
+				{
+					CommonSignal tmp1_AST = null;
+					tmp1_AST = (CommonSignal)V.O(LT(1));
+					V.H(currentAST, tmp1_AST);
+					match(TokenType32);
+					CommonSignal tmp2_AST = null;
+					tmp2_AST = (CommonSignal)V.O(LT(1));
+					V.H(currentAST, tmp2_AST);
+					match(TokenJoin);
+				}
+				else if (!ExpressionFirstSet2.member(LA(1)))
+				{
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+
+				switch (LA(1))
+				{
+					case TokenThirtyFour:
+					case TokenJoin:
+					case 36:
+					case 37:
+						try
+						{
+							ParseOperand();
+							if (S.C == 0)
+							{
+								V.H(currentAST, U);
+							}
+						}
+						catch (RecognitionError ex)
+						{
+							if (S.C != 0)
+							{
+								throw;
+							}
+							Gt(ex);
+						}
+						break;
+					case TokenType56:
+					{
+						CommonSignal tmp3_AST = null;
+						tmp3_AST = (CommonSignal)V.O(LT(1));
+						V.H(currentAST, tmp3_AST);
+						match(TokenType56);
+						int nextType = LT(1).TokenType;
+						if (nextType == TokenEightyFour || nextType == TokenLiteralNumber)
+						{
+							LT(1).P(TokenType32);
+						}
+						ParseStatementBody();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					}
+					case 57:
+					case 58:
+					case TokenColon:
+						ParseTerm();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case KeywordNot:
+					case TokenOpenBracket:
+						ParseBlockBody();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case ElementStart:
+					case 90:
+					case 91:
+						ParseSignalTerm2();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case StringLiteral:
+						ParseTerminalList();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case NumberLiteral:
+						ParseAssignmentStatement();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case TokenBacktick:
+						ParseStatement6();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case 139:
+						ParseLabelled();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case 150:
+						ParseRuleRef();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case 151:
+						ParseBlock7();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case 153:
+						ParseSubrule();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					case 154:
+					case 156:
+						ParseSimpleElement();
+						if (S.C == 0)
+						{
+							V.H(currentAST, U);
+						}
+						break;
+					default:
+					{
+						bool synPredMatched1 = false;
+						if (DeclFirstSet.member(LA(1)))
+						{
+							int marker1 = mark();
+							synPredMatched1 = true;
+							S.C++;
+							try
+							{
+								ParseDeclarators();
+							}
+							catch (RecognitionError)
+							{
+								synPredMatched1 = false;
+							}
+							rewind(marker1);
+							S.C--;
+						}
+						if (synPredMatched1)
+						{
+							ParseDeclarators();
+							if (S.C == 0)
+							{
+								V.H(currentAST, U);
+							}
+						}
+						else if (DefaultFirstSet.member(LA(1)))
+						{
+							ParseBlock5();
+							if (S.C == 0)
+							{
+								V.H(currentAST, U);
+							}
+						}
+						else if (LA(1) == Pipe2 || LA(1) == TokenBody || LA(1) == TokenBar)
+						{
+							ParseUnary3();
+							if (S.C == 0)
+							{
+								V.H(currentAST, U);
+							}
+						}
+						else
+						{
+							bool synPredMatched2 = false;
+							if (ModifierStartSet.member(LA(1)))
+							{
+								int marker2 = mark();
+								synPredMatched2 = true;
+								S.C++;
+								try
+								{
+									if (LA(1) == TokenAt2)
+									{
+										match(TokenAt2);
+									}
+									else if (!ArgumentStartSet4.member(LA(1)))
+									{
+										throw new NestedErrorException(LT(1), getFilename());
+									}
+									ParseAction();
+									ParseOperand();
+								}
+								catch (RecognitionError)
+								{
+									synPredMatched2 = false;
+								}
+								rewind(marker2);
+								S.C--;
+							}
+							if (synPredMatched2)
+							{
+								ParseRule();
+								if (S.C == 0)
+								{
+									V.H(currentAST, U);
+								}
+							}
+							else
+							{
+								bool synPredMatched3 = false;
+								if (BlockStartSet.member(LA(1)))
+								{
+									int marker3 = mark();
+									synPredMatched3 = true;
+									S.C++;
+									try
+									{
+										ParseTerms();
+										match(TokenHyphen);
+									}
+									catch (RecognitionError)
+									{
+										synPredMatched3 = false;
+									}
+									rewind(marker3);
+									S.C--;
+								}
+								if (synPredMatched3)
+								{
+									ParseAssignmentList();
+									if (S.C == 0)
+									{
+										V.H(currentAST, U);
+									}
+								}
+								else
+								{
+									bool synPredMatched4 = false;
+									if (OperandStartSet.member(LA(1)))
+									{
+										int marker4 = mark();
+										synPredMatched4 = true;
+										S.C++;
+										try
+										{
+											ParseTerminal();
+											match(TokenHyphen);
+											match(AtToken);
+										}
+										catch (RecognitionError)
+										{
+											synPredMatched4 = false;
+										}
+										rewind(marker4);
+										S.C--;
+									}
+									if (synPredMatched4)
+									{
+										ParseTernary();
+										if (S.C == 0)
+										{
+											V.H(currentAST, U);
+										}
+									}
+									else
+									{
+										bool synPredMatched5 = false;
+										if (BlockStartSet.member(LA(1)))
+										{
+											int marker5 = mark();
+											synPredMatched5 = true;
+											S.C++;
+											try
+											{
+												ParseTerms();
+												ParsePrimary3();
+											}
+											catch (RecognitionError)
+											{
+												synPredMatched5 = false;
+											}
+											rewind(marker5);
+											S.C--;
+										}
+										if (synPredMatched5)
+										{
+											ParseConditional2();
+											if (S.C == 0)
+											{
+												V.H(currentAST, U);
+											}
+										}
+										else
+										{
+											bool synPredMatched6 = false;
+											if (LA(1) == Bang)
+											{
+												int marker6 = mark();
+												synPredMatched6 = true;
+												S.C++;
+												try
+												{
+													match(Bang);
+													if (LA(1) == 112)
+													{
+														match(112);
+													}
+													else if (LA(1) != TokenType53)
+													{
+														throw new NestedErrorException(LT(1), getFilename());
+													}
+													match(TokenType53);
+												}
+												catch (RecognitionError)
+												{
+													synPredMatched6 = false;
+												}
+												rewind(marker6);
+												S.C--;
+											}
+											if (synPredMatched6)
+											{
+												ParseDeclaration5();
+												if (S.C == 0)
+												{
+													V.H(currentAST, U);
+												}
+											}
+											else
+											{
+												bool synPredMatched7 = false;
+												if (BlockStartSet.member(LA(1)))
+												{
+													int marker7 = mark();
+													synPredMatched7 = true;
+													S.C++;
+													try
+													{
+														ParseTerminal();
+														ParseOperand();
+													}
+													catch (RecognitionError)
+													{
+														synPredMatched7 = false;
+													}
+													rewind(marker7);
+													S.C--;
+												}
+												if (synPredMatched7)
+												{
+													ParseTerminal();
+													if (S.C == 0)
+													{
+														V.H(currentAST, U);
+													}
+													ParseOperand();
+													if (S.C == 0)
+													{
+														V.H(currentAST, U);
+													}
+												}
+												else if (ExpectCallStart.member(LA(1)))
+												{
+													ParseSignalList2();
+													if (S.C == 0)
+													{
+														V.H(currentAST, U);
+													}
+												}
+												else
+												{
+													throw new NestedErrorException(LT(1), getFilename());
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+						break;
+					}
+				}
+				statementBody_AST = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+				Gt(ex);
+				consume();
+				consumeUntil(RecoverySet);
+			}
+			U = statementBody_AST;
+		}
+		finally
+		{
+			traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 1225282914)));
+		}
+	}
+
+	public void ParseGuardedStatement()
+	{
+		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1254662920)));
+		try
+		{
+			U = null;
+			TreeBuilder currentAST = new TreeBuilder();
+			CommonSignal guardedStatement_AST = null;
+			try
+			{
+				CommonSignal tmp1_AST = null;
+				tmp1_AST = (CommonSignal)V.O(LT(1));
+				V.H(currentAST, tmp1_AST);
+				match(KeywordOr);
+				ParseOperand();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				while (ExpressionFirstSet2.member(LA(1)))
+				{
+					ParseStatementBody();
+					if (S.C == 0)
+					{
+						V.H(currentAST, U);
+					}
+				}
+				ParseExpression();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				guardedStatement_AST = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C == 0)
+				{
+					Gt(ex);
+					consume();
+					consumeUntil(MemberRecoverySet2);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			U = guardedStatement_AST;
+		}
+		finally
+		{
+			traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 30137891)));
+		}
+	}
+
+	public void ParseSwitchCase()
+	{
+		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1090576642)));
+		try
+		{
+			U = null;
+			TreeBuilder currentAST = new TreeBuilder();
+			CommonSignal switchCase_AST = null;
+			Token caseToken = null;
+			CommonSignal caseToken_AST = null;
+			try
+			{
+				CommonSignal tmp1_AST = null;
+				tmp1_AST = (CommonSignal)V.O(LT(1));
+				V.H(currentAST, tmp1_AST);
+				match(KeywordOr);
+				CommonSignal tmp2_AST = null;
+				tmp2_AST = (CommonSignal)V.O(LT(1));
+				V.H(currentAST, tmp2_AST);
+				match(TokenType53);
+				caseToken = LT(1);
+				caseToken_AST = (CommonSignal)V.O(caseToken);
+				V.H(currentAST, caseToken_AST);
+				match(TokenMinus2);
+				ParseStatement5();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				if (LA(1) == TokenSixtyTwo)
+				{
+					CommonSignal tmp3_AST = null;
+					tmp3_AST = (CommonSignal)V.O(LT(1));
+					V.H(currentAST, tmp3_AST);
+					match(TokenSixtyTwo);
+					ParseDeclaration2();
+					if (S.C == 0)
+					{
+						V.H(currentAST, U);
+					}
+				}
+				else if (LA(1) != TokenType54)
+				{
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+				CommonSignal tmp4_AST = null;
+				tmp4_AST = (CommonSignal)V.O(LT(1));
+				V.H(currentAST, tmp4_AST);
+				match(TokenType54);
+				ParseOperand();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				while (ExpressionFirstSet2.member(LA(1)))
+				{
+					ParseStatementBody();
+					if (S.C == 0)
+					{
+						V.H(currentAST, U);
+					}
+				}
+				ParseExpression();
+				if (S.C == 0)
+				{
+					V.H(currentAST, U);
+				}
+				switchCase_AST = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C == 0)
+				{
+					Gt(ex);
+					consume();
+					consumeUntil(MemberRecoverySet2);
+				}
+				else
+				{
+					throw;
+				}
+			}
+			U = switchCase_AST;
+		}
+		finally
+		{
+			traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 965968061)));
+		}
+	}
+}

@@ -1,0 +1,1057 @@
+using System;
+using Common;
+
+public partial class SignalParser : ParserBase
+{
+
+	public void ParseSignal()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				ParseSignalList4();
+
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+				while (TokenIdentifier == Convert.ToInt32(LA(1)))
+				{
+					try
+					{
+						CommonSignal_2Renamed = null;
+						TreeAdaptor tempVar_V = V;
+						Token tempVar__Token = LT((1));
+						CommonSignal_2Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
+						V.U((t), (CommonSignal_2Renamed));
+
+						match((Int32) TokenIdentifier);
+						ParseSignalList4();
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V2 = V;
+							TreeBuilder tempVar_t = t;
+							Common.TokenSets.SyntaxNode tempVar__AST = U;
+							tempVar_V2.H((tempVar_t), (tempVar__AST));
+						}
+					}
+					catch (RecognitionError ex)
+					{
+						if (S.C == 0)
+						{
+							reportError(ex.Message);
+						}
+						else
+						{
+							throw;
+						}
+					}
+				}
+				CommonSignal_Renamed = (CommonSignal) t.B;
+			}
+			catch (RecognitionError ex_4)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+				Gt(ex_4);
+				consume();
+				{
+					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+					consumeUntil(tempVar_Fk);
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+
+	public void ParseSignalList4()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				ParseSignalItem();
+
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+				while (TokenAmpersand2 == Convert.ToInt32(LA(1)))
+				{
+					try
+					{
+						CommonSignal_2Renamed = null;
+						TreeAdaptor tempVar_V = V;
+						Token tempVar__Token = LT((1));
+						CommonSignal_2Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
+						V.U((t), (CommonSignal_2Renamed));
+
+						match((Int32) TokenAmpersand2);
+						ParseSignalItem();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+					}
+					catch (RecognitionError ex)
+					{
+						if (S.C == 0)
+						{
+							reportError(ex.Message);
+						}
+						else
+						{
+							throw;
+						}
+					}
+				}
+				CommonSignal_Renamed = (CommonSignal) t.B;
+			}
+			catch (RecognitionError ex_4)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+				Gt(ex_4);
+				consume();
+				{
+					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+					consumeUntil(tempVar_Fk);
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+
+	public void ParseSignalItem()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				ParseSignalTerm3();
+
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+				while (TokenCaret2 == Convert.ToInt32(LA(1)))
+				{
+					try
+					{
+						CommonSignal_2Renamed = null;
+						CommonSignal_2Renamed = (CommonSignal)V.O(LT((1)));
+						V.U((t), (CommonSignal_2Renamed));
+
+						match((Int32) TokenCaret2);
+						ParseSignalTerm3();
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V = V;
+							TreeBuilder tempVar_t = t;
+							Common.TokenSets.SyntaxNode tempVar__AST = U;
+							tempVar_V.H((tempVar_t), (tempVar__AST));
+						}
+					}
+					catch (RecognitionError ex)
+					{
+						if (S.C == 0)
+						{
+							reportError(ex.Message);
+						}
+						else
+						{
+							throw;
+						}
+					}
+				}
+				CommonSignal_Renamed = (CommonSignal)t.B;
+			}
+			catch (RecognitionError ex_4)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+				Gt(ex_4);
+				consume();
+				{
+					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+					consumeUntil(tempVar_Fk);
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+
+	public void ParseSignalTerm3()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				ParseSignalFactor3();
+
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+				while (TokenTilde == Convert.ToInt32(LA(1)))
+				{
+					try
+					{
+						CommonSignal_2Renamed = null;
+						CommonSignal_2Renamed = (CommonSignal)V.O(LT((1)));
+						V.U((t), (CommonSignal_2Renamed));
+
+						match((Int32) TokenTilde);
+						ParseSignalFactor3();
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+					}
+					catch (RecognitionError ex)
+					{
+						if (S.C == 0)
+						{
+							reportError(ex.Message);
+						}
+						else
+						{
+							throw;
+						}
+					}
+				}
+				CommonSignal_Renamed = (CommonSignal)t.B;
+			}
+			catch (RecognitionError ex_3)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+				Gt(ex_3);
+				consume();
+				{
+					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+					consumeUntil(tempVar_Fk);
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+
+	public void ParseSignalFactor3()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				ParseSignalPrimary3();
+
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+				while (169 == Convert.ToInt32(LA(1)))
+				{
+					try
+					{
+						CommonSignal_2Renamed = null;
+						Common.TokenSets.SyntaxNode tempVar__AST = V.O(LT((1)));
+						CommonSignal_2Renamed = (CommonSignal)tempVar__AST;
+						V.U((t), (CommonSignal_2Renamed));
+
+						match((Int32) 169);
+						ParseSignalPrimary3();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+					}
+					catch (RecognitionError ex)
+					{
+						if (S.C == 0)
+						{
+							reportError(ex.Message);
+						}
+						else
+						{
+							throw;
+						}
+					}
+				}
+				CommonSignal_Renamed = (CommonSignal) t.B;
+			}
+			catch (RecognitionError ex_3)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+				Gt(ex_3);
+				consume();
+				{
+					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+					consumeUntil(tempVar_Fk);
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+
+	public void ParseSignalPrimary3()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				ParseSignalStatement2();
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+
+				while (170 == Convert.ToInt32(LA(1)))
+				{
+					try
+					{
+						CommonSignal_2Renamed = null;
+						TreeAdaptor tempVar_V = V;
+						Token tempVar__Token = LT((1));
+						CommonSignal_2Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
+						V.U((t), (CommonSignal_2Renamed));
+						match((Int32) 170);
+						ParseSignalStatement2();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+					}
+					catch (RecognitionError ex)
+					{
+						if (S.C == 0)
+						{
+							reportError(ex.Message);
+						}
+						else
+						{
+							throw;
+						}
+					}
+				}
+				CommonSignal_Renamed = (CommonSignal)t.B;
+			}
+			catch (RecognitionError ex_3)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+				Gt(ex_3);
+				consume();
+				{
+					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+					consumeUntil(tempVar_Fk);
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+
+	public void ParseSignalStatement2()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				ParseSignalExpression2();
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+
+				while (TokenEightyThree == Convert.ToInt32(LA(1)))
+				{
+					try
+					{
+						CommonSignal_2Renamed = null;
+						Token tempVar__Token = LT((1));
+						CommonSignal_2Renamed = (CommonSignal)V.O((tempVar__Token));
+						V.U((t), (CommonSignal_2Renamed));
+
+						match((Int32) TokenEightyThree);
+						ParseSignalExpression2();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+					}
+					catch (RecognitionError ex)
+					{
+						if (S.C == 0)
+						{
+							reportError(ex.Message);
+						}
+						else
+						{
+							throw;
+						}
+					}
+				}
+				CommonSignal_Renamed = (CommonSignal)t.B;
+			}
+			catch (RecognitionError ex_3)
+			{
+				if (S.C == 0)
+				{
+					Gt(ex_3);
+					consume();
+					{
+						Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+						consumeUntil(tempVar_Fk);
+					}
+				}
+				else
+				{
+					throw;
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+
+	public void ParseSignalExpression2()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed;
+		Token tempVar__Token = null, _Token = null;
+		CommonSignal CommonSignal_2Renamed = null, CommonSignal_3Renamed = null, CommonSignal_4Renamed, CommonSignal_5Renamed, CommonSignal_6Renamed, CommonSignal_7Renamed;
+
+		int tempVar__Ttype = 0;
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			tempVar__Token = null;
+			_Token = null;
+			CommonSignal_2Renamed = null;
+			CommonSignal_3Renamed = null;
+			try
+			{
+				tempVar__Ttype = LA(1);
+				switch (tempVar__Ttype)
+				{
+
+					case TokenType60: 
+					{
+
+						ParseCastOrCall();
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V10 = V;
+							TreeBuilder tempVar_t10 = t;
+							Common.TokenSets.SyntaxNode tempVar__AST_9 = U;
+							tempVar_V10.H((tempVar_t10), (tempVar__AST_9));
+						}
+						break;
+					}
+
+					case TokenDollar: 
+					{
+
+						tempVar__Token = LT((1));
+						CommonSignal_2Renamed = (CommonSignal)(V.O((tempVar__Token)));
+						V.U((t), (CommonSignal_2Renamed));
+						match((Int32) TokenDollar);
+
+						if (S.C == 0)
+						{
+							CommonSignal_2Renamed.setType((int) TokenSetKind);
+						}
+
+						ParseSignalExpression2();
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V7 = V;
+							TreeBuilder tempVar_t7 = t;
+							Common.TokenSets.SyntaxNode tempVar__AST_6 = U;
+							tempVar_V7.H((tempVar_t7), (tempVar__AST_6));
+						}
+						break;
+					}
+
+					case ListSeparatorToken: 
+					{
+
+						_Token = LT((1));
+						CommonSignal_3Renamed = (CommonSignal)(V.O((_Token)));
+						V.U((t), (CommonSignal_3Renamed));
+
+						match((Int32) ListSeparatorToken);
+
+						if (S.C == 0)
+						{
+							CommonSignal_3Renamed.setType((int) TokenSetType);
+						}
+
+						ParseSignalExpression2();
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V8 = V;
+							TreeBuilder tempVar_t8 = t;
+							Common.TokenSets.SyntaxNode tempVar__AST_7 = U;
+							tempVar_V8.H((tempVar_t8), (tempVar__AST_7));
+						}
+						break;
+					}
+
+					case TokenType141: 
+					{
+						CommonSignal_7Renamed = null;
+						CommonSignal_7Renamed = (CommonSignal)V.O(LT((1)));
+						match((Int32) TokenType141);
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V2 = V;
+							TreeBuilder tempVar_t2 = t;
+							Common.TokenSets.SyntaxNode tempVar__AST = U;
+							tempVar_V2.H((tempVar_t2), (tempVar__AST));
+						}
+
+						while (TokenType56 == Convert.ToInt32(LA(1)))
+						{
+							CommonSignal_6Renamed = null;
+							CommonSignal_6Renamed = (CommonSignal)V.O(LT((1)));
+							V.H((t), (CommonSignal_6Renamed));
+							match((Int32) TokenType56);
+							ParseExpression4();
+
+							if (S.C == 0)
+							{
+								V.H((t), (U));
+							}
+						}
+						break;
+					}
+
+					case 172: 
+					{
+						ParseChainedExpression();
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V6 = V;
+							TreeBuilder tempVar_t6 = t;
+							Common.TokenSets.SyntaxNode tempVar__AST_5 = U;
+							tempVar_V6.H((tempVar_t6), (tempVar__AST_5));
+						}
+						break;
+					}
+
+					case TokenOperatorStart: 
+					{
+						CommonSignal_4Renamed = null;
+						CommonSignal_4Renamed = (CommonSignal)V.O(LT((1)));
+						V.U((t), (CommonSignal_4Renamed));
+						match((Int32) TokenOperatorStart);
+						ParseTerminal();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+						break;
+					}
+
+					case TokenColon4: 
+					{
+						CommonSignal_4Renamed = null;
+						Common.TokenSets.SyntaxNode tempVar__AST_4 = V.O(LT((1)));
+						CommonSignal_4Renamed = (CommonSignal)tempVar__AST_4;
+						V.U((t), (CommonSignal_4Renamed));
+						match((Int32) TokenColon4);
+						ParseSignalExpression2();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+						break;
+					}
+
+					case TokenQuestion: 
+					{
+						CommonSignal_4Renamed = null;
+						CommonSignal_4Renamed = (CommonSignal)V.O(LT((1)));
+						V.U((t), (CommonSignal_4Renamed));
+
+						match((Int32) TokenQuestion);
+						ParseSignalExpression2();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+						break;
+					}
+
+					case TokenBackslash: 
+					{
+						CommonSignal_5Renamed = null;
+						TreeAdaptor tempVar_V = V;
+						Token tempVar__Token_2 = LT((1));
+						CommonSignal_5Renamed = (CommonSignal)tempVar_V.O((tempVar__Token_2));
+						V.U((t), (CommonSignal_5Renamed));
+						match((Int32) TokenBackslash);
+						ParseSignalExpression2();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+						break;
+					}
+
+					default: 
+					{
+						if (TokenType174 <= Convert.ToInt32(LA(1)) && Convert.ToInt32(LA(1)) <= TokenType186)
+						{
+							ParseOperand6();
+
+							if (S.C == 0)
+							{
+								TreeAdaptor tempVar_V3 = V;
+								TreeBuilder tempVar_t3 = t;
+								Common.TokenSets.SyntaxNode tempVar__AST_2 = U;
+								tempVar_V3.H((tempVar_t3), (tempVar__AST_2));
+							}
+
+							while (TokenType56 == Convert.ToInt32(LA(1)))
+							{
+								CommonSignal_6Renamed = null;
+								CommonSignal_6Renamed = (CommonSignal)V.O(LT((1)));
+								V.H((t), (CommonSignal_6Renamed));
+								match((Int32) TokenType56);
+								ParseExpression4();
+
+								if (S.C == 0)
+								{
+									TreeAdaptor tempVar_V4 = V;
+									TreeBuilder tempVar_t4 = t;
+									Common.TokenSets.SyntaxNode tempVar__AST_3 = U;
+									tempVar_V4.H((tempVar_t4), (tempVar__AST_3));
+								}
+							}
+						}
+						else if (ContinueTokens.member(Convert.ToInt32(LA(1))))
+						{
+							ParseStatement8();
+
+							if (S.C == 0)
+							{
+								TreeAdaptor tempVar_V9 = V;
+								TreeBuilder tempVar_t9 = t;
+								Common.TokenSets.SyntaxNode tempVar__AST_8 = U;
+								tempVar_V9.H((tempVar_t9), (tempVar__AST_8));
+							}
+						}
+						else
+						{
+							throw new NestedErrorException(LT(1), getFilename());
+						}
+						break;
+					}
+				}
+
+				CommonSignal_Renamed = (CommonSignal)t.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+
+				Gt(ex);
+				consume();
+				{
+					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
+					consumeUntil(tempVar_Fk);
+				}
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+	public void ParseSignalDeclaration()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed, CommonSignal_3Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				if (ModifierTokens.member(Convert.ToInt32(LA(1))))
+				{
+					if (OperandStartSet.member(Convert.ToInt32(LA(1))))
+					{
+						ParseTerminal();
+
+						if (S.C == 0)
+						{
+							TreeAdaptor tempVar_V2 = V;
+							TreeBuilder tempVar_t2 = t;
+							Common.TokenSets.SyntaxNode tempVar__AST_2 = U;
+							tempVar_V2.H((tempVar_t2), (tempVar__AST_2));
+						}
+
+						CommonSignal_2Renamed = null;
+						Common.TokenSets.SyntaxNode tempVar__AST = V.O(LT((1)));
+						CommonSignal_2Renamed = (CommonSignal)tempVar__AST;
+						V.H((t), (CommonSignal_2Renamed));
+
+						match((Int32) TokenType56);
+					}
+					else if (TokenPercent != Convert.ToInt32(LA(1)))
+					{
+						throw new NestedErrorException(LT(1), getFilename());
+					}
+
+					CommonSignal_3Renamed = null;
+					TreeAdaptor tempVar_V = V;
+					Token tempVar__Token = LT((1));
+					CommonSignal_3Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
+					V.H((t), (CommonSignal_3Renamed));
+
+					match((Int32) TokenCloseBrace);
+					CommonSignal_Renamed = (CommonSignal)t.B;
+				}
+				else
+				{
+					if (OperandStartSet.member(Convert.ToInt32(LA(1))))
+					{
+						ParseTerminal();
+
+						if (S.C == 0)
+						{
+							V.H((t), (U));
+						}
+
+						CommonSignal_Renamed = (CommonSignal)t.B;
+					}
+					else
+					{
+						if (!OperatorTokens.member(Convert.ToInt32(LA(1))))
+						{
+							throw new NestedErrorException(LT(1), getFilename());
+						}
+						ParseSignalSuffix2();
+
+						CommonSignal_Renamed = (CommonSignal)t.B;
+					}
+				}
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+
+				Gt(ex);
+				consume();
+				consumeUntil(DeclarationFollowSet);
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+	public void ParseSignalSuffix2()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed, CommonSignal_3Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+			try
+			{
+				if (OperandStartSet.member(Convert.ToInt32(LA(1))))
+				{
+					ParseTerminal();
+					if (S.C == 0)
+					{
+						V.H((t), (U));
+					}
+				}
+				else
+				{
+
+					if (LA(1) != 145)
+					{
+						throw new NestedErrorException(LT(1), getFilename());
+					}
+				}
+
+				CommonSignal_2Renamed = null;
+				CommonSignal_2Renamed = (CommonSignal)V.O(LT((1)));
+				V.H((t), (CommonSignal_2Renamed));
+
+				match((Int32) 145);
+				CommonSignal_3Renamed = null;
+				TreeAdaptor tempVar_V = V;
+				Token tempVar__Token = LT((1));
+				CommonSignal_3Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
+				V.H((t), (CommonSignal_3Renamed));
+				match((Int32) TokenType32);
+
+				CommonSignal_Renamed = (CommonSignal)t.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+
+				Gt(ex);
+				consume();
+				consumeUntil(DeclarationFollowSet);
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+
+	public void ParseSignalTail()
+	{
+
+		TreeBuilder t;
+		CommonSignal CommonSignal_Renamed, CommonSignal_2Renamed, CommonSignal_3Renamed;
+
+		traceIn((' ').GetType().FullName);
+		try
+		{
+
+			U = null;
+			t = new TreeBuilder();
+			CommonSignal_Renamed = null;
+
+			try
+			{
+				ParseTerminal();
+
+				if (S.C == 0)
+				{
+					V.H((t), (U));
+				}
+
+				if (TokenType53 == Convert.ToInt32(LA(1)))
+				{
+
+					CommonSignal_2Renamed = null;
+					Common.TokenSets.SyntaxNode tempVar_AST = V.O(LT((1)));
+					CommonSignal_2Renamed = (CommonSignal)tempVar_AST;
+					V.H((t), (CommonSignal_2Renamed));
+					match((Int32) TokenType53);
+					ParseOperatorChain();
+
+					if (S.C == 0)
+					{
+						V.H((t), (U));
+					}
+
+					CommonSignal_3Renamed = null;
+					CommonSignal_3Renamed = (CommonSignal) V.O((LT((1))));
+					V.H((t), (CommonSignal_3Renamed));
+					match((Int32) TokenType54);
+				}
+				else if (Convert.ToInt32(LA(1)) != 1)
+				{
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+
+				CommonSignal_Renamed = (CommonSignal)t.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (S.C != 0)
+				{
+					throw;
+				}
+
+				Gt(ex);
+				consume();
+				consumeUntil(DeclarationFollowSet);
+			}
+			U = CommonSignal_Renamed;
+		}
+		finally
+		{
+
+			traceOut((' ').GetType().FullName);
+		}
+		return;
+	}
+}

@@ -1,0 +1,177 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Reflection;
+using System.Collections.Specialized;
+
+namespace VbToCs
+{
+	public class ProjectConversionModel: SourceConverter
+	{
+		private DataSet projectData;
+		private ProjectDataSet.VBProjectRow projectRow;
+		/// <summary>
+		/// Report
+		/// </summary>
+		private ProjectDataSet report;
+
+		public delegate void FileBeginHandler(string fileName);
+		public delegate void FileEndHandler();
+		public delegate void FileCountHandler(int count);
+		private FileBeginHandler fileBegun;
+		private FileEndHandler fileEnded;
+		private FileCountHandler fileCount;
+
+		private bool UsesPhysicalPaths
+		{
+			get { return SettingsRow[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 645612327)].ToString() == Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1298870344); }
+		}
+
+		public bool isWebApplication
+		{
+			get { return (projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1695042737)].Rows[0][Common.StringTable.StringDecoder.cc381ffa3ede662f("", 248293543)]).ToString() == Common.StringTable.StringDecoder.cc381ffa3ede662f("", 329486018); }
+		}
+
+		private bool HasMatchingProjectType
+		{
+			get { return SettingsRow["Project Type"].ToString() == Common.StringTable.StringDecoder.cc381ffa3ede662f("", 23936220); }
+		}
+
+		private DataRow SettingsRow
+		{
+			get { return projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1696564035)].Rows[0]; }
+		}
+
+		public ProjectDataSet.VBProjectRow ProjectRow
+		{
+			get { return projectRow; }
+			set { projectRow = value; }
+		}
+
+		public ProjectDataSet Report
+		{
+			get { return report; }
+			set { report = value; }
+		}
+
+		public event FileBeginHandler FileBegun
+		{
+			add { fileBegun = (FileBeginHandler)Delegate.Combine(fileBegun, value); }
+			remove { fileBegun = (FileBeginHandler)Delegate.Remove(fileBegun, value); }
+		}
+
+		public event FileEndHandler FileEnded
+		{
+			add { fileEnded = (FileEndHandler)Delegate.Combine(fileEnded, value); }
+			remove { fileEnded = (FileEndHandler)Delegate.Remove(fileEnded, value); }
+		}
+
+		public event FileCountHandler FileCount
+		{
+			add { fileCount = (FileCountHandler)Delegate.Combine(fileCount, value); }
+			remove { fileCount = (FileCountHandler)Delegate.Remove(fileCount, value); }
+		}
+
+		protected override void ConvertCode()
+		{
+			new K(projectData).t();
+		}
+		protected override void CreateReport()
+		{
+			ProjectConverter fileBatch = new ProjectConverter(projectData);
+			fileBatch.CurrentInputLanguage = CurrentInputLanguage;
+			fileBatch.OutputCSharpFolder = OutputPath;
+			fileBatch.InputVBNETFolder = Directory.GetParent(InputPath).FullName;
+			fileBatch.t();
+
+			if (!UsesPhysicalPaths)
+				return;
+
+			foreach (DataRow dr in projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 595019254)].Rows)
+			{
+				string s = Strings.JoinPath(dr["Location"].ToString(), dr["Original Name"].ToString());
+				dr.BeginEdit();
+				dr["Physical Path"] = s;
+				dr.EndEdit();
+			}
+
+			if (!isWebApplication)
+				return;
+
+			foreach (DataRow dr in projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1470754663)].Rows)
+			{
+				string s = dr["Location"].ToString();
+				if (s.EndsWith(Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1967152196)))
+				{
+					dr.BeginEdit();
+					dr["Version"] = L(s);
+					dr.EndEdit();
+				}
+			}
+		}
+		protected override void ApplyChanges()
+		{
+			projectData.WriteXml(OutFile);
+		}
+
+		private void WriteTextFile(string path, string text)
+		{
+			File.Delete(path);
+			StreamWriter sw = File.CreateText(path);
+			sw.Write(text);
+			sw.Close();
+		}
+
+		private StringCollection GetAssemblyNamespaces(string assemblyName)
+		{
+			StringCollection namespaces = new StringCollection();
+
+			try
+			{
+				Type[] types;
+				Assembly assembly = Assembly.LoadWithPartialName(assemblyName);
+				types = assembly.GetExportedTypes();
+
+				foreach (Type type in types)
+				{
+					if (type.IsPublic || type.IsNestedPublic)
+						if (!namespaces.Contains(type.Namespace))
+							namespaces.Add(type.Namespace);
+				}
+			}
+			catch
+			{}
+			return namespaces;
+		}
+		public void RaiseFileBegun(string fileName)
+		{
+			fileBegun(fileName);
+		}
+
+		public void RaiseFileEnded()
+		{
+			fileEnded();
+		}
+
+		/// <summary>
+		/// Checks whether the row's table has a column of the given name.
+		/// </summary>
+		/// <param name="row">Data Row</param>
+		/// <param name="expression">String</param>
+		/// <returns>boolean</returns>
+		private Boolean HasColumn(System.Data.DataRow row, String expression)
+		{
+			Boolean Ret = new Boolean();
+			Ret = false;
+			foreach (System.Data.DataColumn col in row.Table.Columns)
+			{
+				if (col.ColumnName == (expression))
+				{
+					Ret = true;
+					break;
+				}
+			}
+			return Ret;
+		}
+	}
+}

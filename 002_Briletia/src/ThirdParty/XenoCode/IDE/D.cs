@@ -1,0 +1,13 @@
+namespace VbToCs
+{
+    public class ConversionJob : ConverterBase
+    {
+        protected override void PrepareFiles()
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            long profileToken = XenoCode.User.Profile.Profile.OnEntry(2666);
+            new CSharpOutputConverter(InputPath, OutputPath).RunToCompletion();
+            XenoCode.User.Profile.Profile.OnExit(profileToken);
+        }
+    }
+}

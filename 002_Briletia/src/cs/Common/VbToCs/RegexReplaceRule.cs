@@ -1,0 +1,19 @@
+using System;
+using System.Text.RegularExpressions;
+namespace VbToCs
+{
+	public class RegexReplaceRule : RuleProcessorBase
+	{
+		protected override void ApplyRule()
+		{
+			RulesDataSet.PrefixRuleRow rule = (RulesDataSet.PrefixRuleRow)RawRule;
+			StatementParser currentParseTree = CurrentParseTree;
+			if (Regex.IsMatch(currentParseTree.CurrentStatement, rule.MatchText))
+			{
+				Applied = true;
+				CurrentParseTree.CurrentStatement = Regex.Replace(CurrentParseTree.CurrentStatement, rule.MatchText, rule.InsertionText);
+				CurrentParseTree.CurrentStatement = new RegexReplaceRule2(CurrentParseTree, rule.TableName).CurrentParseTree.CurrentStatement;
+			}
+		}
+	}
+}
