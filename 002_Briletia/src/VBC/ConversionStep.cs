@@ -357,31 +357,31 @@ translationWorker.UpdateSolutionProcess += new TranslationWorker.SolutionProgres
 translationWorker.FileCount += new TranslationWorker.FileCountHandler(OnFileCount);
 
 RegistryKey currentUser = Registry.CurrentUser;
-registryKey = currentUser.OpenSubKey(string.Intern(Common.StringTable.StringDecoder.Decode("", 2059700092)));
+registryKey = currentUser.OpenSubKey(string.Intern(Common.Lines.StringDecoder.Decode("", 2059700092)));
 if (registryKey != null)
 {
-ConverterBase.SetFlag(string.Intern(Common.StringTable.StringDecoder.Decode("", 1521859806)), registryKey.GetValue(string.Intern(Common.StringTable.StringDecoder.Decode("", 729039762))));
-ConverterBase.SetFlag(string.Intern(Common.StringTable.StringDecoder.Decode("", 1375214080)), registryKey.GetValue(string.Intern(Common.StringTable.StringDecoder.Decode("", 1359176761))));
-ConverterBase.SetFlag(string.Intern(Common.StringTable.StringDecoder.Decode("", 1234589884)), registryKey.GetValue(string.Intern(Common.StringTable.StringDecoder.Decode("", 1598783688))));
-ConverterBase.SetFlag(string.Intern(Common.StringTable.StringDecoder.Decode("", 413662794)), registryKey.GetValue(string.Intern(Common.StringTable.StringDecoder.Decode("", 1005731006))));
-ConverterBase.SetFlag(string.Intern(Common.StringTable.StringDecoder.Decode("", 773125278)), registryKey.GetValue(string.Intern(Common.StringTable.StringDecoder.Decode("", 197508991))));
-ConverterBase.SetIntegerFlag(string.Intern(Common.StringTable.StringDecoder.Decode("", 1225711401)), registryKey.GetValue(string.Intern(Common.StringTable.StringDecoder.Decode("", 1955599601))));
+ConverterBase.SetFlag(string.Intern(Common.Lines.StringDecoder.Decode("", 1521859806)), registryKey.GetValue(string.Intern(Common.Lines.StringDecoder.Decode("", 729039762))));
+ConverterBase.SetFlag(string.Intern(Common.Lines.StringDecoder.Decode("", 1375214080)), registryKey.GetValue(string.Intern(Common.Lines.StringDecoder.Decode("", 1359176761))));
+ConverterBase.SetFlag(string.Intern(Common.Lines.StringDecoder.Decode("", 1234589884)), registryKey.GetValue(string.Intern(Common.Lines.StringDecoder.Decode("", 1598783688))));
+ConverterBase.SetFlag(string.Intern(Common.Lines.StringDecoder.Decode("", 413662794)), registryKey.GetValue(string.Intern(Common.Lines.StringDecoder.Decode("", 1005731006))));
+ConverterBase.SetFlag(string.Intern(Common.Lines.StringDecoder.Decode("", 773125278)), registryKey.GetValue(string.Intern(Common.Lines.StringDecoder.Decode("", 197508991))));
+ConverterBase.SetIntegerFlag(string.Intern(Common.Lines.StringDecoder.Decode("", 1225711401)), registryKey.GetValue(string.Intern(Common.Lines.StringDecoder.Decode("", 1955599601))));
 }
-if (ConverterBase.GetIntegerFlag(string.Intern(Common.StringTable.StringDecoder.Decode("", 460411668))) == 1)
+if (ConverterBase.GetIntegerFlag(string.Intern(Common.Lines.StringDecoder.Decode("", 460411668))) == 1)
 {
-modeLabel.Text = string.Intern(Common.StringTable.StringDecoder.Decode("", 729565409));
+modeLabel.Text = string.Intern(Common.Lines.StringDecoder.Decode("", 729565409));
 CurrentInputLanguage = ConverterBase.InputLanguage.CSharp;
 }
 else
 {
-modeLabel.Text = string.Intern(Common.StringTable.StringDecoder.Decode("", 1102002290));
+modeLabel.Text = string.Intern(Common.Lines.StringDecoder.Decode("", 1102002290));
 CurrentInputLanguage = ConverterBase.InputLanguage.VisualBasic;
 }
 String installDir = new FileInfo(this.GetType().Assembly.Location).Directory.Parent.Parent.FullName;
-helpProvider.HelpNamespace = Strings.JoinPath(installDir, string.Intern(Common.StringTable.StringDecoder.Decode("", 965029348)));
+helpProvider.HelpNamespace = Strings.JoinPath(installDir, string.Intern(Common.Lines.StringDecoder.Decode("", 965029348)));
 AppInitializer.Initialize();
 RuntimeChecker.Check();
-openFileDialog1.InitialDirectory = string.Intern(Common.StringTable.StringDecoder.Decode("", 1374022120));
+openFileDialog1.InitialDirectory = string.Intern(Common.Lines.StringDecoder.Decode("", 1374022120));
 }
 
 protected override void Dispose(bool disposing)
@@ -430,13 +430,13 @@ switch (GetLanguage(toConvertExt))
 {
 case ConverterBase.InputLanguage.VisualBasic:
 {
-FilePattern = string.Intern(Common.StringTable.StringDecoder.Decode("", 183201084));
+FilePattern = string.Intern(Common.Lines.StringDecoder.Decode("", 183201084));
 break;
 }
 
 case ConverterBase.InputLanguage.CSharp:
 {
-FilePattern = string.Intern(Common.StringTable.StringDecoder.Decode("", 1260435122));
+FilePattern = string.Intern(Common.Lines.StringDecoder.Decode("", 1260435122));
 break;
 }
 
@@ -459,7 +459,7 @@ return retVal;
 }
 private bool IsSolutionFile(String fileName)
 {
-return fileName.EndsWith(string.Intern(Common.StringTable.StringDecoder.Decode("", 488675779)));
+return fileName.EndsWith(string.Intern(Common.Lines.StringDecoder.Decode("", 488675779)));
 }
 private bool IsFromOtherVersion(String n)
 {
@@ -477,7 +477,7 @@ file = Path.GetExtension(n);
 try
 {
 String upperExt = file.ToUpper();
-if (upperExt == string.Intern(Common.StringTable.StringDecoder.Decode("", 1605307776)))
+if (upperExt == string.Intern(Common.Lines.StringDecoder.Decode("", 1605307776)))
 {
 using (StreamReader reader = new StreamReader(n))
 {
@@ -489,13 +489,13 @@ return false;
 }
 Version = Version.Substring(0, 3);
 String formatMarker = String.Empty;
-if (Version == string.Intern(Common.StringTable.StringDecoder.Decode("", 948594640)))
+if (Version == string.Intern(Common.Lines.StringDecoder.Decode("", 948594640)))
 {
-formatMarker = string.Intern(Common.StringTable.StringDecoder.Decode("", 1844516147));
+formatMarker = string.Intern(Common.Lines.StringDecoder.Decode("", 1844516147));
 }
-else if (Version == string.Intern(Common.StringTable.StringDecoder.Decode("", 705024686)))
+else if (Version == string.Intern(Common.Lines.StringDecoder.Decode("", 705024686)))
 {
-formatMarker = string.Intern(Common.StringTable.StringDecoder.Decode("", 937421584));
+formatMarker = string.Intern(Common.Lines.StringDecoder.Decode("", 937421584));
 }
 if (firstLine == null)
 {
@@ -504,19 +504,19 @@ return false;
 return !firstLine.EndsWith(formatMarker);
 }
 }
-if (upperExt == string.Intern(Common.StringTable.StringDecoder.Decode("", 806929639)))
+if (upperExt == string.Intern(Common.Lines.StringDecoder.Decode("", 806929639)))
 {
 xDoc = new XmlDocument();
 xDoc.XmlResolver = null;
 xDoc.Load(n);
-xNodeList = xDoc.GetElementsByTagName(string.Intern(Common.StringTable.StringDecoder.Decode("", 1522280948)));
+xNodeList = xDoc.GetElementsByTagName(string.Intern(Common.Lines.StringDecoder.Decode("", 1522280948)));
 if (xNodeList.Count <= 0)
 {
 return false;
 }
 for (i=0; i < xNodeList[0].Attributes.Count; i++)
 {
-if (String.Compare(xNodeList[0].Attributes[i].Name, string.Intern(Common.StringTable.StringDecoder.Decode("", 1063811553)), true) != 0)
+if (String.Compare(xNodeList[0].Attributes[i].Name, string.Intern(Common.Lines.StringDecoder.Decode("", 1063811553)), true) != 0)
 {
 continue;
 }
@@ -548,7 +548,7 @@ catch (Exception e)
 {
 if (IsFromOtherVersion(ProjectName))
 {
-throw new Exception(string.Intern(Common.StringTable.StringDecoder.Decode("", 1174654396)) + ProjectName + string.Intern(Common.StringTable.StringDecoder.Decode("", 827252142)));
+throw new Exception(string.Intern(Common.Lines.StringDecoder.Decode("", 1174654396)) + ProjectName + string.Intern(Common.Lines.StringDecoder.Decode("", 827252142)));
 }
 throw new Exception(e.Message);
 }
@@ -559,11 +559,11 @@ private String Win32User()
 String retVal;
 try
 {
-retVal = new DirectoryEntry(string.Intern(Common.StringTable.StringDecoder.Decode("", 49758208))).Properties[string.Intern(Common.StringTable.StringDecoder.Decode("", 559633715))][0].ToString();
+retVal = new DirectoryEntry(string.Intern(Common.Lines.StringDecoder.Decode("", 49758208))).Properties[string.Intern(Common.Lines.StringDecoder.Decode("", 559633715))][0].ToString();
 }
 catch
 {
-retVal = string.Intern(Common.StringTable.StringDecoder.Decode("", 1164007707));
+retVal = string.Intern(Common.Lines.StringDecoder.Decode("", 1164007707));
 }
 return retVal;
 }
@@ -593,7 +593,7 @@ private void PrepareLeave(Object sender, EventArgs e)
 }
 private void FormatProjectFiles()
 {
-foreach (EnvDTE.ProjectItem item in ((EnvDTE.Projects)applicationObject.GetObject(string.Intern(Common.StringTable.StringDecoder.Decode("", 1699230338)))).Item(1).ProjectItems)
+foreach (EnvDTE.ProjectItem item in ((EnvDTE.Projects)applicationObject.GetObject(string.Intern(Common.Lines.StringDecoder.Decode("", 1699230338)))).Item(1).ProjectItems)
 {
 bool hasCode = false;
 try
@@ -602,15 +602,15 @@ hasCode = item.FileCodeModel != null;
 }
 catch
 {
-hasCode = item.get_FileNames(0).EndsWith(string.Intern(Common.StringTable.StringDecoder.Decode("", 311309655)));
+hasCode = item.get_FileNames(0).EndsWith(string.Intern(Common.Lines.StringDecoder.Decode("", 311309655)));
 }
 if (!hasCode)
 {
 continue;
 }
-EnvDTE.Window w = ApplicationObject.ItemOperations.OpenFile(item.get_FileNames(0), string.Intern(Common.StringTable.StringDecoder.Decode("", 1644522071)));
-ApplicationObject.ExecuteCommand(string.Intern(Common.StringTable.StringDecoder.Decode("", 525980652)), "");
-ApplicationObject.ExecuteCommand(string.Intern(Common.StringTable.StringDecoder.Decode("", 107733573)), "");
+EnvDTE.Window w = ApplicationObject.ItemOperations.OpenFile(item.get_FileNames(0), string.Intern(Common.Lines.StringDecoder.Decode("", 1644522071)));
+ApplicationObject.ExecuteCommand(string.Intern(Common.Lines.StringDecoder.Decode("", 525980652)), "");
+ApplicationObject.ExecuteCommand(string.Intern(Common.Lines.StringDecoder.Decode("", 107733573)), "");
 EnvDTE.Document doc = ApplicationObject.ActiveDocument;
 EnvDTE.vsSaveChanges i = EnvDTE.vsSaveChanges.vsSaveChangesYes;
 doc.Close(i);
@@ -634,22 +634,22 @@ private void OnTranslationComplete(Exception ex)
 if (ex == null)
 {
 conversionFailed = false;
-statusLabel.Text = string.Intern(Common.StringTable.StringDecoder.Decode("", 1904999539));
+statusLabel.Text = string.Intern(Common.Lines.StringDecoder.Decode("", 1904999539));
 }
 else
 {
 conversionFailed = true;
-if (ex.Message.StartsWith(string.Intern(Common.StringTable.StringDecoder.Decode("", 1021224694))))
+if (ex.Message.StartsWith(string.Intern(Common.Lines.StringDecoder.Decode("", 1021224694))))
 {
 statusLabel.Text = ex.Message;
 }
 else
 {
-statusLabel.Text = Strings.JoinWithSpaces(new String[] { string.Intern(Common.StringTable.StringDecoder.Decode("", 20284915)), string.Intern(Common.StringTable.StringDecoder.Decode("", 589108360)), ex.Message });
+statusLabel.Text = Strings.JoinWithSpaces(new String[] { string.Intern(Common.Lines.StringDecoder.Decode("", 20284915)), string.Intern(Common.Lines.StringDecoder.Decode("", 589108360)), ex.Message });
 }
 }
 totalProgressBar.Value = 100;
-base.NextStep = string.Intern(Common.StringTable.StringDecoder.Decode("", 1305013917));
+base.NextStep = string.Intern(Common.Lines.StringDecoder.Decode("", 1305013917));
 }
 private void OnFileBegun(String fileName)
 {
@@ -662,7 +662,7 @@ fileTimer.Start();
 }
 private void OnFileEnded()
 {
-statusLabel.Text = string.Intern(Common.StringTable.StringDecoder.Decode("", 1075591705)) + currentFile;
+statusLabel.Text = string.Intern(Common.Lines.StringDecoder.Decode("", 1075591705)) + currentFile;
 fileProgressBar.Value = 100;
 totalProgressBar.Value = totalProgressBar.Value + progressStep;
 fileTimer.Stop();
@@ -699,7 +699,7 @@ switch (CurrentInputLanguage)
 case ConverterBase.InputLanguage.VisualBasic:
 {
 VbSourceFile = VbFileName;
-OutputFileName = new FileInfo(VbFileName).DirectoryName + string.Intern(Common.StringTable.StringDecoder.Decode("", 1954928139)) + OutputBaseName + string.Intern(Common.StringTable.StringDecoder.Decode("", 84875615));
+OutputFileName = new FileInfo(VbFileName).DirectoryName + string.Intern(Common.Lines.StringDecoder.Decode("", 1954928139)) + OutputBaseName + string.Intern(Common.Lines.StringDecoder.Decode("", 84875615));
 break;
 }
 

@@ -1,4 +1,5 @@
 using Common;
+using StringTable = Common.Lines;
 
 public partial class SignalParser : ParserBase {
 

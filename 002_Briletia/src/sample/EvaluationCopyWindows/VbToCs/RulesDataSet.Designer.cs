@@ -6,25 +6,25 @@ namespace VbToCs {
         public partial class DeletionRuleRow : System.Data.DataTable, System.Collections.IEnumerable {
 
             private void InitColumns() {
-                this.firstTextColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1338875226), typeof(string), null, System.Data.MappingType.Element);
+                this.firstTextColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1338875226), typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.firstTextColumn);
-                this.fileExtensionColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1309529873), typeof(string), null, System.Data.MappingType.Element);
+                this.fileExtensionColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1309529873), typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.fileExtensionColumn);
-                this.matchTextColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1993247937), typeof(string), null, System.Data.MappingType.Element);
+                this.matchTextColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1993247937), typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.matchTextColumn);
-                this.fourthTextColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1135352481), typeof(string), null, System.Data.MappingType.Element);
+                this.fourthTextColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1135352481), typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.fourthTextColumn);
-                this.fieldNameColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1993189089), typeof(string), null, System.Data.MappingType.Element);
+                this.fieldNameColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1993189089), typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.fieldNameColumn);
-                this.flagColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1018925984), typeof(bool), null, System.Data.MappingType.Element);
+                this.flagColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1018925984), typeof(bool), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.flagColumn);
-                this.insertionTextColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 404450517), typeof(string), null, System.Data.MappingType.Element);
+                this.insertionTextColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 404450517), typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.insertionTextColumn);
-                this.countColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1413135256), typeof(int), null, System.Data.MappingType.Element);
+                this.countColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1413135256), typeof(int), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.countColumn);
-                this.enabledColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 817744763), typeof(bool), null, System.Data.MappingType.Element);
+                this.enabledColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 817744763), typeof(bool), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.enabledColumn);
-                this.ruleGroupIdColumn = new System.Data.DataColumn(Common.StringTable.StringDecoder.Decode("", 1475046511), typeof(int), null, System.Data.MappingType.Hidden);
+                this.ruleGroupIdColumn = new System.Data.DataColumn(Common.Lines.StringDecoder.Decode("", 1475046511), typeof(int), null, System.Data.MappingType.Hidden);
                 base.Columns.Add(this.ruleGroupIdColumn);
             }
 

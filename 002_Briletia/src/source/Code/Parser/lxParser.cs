@@ -1,7 +1,7 @@
 public partial class SignalParser : Common.ParserBase {
     public void ParseStatement3() {
         long profileCookie = XenoCode.User.Profile.Profile.OnEntry(1148);
-        base.traceIn(string.Intern(Common.StringTable.StringDecoder.Decode("", 568224294)));
+        base.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 568224294)));
         try {
             base.returnAST = null;
             Common.TreeBuilder builder = new Common.TreeBuilder();
@@ -213,7 +213,7 @@ public partial class SignalParser : Common.ParserBase {
             }
             base.returnAST = result;
         } finally {
-            base.traceOut(string.Intern(Common.StringTable.StringDecoder.Decode("", 857516045)));
+            base.traceOut(string.Intern(Common.Lines.StringDecoder.Decode("", 857516045)));
         }
     }
 }

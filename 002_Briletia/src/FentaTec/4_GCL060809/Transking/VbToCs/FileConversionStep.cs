@@ -109,7 +109,7 @@ namespace VbToCs
 		{ 
 			try {
 				Scanner = new Common.q(lexer); 
-				lexer.setTokenObjectClass(Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1010191719)); 
+				lexer.setTokenObjectClass(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1010191719)); 
 				Scanner.hide(237); 
 				Scanner.hide(239); 
 				Scanner.hide(234); 
@@ -126,7 +126,7 @@ namespace VbToCs
 				f.AddProjectFilesRow( InFile, false, symbolTable.Project[0] );
 
 				parser.SymbolTable = symbolTable;
-				parser.setASTNodeClass(Common.StringTable.StringDecoder.cc381ffa3ede662f("", 104259989)); 
+				parser.setASTNodeClass(Common.Lines.StringDecoder.cc381ffa3ede662f("", 104259989)); 
  
 				StreamWriter sw1 = new StreamWriter(OutFile); 
  
@@ -160,7 +160,7 @@ namespace VbToCs
 			global::F.Ev = ConverterBase.AssemblyList;
 
 			global::F ef = new global::F();
-			ef.V(Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1383825910));
+			ef.V(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1383825910));
 			global::F.LookupTable = ConverterBase.LookupTable;
 			ef.SymbolTable = parser.SymbolTable;
 			ef.CurrentFileName = InFile;

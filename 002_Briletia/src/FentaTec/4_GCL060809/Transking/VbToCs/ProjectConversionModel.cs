@@ -24,22 +24,22 @@ namespace VbToCs
 
 		private bool UsesPhysicalPaths
 		{
-			get { return SettingsRow[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 645612327)].ToString() == Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1298870344); }
+			get { return SettingsRow[Common.Lines.StringDecoder.cc381ffa3ede662f("", 645612327)].ToString() == Common.Lines.StringDecoder.cc381ffa3ede662f("", 1298870344); }
 		}
 
 		public bool isWebApplication
 		{
-			get { return (projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1695042737)].Rows[0][Common.StringTable.StringDecoder.cc381ffa3ede662f("", 248293543)]).ToString() == Common.StringTable.StringDecoder.cc381ffa3ede662f("", 329486018); }
+			get { return (projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 1695042737)].Rows[0][Common.Lines.StringDecoder.cc381ffa3ede662f("", 248293543)]).ToString() == Common.Lines.StringDecoder.cc381ffa3ede662f("", 329486018); }
 		}
 
 		private bool HasMatchingProjectType
 		{
-			get { return SettingsRow["Project Type"].ToString() == Common.StringTable.StringDecoder.cc381ffa3ede662f("", 23936220); }
+			get { return SettingsRow["Project Type"].ToString() == Common.Lines.StringDecoder.cc381ffa3ede662f("", 23936220); }
 		}
 
 		private DataRow SettingsRow
 		{
-			get { return projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1696564035)].Rows[0]; }
+			get { return projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 1696564035)].Rows[0]; }
 		}
 
 		public ProjectDataSet.VBProjectRow ProjectRow
@@ -87,7 +87,7 @@ namespace VbToCs
 			if (!UsesPhysicalPaths)
 				return;
 
-			foreach (DataRow dr in projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 595019254)].Rows)
+			foreach (DataRow dr in projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 595019254)].Rows)
 			{
 				string s = Strings.JoinPath(dr["Location"].ToString(), dr["Original Name"].ToString());
 				dr.BeginEdit();
@@ -98,10 +98,10 @@ namespace VbToCs
 			if (!isWebApplication)
 				return;
 
-			foreach (DataRow dr in projectData.Tables[Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1470754663)].Rows)
+			foreach (DataRow dr in projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 1470754663)].Rows)
 			{
 				string s = dr["Location"].ToString();
-				if (s.EndsWith(Common.StringTable.StringDecoder.cc381ffa3ede662f("", 1967152196)))
+				if (s.EndsWith(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1967152196)))
 				{
 					dr.BeginEdit();
 					dr["Version"] = L(s);
