@@ -210,12 +210,12 @@ namespace VbToCs
 				[System.Diagnostics.DebuggerStepThrough()]
 				get
 				{
-					return ((ExtractionRulesRow) (this.GetParentRow(this.Table.ParentRelations["rExtractionRulesExtractionRule"])));
+					return ((ExtractionRulesRow) (this.GetParentRow(this.Table.ParentRelations["ExtractionRules_ExtractionRule"])));
 				}
 				[System.Diagnostics.DebuggerStepThrough()]
 				set
 				{
-					this.SetParentRow(value, this.Table.ParentRelations["rExtractionRulesExtractionRule"]);
+					this.SetParentRow(value, this.Table.ParentRelations["ExtractionRules_ExtractionRule"]);
 				}
 			}
 			
@@ -365,6 +365,28 @@ namespace VbToCs
 		[System.Diagnostics.DebuggerStepThrough()]
 		public partial class FourthDetailTable : DataTable, System.Collections.IEnumerable
 		{
+			internal FourthDetailTable() {
+			    this.TableName = "ReplacementRules";
+			    this.BeginInit();
+			    this.InitClass();
+			    this.EndInit();
+			}
+			
+			internal FourthDetailTable(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			
 			private DataColumn columnIndex;
 			
@@ -385,7 +407,7 @@ namespace VbToCs
 				}
 			}
 			
-			internal DataColumn IndexColumn
+			internal DataColumn ReplacementRulesIdColumn
 			{
 				[System.Diagnostics.DebuggerStepThrough()]
 				get

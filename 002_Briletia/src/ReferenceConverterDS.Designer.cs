@@ -36,6 +36,28 @@ namespace VbToCs {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public class FifthDetailTable : System.Data.DataTable, System.Collections.IEnumerable {
+            internal FifthDetailTable() {
+                this.TableName = "ReplacementRule";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal FifthDetailTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             private System.Data.DataColumn ruleNameColumn;
 
             private System.Data.DataColumn fileExtensionColumn;
@@ -124,7 +146,7 @@ namespace VbToCs {
                 }
             }
 
-            internal System.Data.DataColumn RulesIdColumn {
+            internal System.Data.DataColumn ReplacementRulesIdColumn {
                 get {
                     return this.rulesIdColumn;
                 }
@@ -221,6 +243,29 @@ namespace VbToCs {
                 this.rulesIdColumn = base.Columns["RulesId"];
             }
             
+            private void InitClass() {
+                this.ruleNameColumn = new System.Data.DataColumn("RuleName", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.ruleNameColumn);
+                this.fileExtensionColumn = new System.Data.DataColumn("FileExtension", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.fileExtensionColumn);
+                this.matchTextColumn = new System.Data.DataColumn("MatchText", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.matchTextColumn);
+                this.tableNameColumn = new System.Data.DataColumn("TableName", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.tableNameColumn);
+                this.fieldNameColumn = new System.Data.DataColumn("FieldName", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.fieldNameColumn);
+                this.isCallbackColumn = new System.Data.DataColumn("IsCallback", typeof(bool), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.isCallbackColumn);
+                this.insertionTextColumn = new System.Data.DataColumn("InsertionText", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.insertionTextColumn);
+                this.priorityColumn = new System.Data.DataColumn("Priority", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.priorityColumn);
+                this.isRegexColumn = new System.Data.DataColumn("IsRegex", typeof(bool), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.isRegexColumn);
+                this.rulesIdColumn = new System.Data.DataColumn("RulesId", typeof(int), null, System.Data.MappingType.Hidden);
+                base.Columns.Add(this.rulesIdColumn);
+            }
+            
             public PrefixEntryRow NewReplacementRuleRow() {
                 return ((PrefixEntryRow)(this.NewRow()));
             }
@@ -269,7 +314,6 @@ namespace VbToCs {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class PrefixEntryRow : System.Data.DataRow {
             
-            private FifthDetailTable ruleTable;
 
             public string RuleName {
                 get {

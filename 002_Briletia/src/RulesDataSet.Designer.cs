@@ -22,6 +22,28 @@ namespace VbToCs {
 		///</summary>
 		[DebuggerStepThrough()]
 		public class DeletionRuleTable: DataTable, System.Collections.IEnumerable {
+			internal DeletionRuleTable() {
+			    this.TableName = "DeletionRules";
+			    this.BeginInit();
+			    this.InitClass();
+			    this.EndInit();
+			}
+			
+			internal DeletionRuleTable(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			private DataColumn idColumn;
 			private RuleGroupRowChangeEventHandler rowChangedHandler;
 			private RuleGroupRowChangeEventHandler rowChangingHandler;
@@ -32,7 +54,7 @@ namespace VbToCs {
 					return this.Rows.Count;
 				}
 			}
-			internal DataColumn IdColumn {
+			internal DataColumn DeletionRulesIdColumn {
 				get {
 					return this.idColumn;
 				}
@@ -164,7 +186,7 @@ namespace VbToCs {
 				this.ruleGroupTable = ((DeletionRuleTable) (this.Table));
 			}
 			public RuleRow[] GetRuleRows() {
-				return ((RuleRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("DeletionRuleDeletionRules")])));
+				return ((RuleRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("DeletionRules_DeletionRule")])));
 			}
 		}
 		///<summary>
@@ -194,6 +216,28 @@ namespace VbToCs {
 		///</summary>
 		[DebuggerStepThrough()]
 		public partial class DeletionRuleRow: DataTable, System.Collections.IEnumerable {
+			internal DeletionRuleRow() {
+			    this.TableName = "DeletionRule";
+			    this.BeginInit();
+			    this.InitColumns();
+			    this.EndInit();
+			}
+			
+			internal DeletionRuleRow(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			private DataColumn firstTextColumn;
 			private DataColumn fileExtensionColumn;
 			private DataColumn matchTextColumn;
@@ -213,7 +257,7 @@ namespace VbToCs {
 					return this.Rows.Count;
 				}
 			}
-			internal DataColumn FirstTextColumn {
+			internal DataColumn RuleNameColumn {
 				get {
 					return this.firstTextColumn;
 				}
@@ -228,7 +272,7 @@ namespace VbToCs {
 					return this.matchTextColumn;
 				}
 			}
-			internal DataColumn FourthTextColumn {
+			internal DataColumn TableNameColumn {
 				get {
 					return this.fourthTextColumn;
 				}
@@ -238,7 +282,7 @@ namespace VbToCs {
 					return this.fieldNameColumn;
 				}
 			}
-			internal DataColumn FlagColumn {
+			internal DataColumn IsCallbackColumn {
 				get {
 					return this.flagColumn;
 				}
@@ -248,17 +292,17 @@ namespace VbToCs {
 					return this.insertionTextColumn;
 				}
 			}
-			internal DataColumn CountColumn {
+			internal DataColumn PriorityColumn {
 				get {
 					return this.countColumn;
 				}
 			}
-			internal DataColumn EnabledColumn {
+			internal DataColumn IsRegexColumn {
 				get {
 					return this.enabledColumn;
 				}
 			}
-			internal DataColumn RuleGroupIdColumn {
+			internal DataColumn DeletionRulesIdColumn {
 				get {
 					return this.ruleGroupIdColumn;
 				}

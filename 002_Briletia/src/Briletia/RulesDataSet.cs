@@ -18,6 +18,28 @@ namespace VbToCs
 		[DebuggerStepThrough()]
 		public class EleventhDetailTable : DataTable, IEnumerable
 		{
+			internal EleventhDetailTable() {
+			    this.TableName = "InsertionRule";
+			    this.BeginInit();
+			    this.CreateColumns();
+			    this.EndInit();
+			}
+			
+			internal EleventhDetailTable(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			private DataColumn ruleNameColumn;
 			private DataColumn fileExtensionColumn;
 			private DataColumn matchTextColumn;
@@ -68,11 +90,11 @@ namespace VbToCs
 			{
 				get { return this.priorityColumn; }
 			}
-			internal DataColumn IsActiveColumn
+			internal DataColumn RegexColumn
 			{
 				get { return this.isActiveColumn; }
 			}
-			internal DataColumn RuleIdColumn
+			internal DataColumn InsertionRulesIdColumn
 			{
 				get { return this.ruleIdColumn; }
 			}

@@ -111,6 +111,28 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public class PrefixRuleTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal PrefixRuleTable() {
+                this.TableName = "PrefixRules";
+                this.BeginInit();
+                this.CreateSchema();
+                this.EndInit();
+            }
+            
+            internal PrefixRuleTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn idColumn;
 
@@ -120,7 +142,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn IdColumn {
+            internal global::System.Data.DataColumn PrefixRulesIdColumn {
                 get {
                     return this.idColumn;
                 }
@@ -276,6 +298,28 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class PrefixRuleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal PrefixRuleDataTable() {
+                this.TableName = "PrefixRule";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal PrefixRuleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn column1;
             
@@ -365,7 +409,7 @@ namespace VbToCs {
                 }
             }
 
-            internal global::System.Data.DataColumn IdColumn {
+            internal global::System.Data.DataColumn PrefixRulesIdColumn {
                 get {
                     return this.idColumn;
                 }

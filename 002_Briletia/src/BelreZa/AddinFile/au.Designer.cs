@@ -389,6 +389,28 @@ namespace VbToCs {
 
         [System.Diagnostics.DebuggerStepThrough()]
         public class InsertionRuleDataTable : System.Data.DataTable, System.Collections.IEnumerable {
+            internal InsertionRuleDataTable() {
+                this.TableName = "InsertionRules";
+                this.BeginInit();
+                this.InitSchema();
+                this.EndInit();
+            }
+            
+            internal InsertionRuleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private System.Data.DataColumn idColumn;
             
@@ -411,7 +433,7 @@ namespace VbToCs {
                 }
             }
 
-            internal System.Data.DataColumn IdColumn {
+            internal System.Data.DataColumn InsertionRulesIdColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long X = XenoCode.User.Profile.Profile.OnEntry(3264);

@@ -8,8 +8,30 @@ namespace VbToCs
 
         public partial class EighthDetailTable : DataTable, System.Collections.IEnumerable
         {
+            internal EighthDetailTable() {
+                this.TableName = "SuffixRules";
+                this.BeginInit();
+                this.InitSchema();
+                this.EndInit();
+            }
+            
+            internal EighthDetailTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
 
-            internal DataColumn IdColumn
+            internal DataColumn SuffixRulesIdColumn
             {
                 get
                 {
@@ -219,6 +241,28 @@ namespace VbToCs
         [System.Diagnostics.DebuggerStepThrough()]
         public class MatchRuleDataTable : DataTable, System.Collections.IEnumerable
         {
+            internal MatchRuleDataTable() {
+                this.TableName = "SuffixRule";
+                this.BeginInit();
+                this.InitSchema();
+                this.EndInit();
+            }
+            
+            internal MatchRuleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
 
             private DataColumn ruleNameColumn;
 
@@ -264,7 +308,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn FirstColumn
+            internal DataColumn FileExtensionColumn
             {
                 get
                 {
@@ -272,7 +316,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn SecondColumn
+            internal DataColumn MatchTextColumn
             {
                 get
                 {
@@ -280,7 +324,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn ThirdColumn
+            internal DataColumn TableNameColumn
             {
                 get
                 {
@@ -288,7 +332,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn FourthColumn
+            internal DataColumn FieldNameColumn
             {
                 get
                 {
@@ -296,7 +340,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn FifthColumn
+            internal DataColumn IsCallbackColumn
             {
                 get
                 {
@@ -304,7 +348,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn SixthColumn
+            internal DataColumn InsertionTextColumn
             {
                 get
                 {
@@ -312,7 +356,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn SeventhColumn
+            internal DataColumn PriorityColumn
             {
                 get
                 {
@@ -320,7 +364,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn EighthColumn
+            internal DataColumn IsRegexColumn
             {
                 get
                 {
@@ -328,7 +372,7 @@ namespace VbToCs
                 }
             }
 
-            internal DataColumn IdColumn
+            internal DataColumn SuffixRulesIdColumn
             {
                 get
                 {
@@ -451,6 +495,30 @@ namespace VbToCs
                 seventhColumn = Columns[Common.Lines.StringDecoder.Decode("", 417689834)];
                 eighthColumn = Columns[Common.Lines.StringDecoder.Decode("", 271458572)];
                 ninthColumn = Columns[Common.Lines.StringDecoder.Decode("", 669733169)];
+            }
+
+            private void InitSchema()
+            {
+                ruleNameColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 76413673), typeof(string), null, System.Data.MappingType.Element);
+                Columns.Add(ruleNameColumn);
+                firstColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 1710134984), typeof(string), null, System.Data.MappingType.Element);
+                Columns.Add(firstColumn);
+                secondColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 1076426885), typeof(string), null, System.Data.MappingType.Element);
+                Columns.Add(secondColumn);
+                thirdColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 1170233916), typeof(string), null, System.Data.MappingType.Element);
+                Columns.Add(thirdColumn);
+                fourthColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 1761314833), typeof(string), null, System.Data.MappingType.Element);
+                Columns.Add(fourthColumn);
+                fifthColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 1770840696), typeof(bool), null, System.Data.MappingType.Element);
+                Columns.Add(fifthColumn);
+                sixthColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 1647851275), typeof(string), null, System.Data.MappingType.Element);
+                Columns.Add(sixthColumn);
+                seventhColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 417689834), typeof(int), null, System.Data.MappingType.Element);
+                Columns.Add(seventhColumn);
+                eighthColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 271458572), typeof(bool), null, System.Data.MappingType.Element);
+                Columns.Add(eighthColumn);
+                ninthColumn = new DataColumn(Common.Lines.StringDecoder.Decode("", 669733169), typeof(int), null, System.Data.MappingType.Hidden);
+                Columns.Add(ninthColumn);
             }
 
             public RulesDataSet.MatchRuleRow CreateRow()

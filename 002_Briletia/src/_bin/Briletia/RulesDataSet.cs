@@ -531,7 +531,6 @@ namespace VbToCs {
 		///Represents the strongly named DataTable class.
 		///</summary>
 		[DebuggerStepThrough()]
-		[DefaultMemberAttribute("Item")]
 		public partial class EighthDetailTable : DataTable, global::System.Collections.IEnumerable {
 
 			private DataColumn idColumn;

@@ -13,23 +13,31 @@ namespace VbToCs {
     public partial class RulesDataSet : DataSet {
         
         public partial class ExtractionRulesDataTable : DataTable, System.Collections.IEnumerable {
-            
-            [System.Runtime.CompilerServices.SpecialName()]
-            public void remove_ExtractionRulesRowDeleted(ExtractionRulesRowChangeEventHandler E) {
-				XenoCode.Profiling.MethodDefine1.Null();
-				long s = Profile.Profile.OnEntry(2821);
-
-				try
-				{
-					extractionRulesRowDeletedHandler -= E;
-				} finally
-				{
-					Profile.Profile.OnExit(s);
-				}
+            internal ExtractionRulesDataTable() {
+                this.TableName = "ExtractionRules";
+                this.BeginInit();
+                this.CreateIdColumnAndConstraint();
+                this.EndInit();
             }
             
+            internal ExtractionRulesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            
             [System.Runtime.CompilerServices.SpecialName()]
-            public void add_ExtractionRulesRowDeleting(ExtractionRulesRowChangeEventHandler E) {
+            public event ExtractionRulesRowChangeEventHandler ExtractionRulesRowDeleting { add { ExtractionRulesRowChangeEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2822);
 
@@ -43,7 +51,7 @@ namespace VbToCs {
             }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void remove_ExtractionRulesRowDeleting(ExtractionRulesRowChangeEventHandler E) {
+            remove { ExtractionRulesRowChangeEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2823);
 
@@ -54,7 +62,7 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             public void AddExtractionRulesRow(ExtractionRulesRow E) {
 				XenoCode.Profiling.MethodDefine1.Null();
@@ -135,7 +143,7 @@ namespace VbToCs {
 
 				try
 				{
-					this.idColumn = base.Columns["e0d07991ee55b98fe64441f1e687babe"];
+					this.idColumn = base.Columns["ExtractionRules_Id"];
 				} finally
 				{
 					Profile.Profile.OnExit(s);
@@ -148,7 +156,7 @@ namespace VbToCs {
 
 				try
 				{
-					this.idColumn = new DataColumn("49ec206b9187abf415cbfe41f230964a", typeof(int), null, MappingType.Hidden);
+					this.idColumn = new DataColumn("ExtractionRules_Id", typeof(int), null, MappingType.Hidden);
 					base.Columns.Add(this.idColumn);
 					base.Constraints.Add(new UniqueConstraint(new DataColumn[] {
 					            this.idColumn}, true));
@@ -306,7 +314,7 @@ namespace VbToCs {
 
 				try
 				{
-					return ((ExtractionRuleRow[])(this.GetChildRows(this.Table.ChildRelations["86f6ffd75dac2e66d060dfb433055e68"])));
+					return ((ExtractionRuleRow[])(this.GetChildRows(this.Table.ChildRelations["ExtractionRules_ExtractionRule"])));
 				} finally
 				{
 					Profile.Profile.OnExit(s);
@@ -325,7 +333,7 @@ namespace VbToCs {
             private DataRowAction action;
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public ExtractionRulesRow get_Row() {
+            public ExtractionRulesRow Row { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2843);
 
@@ -336,10 +344,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public DataRowAction get_Action() {
+            public DataRowAction Action { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2844);
 
@@ -350,7 +358,7 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             public ExtractionRulesRowChangeEvent(ExtractionRulesRow E, DataRowAction F) {
 				XenoCode.Profiling.MethodDefine1.Null();
@@ -371,8 +379,29 @@ namespace VbToCs {
 /// Represents the strongly named DataTable class.
 /// </summary>
 [System.Diagnostics.DebuggerStepThrough()]
-[System.Reflection.DefaultMemberAttribute("Item")]
         public class ExtractionRuleDataTable : DataTable, System.Collections.IEnumerable {
+            internal ExtractionRuleDataTable() {
+                this.TableName = "ExtractionRule";
+                this.BeginInit();
+                this.CreateColumns();
+                this.EndInit();
+            }
+            
+            internal ExtractionRuleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private DataColumn nameColumn;
             
@@ -403,7 +432,7 @@ namespace VbToCs {
             private ColumnChangedEventHandler rowDeleting;
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public int get_Count() {
+            public int Count { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2846);
 
@@ -414,10 +443,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_RegularExpressionColumn() {
+            internal DataColumn RuleNameColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2847);
 
@@ -428,10 +457,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_DescriptionColumn() {
+            internal DataColumn FileExtensionColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2848);
 
@@ -442,10 +471,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_FormatStringColumn() {
+            internal DataColumn MatchTextColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2849);
 
@@ -456,10 +485,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_LevelColumn() {
+            internal DataColumn TableNameColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2850);
 
@@ -470,10 +499,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_TargetColumn() {
+            internal DataColumn FieldNameColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2851);
 
@@ -484,10 +513,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_EnabledColumn() {
+            internal DataColumn IsCallbackColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2852);
 
@@ -498,10 +527,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_IsAttributeColumn() {
+            internal DataColumn InsertionTextColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2853);
 
@@ -512,10 +541,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_LookAheadStringColumn() {
+            internal DataColumn PriorityColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2854);
 
@@ -526,10 +555,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_ActiveColumn() {
+            internal DataColumn IsRegexColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2855);
 
@@ -540,10 +569,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            internal DataColumn get_IdColumn() {
+            internal DataColumn ExtractionRulesIdColumn { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2856);
 
@@ -554,10 +583,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public ExtractionRuleRow get_Item(int E) {
+            public ExtractionRuleRow this[int E] { get {
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2857);
 
@@ -568,10 +597,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void add_ExtractionRuleRowChanged(ColumnChangedEventHandler E) {
+            public event ColumnChangedEventHandler ExtractionRuleRowChanged { add { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2858);
 
@@ -585,7 +614,7 @@ namespace VbToCs {
             }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void remove_ExtractionRuleRowChanged(ColumnChangedEventHandler E) {
+            remove { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2859);
 
@@ -596,10 +625,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void add_ExtractionRuleRowChanging(ColumnChangedEventHandler E) {
+            public event ColumnChangedEventHandler ExtractionRuleRowChanging { add { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2860);
 
@@ -613,7 +642,7 @@ namespace VbToCs {
             }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void remove_ExtractionRuleRowChanging(ColumnChangedEventHandler E) {
+            remove { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2861);
 
@@ -624,10 +653,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void add_ExtractionRuleRowDeleted(ColumnChangedEventHandler E) {
+            public event ColumnChangedEventHandler ExtractionRuleRowDeleted { add { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2862);
 
@@ -641,7 +670,7 @@ namespace VbToCs {
             }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void remove_ExtractionRuleRowDeleted(ColumnChangedEventHandler E) {
+            remove { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2863);
 
@@ -652,10 +681,10 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void add_ExtractionRuleRowDeleting(ColumnChangedEventHandler E) {
+            public event ColumnChangedEventHandler ExtractionRuleRowDeleting { add { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2864);
 
@@ -669,7 +698,7 @@ namespace VbToCs {
             }
             
             [System.Runtime.CompilerServices.SpecialName()]
-            public void remove_ExtractionRuleRowDeleting(ColumnChangedEventHandler E) {
+            remove { ColumnChangedEventHandler E = value;
 				XenoCode.Profiling.MethodDefine1.Null();
 				long s = Profile.Profile.OnEntry(2865);
 
@@ -680,7 +709,7 @@ namespace VbToCs {
 				{
 					Profile.Profile.OnExit(s);
 				}
-            }
+            } }
             
             public void AddExtractionRuleRow(ExtractionRuleRow E) {
 				XenoCode.Profiling.MethodDefine1.Null();
@@ -772,16 +801,16 @@ namespace VbToCs {
 
 				try
 				{
-					this.nameColumn = base.Columns["f4778bbaaf708f144765d57bb8816cd6"];
-					this.descriptionColumn = base.Columns["64eab2f010e43844b62849fdeafb6c4d"];
-					this.patternColumn = base.Columns["c230af39ada687dfa1b63c06ee5f2e28"];
-					this.sourceColumn = base.Columns["fec0b5a5ee2e8de0fe146b7026ce9a8c"];
-					this.targetColumn = base.Columns["36ac0e3b3ce0ca152fe961dbcb9e64eb"];
-					this.enabledColumn = base.Columns["829557153a5391f3b8289d5fdffa1748"];
-					this.categoryColumn = base.Columns["c5cc7c7118ce5f8700624fd172ea52a2"];
-					this.orderColumn = base.Columns["0336cdb9f445ef0c664f089e6cfed236"];
-					this.activeColumn = base.Columns["682b242f9ce31d08d1948de9d01a2b67"];
-					this.idColumn = base.Columns["4c2ad6a5e8a08ff8d88469b2d9ec29eb"];
+					this.nameColumn = base.Columns["RuleName"];
+					this.descriptionColumn = base.Columns["FileExtension"];
+					this.patternColumn = base.Columns["MatchText"];
+					this.sourceColumn = base.Columns["TableName"];
+					this.targetColumn = base.Columns["FieldName"];
+					this.enabledColumn = base.Columns["IsCallback"];
+					this.categoryColumn = base.Columns["InsertionText"];
+					this.orderColumn = base.Columns["Priority"];
+					this.activeColumn = base.Columns["IsRegex"];
+					this.idColumn = base.Columns["ExtractionRules_Id"];
 				} finally
 				{
 					Profile.Profile.OnExit(s);
@@ -794,25 +823,25 @@ namespace VbToCs {
 
 				try
 				{
-					this.nameColumn = new DataColumn("2e8dab39020d63bbed7fe683455249c2", typeof(string), null, MappingType.Element);
+					this.nameColumn = new DataColumn("RuleName", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.nameColumn);
-					this.descriptionColumn = new DataColumn("10a336f23f9fe83f3943e099b72c9e37", typeof(string), null, MappingType.Element);
+					this.descriptionColumn = new DataColumn("FileExtension", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.descriptionColumn);
-					this.patternColumn = new DataColumn("ff76fb34f1a72208c4f25e3be07f270d", typeof(string), null, MappingType.Element);
+					this.patternColumn = new DataColumn("MatchText", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.patternColumn);
-					this.sourceColumn = new DataColumn("d57fe1562f31d93ec278ec59071a4a22", typeof(string), null, MappingType.Element);
+					this.sourceColumn = new DataColumn("TableName", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.sourceColumn);
-					this.targetColumn = new DataColumn("368b29338ca3b9617d98795a96ea2dd8", typeof(string), null, MappingType.Element);
+					this.targetColumn = new DataColumn("FieldName", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.targetColumn);
-					this.enabledColumn = new DataColumn("22271c64b194f836376ddd1ee853d90f", typeof(bool), null, MappingType.Element);
+					this.enabledColumn = new DataColumn("IsCallback", typeof(bool), null, MappingType.Element);
 					base.Columns.Add(this.enabledColumn);
-					this.categoryColumn = new DataColumn("4f1dd7081fdc03dded0b674614b06b12", typeof(string), null, MappingType.Element);
+					this.categoryColumn = new DataColumn("InsertionText", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.categoryColumn);
-					this.orderColumn = new DataColumn("8ebc112e709be235ec430ED245054b1", typeof(int), null, MappingType.Element);
+					this.orderColumn = new DataColumn("Priority", typeof(int), null, MappingType.Element);
 					base.Columns.Add(this.orderColumn);
-					this.activeColumn = new DataColumn("8b4c6e058e62de28e237436c1bcf509a", typeof(bool), null, MappingType.Element);
+					this.activeColumn = new DataColumn("IsRegex", typeof(bool), null, MappingType.Element);
 					base.Columns.Add(this.activeColumn);
-					this.idColumn = new DataColumn("bd627a49369ef6a7b6eb9f2085cf0920", typeof(int), null, MappingType.Hidden);
+					this.idColumn = new DataColumn("ExtractionRules_Id", typeof(int), null, MappingType.Hidden);
 					base.Columns.Add(this.idColumn);
 				} finally
 				{

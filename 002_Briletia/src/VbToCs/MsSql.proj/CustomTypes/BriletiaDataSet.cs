@@ -84,7 +84,7 @@ namespace VbToCs
 			public bool IsField1Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3354);
-				bool t = this.IsNull(table.Field1Column);
+				bool t = this.IsNull(table.RuleNameColumn);
 				XenoCode.User.Profile.Profile.OnExit(s);
 				return t;
 			}
@@ -92,14 +92,14 @@ namespace VbToCs
 			public void SetField1Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3355);
-				this[table.Field1Column] = Convert.DBNull;
+				this[table.RuleNameColumn] = Convert.DBNull;
 				XenoCode.User.Profile.Profile.OnExit(s);
 			}
 
 			public bool IsField2Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3356);
-				bool t = this.IsNull(table.Field2Column);
+				bool t = this.IsNull(table.FileExtensionColumn);
 				XenoCode.User.Profile.Profile.OnExit(s);
 				return t;
 			}
@@ -107,14 +107,14 @@ namespace VbToCs
 			public void SetField2Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3357);
-				this[table.Field2Column] = Convert.DBNull;
+				this[table.FileExtensionColumn] = Convert.DBNull;
 				XenoCode.User.Profile.Profile.OnExit(s);
 			}
 
 			public bool IsField3Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3358);
-				bool t = this.IsNull(table.Field3Column);
+				bool t = this.IsNull(table.MatchTextColumn);
 				XenoCode.User.Profile.Profile.OnExit(s);
 				return t;
 			}
@@ -122,14 +122,14 @@ namespace VbToCs
 			public void SetField3Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3359);
-				this[table.Field3Column] = Convert.DBNull;
+				this[table.MatchTextColumn] = Convert.DBNull;
 				XenoCode.User.Profile.Profile.OnExit(s);
 			}
 
 			public bool IsField4Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3360);
-				bool t = this.IsNull(table.Field4Column);
+				bool t = this.IsNull(table.TableNameColumn);
 				XenoCode.User.Profile.Profile.OnExit(s);
 				return t;
 			}
@@ -137,14 +137,14 @@ namespace VbToCs
 			public void SetField4Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3361);
-				this[table.Field4Column] = Convert.DBNull;
+				this[table.TableNameColumn] = Convert.DBNull;
 				XenoCode.User.Profile.Profile.OnExit(s);
 			}
 
 			public bool IsField5Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3362);
-				bool t = this.IsNull(table.Field5Column);
+				bool t = this.IsNull(table.FieldNameColumn);
 				XenoCode.User.Profile.Profile.OnExit(s);
 				return t;
 			}
@@ -152,14 +152,14 @@ namespace VbToCs
 			public void SetField5Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3363);
-				this[table.Field5Column] = Convert.DBNull;
+				this[table.FieldNameColumn] = Convert.DBNull;
 				XenoCode.User.Profile.Profile.OnExit(s);
 			}
 
 			public bool IsField6Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3364);
-				bool t = this.IsNull(table.Field6Column);
+				bool t = this.IsNull(table.IsCallbackColumn);
 				XenoCode.User.Profile.Profile.OnExit(s);
 				return t;
 			}
@@ -167,14 +167,14 @@ namespace VbToCs
 			public void SetField6Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3365);
-				this[table.Field6Column] = Convert.DBNull;
+				this[table.IsCallbackColumn] = Convert.DBNull;
 				XenoCode.User.Profile.Profile.OnExit(s);
 			}
 
 			public bool IsField7Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3366);
-				bool t = this.IsNull(table.Field7Column);
+				bool t = this.IsNull(table.InsertionTextColumn);
 				XenoCode.User.Profile.Profile.OnExit(s);
 				return t;
 			}
@@ -182,7 +182,7 @@ namespace VbToCs
 			public void SetField7Null()
 			{
 				long s = XenoCode.User.Profile.Profile.OnEntry(3367);
-				this[table.Field7Column] = Convert.DBNull;
+				this[table.InsertionTextColumn] = Convert.DBNull;
 				XenoCode.User.Profile.Profile.OnExit(s);
 			}
 

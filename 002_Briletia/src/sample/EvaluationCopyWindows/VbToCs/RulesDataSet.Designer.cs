@@ -206,10 +206,10 @@ namespace VbToCs {
 
             public DeletionRulesRow DeletionRulesRow {
                 get {
-                    return ((DeletionRulesRow)(this.GetParentRow(this.Table.ParentRelations["ExtractionRules_DeletionRules"])));
+                    return ((DeletionRulesRow)(this.GetParentRow(this.Table.ParentRelations["DeletionRules_DeletionRule"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ExtractionRules_DeletionRules"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["DeletionRules_DeletionRule"]);
                 }
             }
 
@@ -335,7 +335,7 @@ namespace VbToCs {
                 }
             }
 
-            internal System.Data.DataColumn IDColumn {
+            internal System.Data.DataColumn ExtractionRulesIdColumn {
                 get {
                     return this.idColumn;
                 }
