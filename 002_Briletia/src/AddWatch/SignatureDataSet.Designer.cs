@@ -118,6 +118,28 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class GetMethodTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal GetMethodTable() {
+                this.TableName = "Record";
+                this.BeginInit();
+                this.InitColumns();
+                this.EndInit();
+            }
+            
+            internal GetMethodTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             private global::System.Data.DataColumn idColumn;
             private RecordRowChangeEventHandler recordChangedHandler;
             private RecordRowChangeEventHandler recordChangingHandler;
@@ -130,7 +152,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn IdColumn {
+            internal global::System.Data.DataColumn SignatureIDColumn {
                 get {
                     return this.idColumn;
                 }
@@ -316,6 +338,28 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class DepartmentTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal DepartmentTable() {
+                this.TableName = "Entry";
+                this.BeginInit();
+                this.InitColumns();
+                this.EndInit();
+            }
+            
+            internal DepartmentTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             private global::System.Data.DataColumn idColumn;
             private EntryRowChangeEventHandler entryChangedHandler;
             private EntryRowChangeEventHandler entryChangingHandler;
@@ -328,7 +372,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn IdColumn {
+            internal global::System.Data.DataColumn SignatureIDColumn {
                 get {
                     return this.idColumn;
                 }
@@ -470,6 +514,9 @@ namespace VbToCs {
             public SignaturesRow SignaturesRow {
                 get {
                     return ((SignaturesRow)(this.GetParentRow(this.Table.ParentRelations[string.Intern(global::Common.Lines.StringDecoder.Decode("", 1117122363))])));
+                }
+                set { SignatureDataSet.SignaturesRow parentRow = value;
+                base.SetParentRow(((global::System.Data.DataRow)(parentRow)), base.Table.ParentRelations[Common.Lines.StringDecoder.cc381ffa3ede662f("", 2078858673)]);
                 }
             }
         }

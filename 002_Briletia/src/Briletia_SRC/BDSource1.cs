@@ -6,6 +6,28 @@ namespace VbToCs
 	{
 		public partial class SignaturesDataTable : DataTable, System.Collections.IEnumerable
 		{
+			internal SignaturesDataTable() {
+			    this.TableName = "Signatures";
+			    this.BeginInit();
+			    this.InitClass();
+			    this.EndInit();
+			}
+			
+			internal SignaturesDataTable(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			public SignatureDataSet.SignaturesRow AddSignaturesRow(string E, bool F, MethodRow G)
 			{
 				
@@ -185,13 +207,13 @@ namespace VbToCs
 			public MethodRow MethodsRow {
 				get {
 					
-					MethodRow s = ((SignatureDataSet.MethodRow) (this.GetParentRow(this.Table.ParentRelations[string.Intern("*")])));
+					MethodRow s = ((SignatureDataSet.MethodRow) (this.GetParentRow(this.Table.ParentRelations[string.Intern("Method_Signatures")])));
 					return s;
 					
 				}
 				set {
 					
-					this.SetParentRow(value, this.Table.ParentRelations[string.Intern("*_Signatures")]);
+					this.SetParentRow(value, this.Table.ParentRelations[string.Intern("Method_Signatures")]);
 					
 				}
 			}
@@ -232,28 +254,28 @@ namespace VbToCs
 			public SignatureArgListsRow[] GetSignatureArgListsRows()
 			{
 				
-				SignatureArgListsRow[] s = ((SignatureDataSet.SignatureArgListsRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("SignaturesArgLists")])));
+				SignatureArgListsRow[] s = ((SignatureDataSet.SignatureArgListsRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("Signatures_SignatureArgLists")])));
 				return s;
 				
 			}
 			public SignatureLineLabelsRow[] GetSignatureParameterRows()
 			{
 				
-				SignatureLineLabelsRow[] s = ((SignatureDataSet.SignatureLineLabelsRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("Signatures_LocalArgLists")])));
+				SignatureLineLabelsRow[] s = ((SignatureDataSet.SignatureLineLabelsRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("Signatures_SignatureLineLabels")])));
 				return s;
 				
 			}
 			public RecordRow[] GetSignatureExceptionRows()
 			{
 				
-				RecordRow[] s = ((SignatureDataSet.RecordRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("SignatureSignature_MPdeclares")])));
+				RecordRow[] s = ((SignatureDataSet.RecordRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("Signatures_Record")])));
 				return s;
 				
 			}
 			public EntryRow[] GetSignatureNoteRows()
 			{
 				
-				EntryRow[] s = ((SignatureDataSet.EntryRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("SignatureSignature_RPdeclares")])));
+				EntryRow[] s = ((SignatureDataSet.EntryRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("Signatures_Entry")])));
 				return s;
 				
 			}
@@ -290,6 +312,28 @@ namespace VbToCs
 		[System.Diagnostics.DebuggerStepThrough()]
 		public class AccountTable : DataTable, System.Collections.IEnumerable
 		{
+			internal AccountTable() {
+			    this.TableName = "SignatureArgLists";
+			    this.BeginInit();
+			    this.InitClass();
+			    this.EndInit();
+			}
+			
+			internal AccountTable(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			private DataColumn idColumn;
 			private DataColumn signatureIdColumn;
 			private SignatureArgListsRowChangeEventHandler signatureArgListsRowChanged;
@@ -304,7 +348,7 @@ namespace VbToCs
 					
 				}
 			}
-			internal System.Data.DataColumn SignatureIDColumn {
+			internal System.Data.DataColumn ArgListIDColumn {
 				get {
 					
 					System.Data.DataColumn s = idColumn;
@@ -312,7 +356,7 @@ namespace VbToCs
 					
 				}
 			}
-			internal DataColumn ArgIDColumn {
+			internal DataColumn SignatureIDColumn {
 				get {
 					
 					DataColumn s = signatureIdColumn;
@@ -520,6 +564,12 @@ namespace VbToCs
 					return s;
 					
 				}
+                set {
+                    XenoCode.Profiling.MethodDefine1.Null();
+                    long ticks = XenoCode.User.Profile.Profile.OnEntry(4747);
+                    base.SetParentRow(value, Table.ParentRelations[string.Intern(Common.Lines.StringDecoder.Decode("", 1350244038))]);
+                    XenoCode.User.Profile.Profile.OnExit(ticks);
+                }
 			}
 		}
 	}

@@ -161,11 +161,11 @@ namespace VbToCs
             {
                 get
                 {
-                    return ((ProjectFileRow)(this.GetParentRow(this.Table.ParentRelations["ProjectFilesClassesRelation"])));
+                    return ((ProjectFileRow)(this.GetParentRow(this.Table.ParentRelations["ProjectFiles_Class"])));
                 }
                 set
                 {
-                    this.SetParentRow(value, this.Table.ParentRelations["ProjectFilesClassesRelation"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["ProjectFiles_Class"]);
                 }
             }
 
@@ -179,13 +179,13 @@ namespace VbToCs
             [DebuggerNonUserCode()]
             public bool IsNameNull()
             {
-                return this.IsNull(this.classTable.NameColumn);
+                return this.IsNull(this.classTable.ClassNameColumn);
             }
 
             [DebuggerNonUserCode()]
             public void SetNameNull()
             {
-                this[this.classTable.NameColumn] = Convert.DBNull;
+                this[this.classTable.ClassNameColumn] = Convert.DBNull;
             }
 
             [DebuggerNonUserCode()]
@@ -275,19 +275,19 @@ namespace VbToCs
             [DebuggerNonUserCode()]
             public MethodRow[] GetMethodRows()
             {
-                return ((MethodRow[])(this.GetChildRows(this.Table.ChildRelations["ClassesMethodsRelation"])));
+                return ((MethodRow[])(this.GetChildRows(this.Table.ChildRelations["Class_Method"])));
             }
 
             [DebuggerNonUserCode()]
             public ClassVariableRow[] GetFieldRows()
             {
-                return ((ClassVariableRow[])(this.GetChildRows(this.Table.ChildRelations["ClassesMethodParametersRelation"])));
+                return ((ClassVariableRow[])(this.GetChildRows(this.Table.ChildRelations["Class_ClassVariable"])));
             }
 
             [DebuggerNonUserCode()]
             public EventRow[] GetEventRows()
             {
-                return ((EventRow[])(this.GetChildRows(this.Table.ChildRelations["ClassesPropertiesRelation"])));
+                return ((EventRow[])(this.GetChildRows(this.Table.ChildRelations["Class_VBtoCSEvent"])));
             }
         }
 
@@ -332,6 +332,28 @@ namespace VbToCs
         [DebuggerStepThrough()]
         public partial class MethodDataTable : DataTable, IEnumerable
         {
+            internal MethodDataTable() {
+                this.TableName = "Method";
+                this.BeginInit();
+                this.InitMethodColumns();
+                this.EndInit();
+            }
+            
+            internal MethodDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             private DataColumn methodNameColumn;
             private DataColumn isMethodPropertyColumn;
             private DataColumn isGetPropertyColumn;
@@ -389,7 +411,7 @@ namespace VbToCs
             }
 
             [DebuggerNonUserCode()]
-            internal DataColumn IdColumn
+            internal DataColumn MethodIDColumn
             {
                 get
                 {
@@ -398,7 +420,7 @@ namespace VbToCs
             }
 
             [DebuggerNonUserCode()]
-            internal DataColumn ClassIdColumn
+            internal DataColumn ClassIDColumn
             {
                 get
                 {

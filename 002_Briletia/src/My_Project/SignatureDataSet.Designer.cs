@@ -126,6 +126,28 @@ namespace VbToCs {
         
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ProjectTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal ProjectTable() {
+                this.TableName = "Project";
+                this.BeginInit();
+                this.BuildIdColumn();
+                this.EndInit();
+            }
+            
+            internal ProjectTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn idColumn;
 
@@ -148,7 +170,7 @@ namespace VbToCs {
                 }
             }
 
-            internal global::System.Data.DataColumn IdColumn
+            internal global::System.Data.DataColumn ProjectIDColumn
             {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
@@ -458,6 +480,28 @@ namespace VbToCs {
         
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ProjectFilesTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal ProjectFilesTable() {
+                this.TableName = "ProjectFiles";
+                this.BeginInit();
+                this.BuildColumns();
+                this.EndInit();
+            }
+            
+            internal ProjectFilesTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn nameColumn;
             
@@ -485,7 +529,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn NameColumn {
+            internal global::System.Data.DataColumn ProjectFileNameColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long s = XenoCode.User.Profile.Profile.OnEntry(4399);
@@ -495,7 +539,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn EnabledColumn {
+            internal global::System.Data.DataColumn hasDeclareColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long s = XenoCode.User.Profile.Profile.OnEntry(4400);
@@ -505,7 +549,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn IdColumn {
+            internal global::System.Data.DataColumn FileIDColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long s = XenoCode.User.Profile.Profile.OnEntry(4401);
@@ -515,7 +559,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn ProjectIdColumn {
+            internal global::System.Data.DataColumn ProjectIDColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long s = XenoCode.User.Profile.Profile.OnEntry(4402);

@@ -3,75 +3,75 @@ namespace VbToCs {
         internal void InitializeRelationsAndTables() {
             XenoCode.Profiling.MethodDefine1.Null();
             long xcMethodId = XenoCode.User.Profile.Profile.OnEntry(4348);
-            this.customerTable = ((ProjectTable)(base.Tables["toAttachment"]));
+            this.customerTable = ((ProjectTable)(base.Tables["Project"]));
             if ((this.customerTable != null)) {
                 this.customerTable.InitializeColumns();
             }
-            this.orderTable = ((ProjectFilesTable)(base.Tables["topc"]));
+            this.orderTable = ((ProjectFilesTable)(base.Tables["ProjectFiles"]));
             if ((this.orderTable != null)) {
                 this.orderTable.InitializeColumns();
             }
-            this.classes = ((ClassDataTable)(base.Tables["transdb"]));
+            this.classes = ((ClassDataTable)(base.Tables["Class"]));
             if ((this.classes != null)) {
                 this.classes.InitializeColumns();
             }
-            this.methods = ((MethodDataTable)(base.Tables["tremizov"]));
+            this.methods = ((MethodDataTable)(base.Tables["Method"]));
             if ((this.methods != null)) {
                 this.methods.InitColumns();
             }
-            this.errorLineLabels = ((ErrorLineLabelsTable)(base.Tables["line"]));
+            this.errorLineLabels = ((ErrorLineLabelsTable)(base.Tables["Label"]));
             if ((this.errorLineLabels != null)) {
                 this.errorLineLabels.BindLabelColumns();
             }
-            this.addressTable = ((AddressTable)(base.Tables["joining"]));
+            this.addressTable = ((AddressTable)(base.Tables["MethodVariables"]));
             if ((this.addressTable != null)) {
                 this.addressTable.BindColumns();
             }
-            this.contactTable = ((SignaturesDataTable)(base.Tables["clients"]));
+            this.contactTable = ((SignaturesDataTable)(base.Tables["Signatures"]));
             if ((this.contactTable != null)) {
                 this.contactTable.InitVars();
             }
-            this.paymentTable = ((AccountTable)(base.Tables["ifru_stores"]));
+            this.paymentTable = ((AccountTable)(base.Tables["SignatureArgLists"]));
             if ((this.paymentTable != null)) {
                 this.paymentTable.InitVars();
             }
-            this.signatureArg = ((ContactTable)(base.Tables["temp"]));
+            this.signatureArg = ((ContactTable)(base.Tables["SignatureArg"]));
             if ((this.signatureArg != null)) {
                 this.signatureArg.InitVars();
             }
-            this.signatureLineLabels = ((InvoiceTable)(base.Tables["deliveryListGated"]));
+            this.signatureLineLabels = ((InvoiceTable)(base.Tables["SignatureLineLabels"]));
             if ((this.signatureLineLabels != null)) {
                 this.signatureLineLabels.InitVars();
             }
-            this.getMethod = ((GetMethodTable)(base.Tables["proc"]));
+            this.getMethod = ((GetMethodTable)(base.Tables["Record"]));
             if ((this.getMethod != null)) {
                 this.getMethod.InitVars();
             }
-            this.departmentTable = ((DepartmentTable)(base.Tables["remark"]));
+            this.departmentTable = ((DepartmentTable)(base.Tables["Entry"]));
             if ((this.departmentTable != null)) {
                 this.departmentTable.InitVars();
             }
-            this.classVariableTable = ((ClassVariableDataTable)(base.Tables["remarkselbase"]));
+            this.classVariableTable = ((ClassVariableDataTable)(base.Tables["ClassVariable"]));
             if ((this.classVariableTable != null)) {
                 this.classVariableTable.InitClassVariableColumns();
             }
-            this.ledgerTable = ((GroupTable)(base.Tables["transpot"]));
+            this.ledgerTable = ((GroupTable)(base.Tables["VBtoCSEvent"]));
             if ((this.ledgerTable != null)) {
                 this.ledgerTable.InitVars();
             }
-            this.OrderCustomerRelation = base.Relations["fk_toAttachment_topc"];
-            this.InvoiceOrderRelation = base.Relations["fk_toAttachment_transdb"];
-            this.ShipmentOrderRelation = base.Relations["fk_topc_transdb"];
-            this.ProductStockRelation = base.Relations["fk_topc_glitchzapros"];
-            this.SupplierProductRelation = base.Relations["FK_topc_clients"];
-            this.EmployeeDepartmentRelation = base.Relations["fk_topc_ifru"];
-            this.RegionCustomerRelation = base.Relations["fk_topc_remark"];
-            this.AddressCustomerRelation = base.Relations["FK_transdb_temp"];
-            this.ContactCustomerRelation = base.Relations["FK_transdb_deliveryListGated"];
-            this.LedgerPaymentRelation = base.Relations["FK_deliveryListGated_clients"];
-            this.PaymentInvoiceRelation = base.Relations["FK_proc_transdb"];
-            this.DepartmentRegionRelation = base.Relations["fk_remarkselbase_remark"];
-            this.AccountLedgerRelation = base.Relations["FK_transdb_transpot"];
+            this.OrderCustomerRelation = base.Relations["SignatureArgLists_SignatureArg"];
+            this.InvoiceOrderRelation = base.Relations["Signatures_SignatureArgLists"];
+            this.ShipmentOrderRelation = base.Relations["Signatures_SignatureLineLabels"];
+            this.ProductStockRelation = base.Relations["Signatures_Record"];
+            this.SupplierProductRelation = base.Relations["Signatures_Entry"];
+            this.EmployeeDepartmentRelation = base.Relations["Method_Label"];
+            this.RegionCustomerRelation = base.Relations["Method_MethodVariables"];
+            this.AddressCustomerRelation = base.Relations["Method_Signatures"];
+            this.ContactCustomerRelation = base.Relations["Class_Method"];
+            this.LedgerPaymentRelation = base.Relations["Class_ClassVariable"];
+            this.PaymentInvoiceRelation = base.Relations["Class_VBtoCSEvent"];
+            this.DepartmentRegionRelation = base.Relations["ProjectFiles_Class"];
+            this.AccountLedgerRelation = base.Relations["Project_ProjectFiles"];
             XenoCode.User.Profile.Profile.OnExit(xcMethodId);
         }
     }

@@ -282,6 +282,28 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ErrorLineLabelsTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal ErrorLineLabelsTable() {
+                this.TableName = "Label";
+                this.BeginInit();
+                this.InitLabelColumns();
+                this.EndInit();
+            }
+            
+            internal ErrorLineLabelsTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn labelColumn;
             
@@ -307,7 +329,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn LineNumberColumn {
+            internal global::System.Data.DataColumn MethodIDColumn {
                 get {
                     return this.lineNumberColumn;
                 }
@@ -456,6 +478,13 @@ namespace VbToCs {
                         throw new global::System.Data.StrongTypingException(string.Intern(Common.Lines.StringDecoder.Decode("", 889280265)), e);
                     }
                 }
+			set
+			{
+XenoCode.Profiling.MethodDefine1.Null();
+long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4610); 
+                base[this.labelTable.LabelColumn] = value;
+XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
+            }
             }
         }
     }

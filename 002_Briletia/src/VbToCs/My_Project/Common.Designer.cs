@@ -9,15 +9,6 @@ namespace VbToCs {
         ///</summary>
         public partial class SignatureArgListsRow : global::System.Data.DataRow {
 
-            public SignaturesRow SignaturesRow {
-                set {
-                    XenoCode.Profiling.MethodDefine1.Null();
-                    long ticks = XenoCode.User.Profile.Profile.OnEntry(4747);
-                    base.SetParentRow(value, Table.ParentRelations[string.Intern(Common.Lines.StringDecoder.Decode("", 1350244038))]);
-                    XenoCode.User.Profile.Profile.OnExit(ticks);
-                }
-            }
-
             internal SignatureArgListsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 XenoCode.Profiling.MethodDefine1.Null();
@@ -80,6 +71,28 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public class ContactTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal ContactTable() {
+                this.TableName = "SignatureArg";
+                this.BeginInit();
+                this.InitColumns();
+                this.EndInit();
+            }
+            
+            internal ContactTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn nameColumn;
             
@@ -125,7 +138,7 @@ namespace VbToCs {
                 }
             }
 
-            internal global::System.Data.DataColumn ListIdColumn {
+            internal global::System.Data.DataColumn ArgListIDColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long ticks = XenoCode.User.Profile.Profile.OnEntry(4756);
@@ -499,6 +512,28 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class InvoiceTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal InvoiceTable() {
+                this.TableName = "SignatureLineLabels";
+                this.BeginInit();
+                this.InitColumns();
+                this.EndInit();
+            }
+            
+            internal InvoiceTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn textColumn;
             
@@ -522,7 +557,7 @@ namespace VbToCs {
                 }
             }
 
-            internal global::System.Data.DataColumn TextColumn {
+            internal global::System.Data.DataColumn SignatureLineLabelColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long ticks = XenoCode.User.Profile.Profile.OnEntry(4798);
@@ -532,7 +567,7 @@ namespace VbToCs {
                 }
             }
 
-            internal global::System.Data.DataColumn NumberColumn {
+            internal global::System.Data.DataColumn SignatureIDColumn {
                 get {
                     XenoCode.Profiling.MethodDefine1.Null();
                     long ticks = XenoCode.User.Profile.Profile.OnEntry(4799);

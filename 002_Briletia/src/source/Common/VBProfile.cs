@@ -9,22 +9,14 @@ namespace VbToCs
 		public partial class LabelRow : DataRow 
 		{
 			
-			public void set_Label(string value) 
-			{
-XenoCode.Profiling.MethodDefine1.Null();
-long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4610); 
-                base[this.labelTable.get_LabelColumn()] = value;
-XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
-			
 			/// <summary>
 ///Returns parent row.
 ///</summary>
-			public MethodRow get_MethodsRow() 
+			public MethodRow MethodsRow { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4611); 
-                MethodRow _VBTOCS_ret_= (MethodRow)(base.GetParentRow(base.Table.ParentRelations[("MethodMethodVariables")]));
+                MethodRow _VBTOCS_ret_= (MethodRow)(base.GetParentRow(base.Table.ParentRelations[("Method_Label")]));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
             }
@@ -32,13 +24,13 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			/// <summary>
 ///Assigns value to parent row.
 ///</summary>
-			public void set_MethodsRow(MethodRow value) 
+			set
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4612); 
-                base.SetParentRow(((DataRow)(value)), base.Table.ParentRelations[("MethodMethodVariables")]);
+                base.SetParentRow(((DataRow)(value)), base.Table.ParentRelations[("Method_Label")]);
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
 			internal LabelRow(DataRowBuilder builder) : 
 					base(builder) 
@@ -53,7 +45,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4614); 
-                bool _VBTOCS_ret_= (this.IsNull(this.labelTable.get_LabelColumn()));
+                bool _VBTOCS_ret_= (this.IsNull(this.labelTable.LabelColumn));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
             }
@@ -61,7 +53,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4615); 
-                base[this.labelTable.get_LabelColumn()] = System.Convert.DBNull;
+                base[this.labelTable.LabelColumn] = System.Convert.DBNull;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
@@ -78,22 +70,22 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			
 			private DataRowAction action;
 			
-			public LabelRow get_Row() 
+			public LabelRow Row { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4616); 
                 LabelRow _VBTOCS_ret_= this.labelRow;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
-			public DataRowAction get_Action() 
+            } }
+			public DataRowAction Action { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4617); 
                 DataRowAction _VBTOCS_ret_= this.action;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			public LabelRowChangeEvent(LabelRow row, DataRowAction action) 
 			{
 XenoCode.Profiling.MethodDefine1.Null();
@@ -109,9 +101,30 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 ///Represents the strongly named DataTable class.
 ///</summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		[global::System.Reflection.DefaultMemberAttribute("Item")]
 		public partial class AddressTable : DataTable, global::System.Collections.IEnumerable
 		{
+			internal AddressTable() {
+			    this.TableName = "MethodVariables";
+			    this.BeginInit();
+			    this.InitializeColumns();
+			    this.EndInit();
+			}
+			
+			internal AddressTable(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			
 			private DataColumn methodVariableNameColumn;
 			
@@ -129,123 +142,123 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			
 			private MethodVariablesRowChangeEventHandler rowDeleting;
 			
-			public int get_Count() 
+			public int Count { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4619); 
                 int _VBTOCS_ret_= this.Rows.Count;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_MethodVariableNameColumn() 
+			internal DataColumn MethodVariableNameColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4620); 
                 DataColumn _VBTOCS_ret_= this.methodVariableNameColumn;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_MethodVariableTypeColumn() 
+			internal DataColumn MethodVariableTypeColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4621); 
                 DataColumn _VBTOCS_ret_= this.methodVariableTypeColumn;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_IsArrayColumn() 
+			internal DataColumn IsArrayColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4622); 
                 DataColumn _VBTOCS_ret_= this.isArrayColumn;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_MethodsIdColumn() 
+			internal DataColumn MethodIDColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4623); 
                 DataColumn _VBTOCS_ret_= this.methodsIdColumn;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			public MethodDetailRow get_Item(int index) 
+			public MethodDetailRow this[int index] { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4624); 
                 MethodDetailRow _VBTOCS_ret_= (MethodDetailRow)(this.Rows[index]);
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			public void add_MethodVariablesRowChanged(MethodVariablesRowChangeEventHandler handler) 
-			{
+			public event MethodVariablesRowChangeEventHandler MethodVariablesRowChanged { add
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4625); 
                 this.rowChanged = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChanged, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_MethodVariablesRowChanged(MethodVariablesRowChangeEventHandler handler) 
-			{
+			remove
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4626); 
                 this.rowChanged = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChanged, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
-			public void add_MethodVariablesRowChanging(MethodVariablesRowChangeEventHandler handler) 
-			{
+			public event MethodVariablesRowChangeEventHandler MethodVariablesRowChanging { add
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4627); 
                 this.rowChanging = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChanging, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_MethodVariablesRowChanging(MethodVariablesRowChangeEventHandler handler) 
-			{
+			remove
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4628); 
                 this.rowChanging = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChanging, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
-			public void add_MethodVariablesRowDeleted(MethodVariablesRowChangeEventHandler handler) 
-			{
+			public event MethodVariablesRowChangeEventHandler MethodVariablesRowDeleted { add
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4629); 
                 this.rowDeleted = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeleted, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_MethodVariablesRowDeleted(MethodVariablesRowChangeEventHandler handler) 
-			{
+			remove
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4630); 
                 this.rowDeleted = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeleted, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
-			public void add_MethodVariablesRowDeleting(MethodVariablesRowChangeEventHandler handler) 
-			{
+			public event MethodVariablesRowChangeEventHandler MethodVariablesRowDeleting { add
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4631); 
                 this.rowDeleting = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeleting, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_MethodVariablesRowDeleting(MethodVariablesRowChangeEventHandler handler) 
-			{
+			remove
+			{ MethodVariablesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4632); 
                 this.rowDeleting = ((MethodVariablesRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeleting, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
 			public void AddRow(MethodDetailRow row) 
 			{
@@ -418,13 +431,13 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			
 			private AddressTable methodVariablesTable;
 			
-			public string get_MethodVariableName() 
+			public string MethodVariableName { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4650); 
                 try 
                 {
-                    string _VBTOCS_ret_= ((string)(this[this.methodVariablesTable.get_MethodVariableNameColumn()]));
+                    string _VBTOCS_ret_= ((string)(this[this.methodVariablesTable.MethodVariableNameColumn]));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                     return _VBTOCS_ret_;
                 }
@@ -434,20 +447,20 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
                 }
             }
 			
-			public void set_MethodVariableName(string value) 
+			set
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4651); 
-                this[this.methodVariablesTable.get_MethodVariableNameColumn()] = value;
+                this[this.methodVariablesTable.MethodVariableNameColumn] = value;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
-			public string get_MethodVariableType() 
+            } }
+			public string MethodVariableType { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4652); 
                 try 
                 {
-                    string _VBTOCS_ret_= ((string)(this[this.methodVariablesTable.get_MethodVariableTypeColumn()]));
+                    string _VBTOCS_ret_= ((string)(this[this.methodVariablesTable.MethodVariableTypeColumn]));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                     return _VBTOCS_ret_;
                 }
@@ -457,20 +470,20 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
                 }
             }
 			
-			public void set_MethodVariableType(string value) 
+			set
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4653); 
-                this[this.methodVariablesTable.get_MethodVariableTypeColumn()] = value;
+                this[this.methodVariablesTable.MethodVariableTypeColumn] = value;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
-			public bool get_isArray() 
+            } }
+			public bool isArray { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4654); 
                 try 
                 {
-                    bool _VBTOCS_ret_= ((bool)(this[this.methodVariablesTable.get_IsArrayColumn()]));
+                    bool _VBTOCS_ret_= ((bool)(this[this.methodVariablesTable.IsArrayColumn]));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                     return _VBTOCS_ret_;
                 }
@@ -480,22 +493,22 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
                 }
             }
 			
-			public void set_isArray(bool value) 
+			set
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4655); 
-                this[this.methodVariablesTable.get_IsArrayColumn()] = value;
+                this[this.methodVariablesTable.IsArrayColumn] = value;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
 			/// <summary>
 ///Returns parent row.
 ///</summary>
-			public MethodRow get_MethodsRow() 
+			public MethodRow MethodsRow { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4656); 
-                MethodRow _VBTOCS_ret_= (MethodRow)(base.GetParentRow(base.Table.ParentRelations[("MethodMethodVariables")]));
+                MethodRow _VBTOCS_ret_= (MethodRow)(base.GetParentRow(base.Table.ParentRelations[("Method_MethodVariables")]));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
             }
@@ -503,13 +516,13 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			/// <summary>
 ///Assigns value to parent row.
 ///</summary>
-			public void set_MethodsRow(MethodRow value) 
+			set
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4657); 
-                base.SetParentRow(((DataRow)(value)), base.Table.ParentRelations[("MethodMethodVariables")]);
+                base.SetParentRow(((DataRow)(value)), base.Table.ParentRelations[("Method_MethodVariables")]);
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
 			internal MethodDetailRow(DataRowBuilder builder) : 
 					base(builder) 
@@ -524,7 +537,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4659); 
-                bool _VBTOCS_ret_= (this.IsNull(this.methodVariablesTable.get_MethodVariableNameColumn()));
+                bool _VBTOCS_ret_= (this.IsNull(this.methodVariablesTable.MethodVariableNameColumn));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
             }
@@ -532,7 +545,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4660); 
-                this[this.methodVariablesTable.get_MethodVariableNameColumn()] = System.Convert.DBNull;
+                this[this.methodVariablesTable.MethodVariableNameColumn] = System.Convert.DBNull;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 
@@ -540,7 +553,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4661); 
-                bool _VBTOCS_ret_= (this.IsNull(this.methodVariablesTable.get_MethodVariableTypeColumn()));
+                bool _VBTOCS_ret_= (this.IsNull(this.methodVariablesTable.MethodVariableTypeColumn));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
             }
@@ -548,7 +561,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4662); 
-                this[this.methodVariablesTable.get_MethodVariableTypeColumn()] = System.Convert.DBNull;
+                this[this.methodVariablesTable.MethodVariableTypeColumn] = System.Convert.DBNull;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
@@ -556,7 +569,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4663); 
-                bool _VBTOCS_ret_= (this.IsNull(this.methodVariablesTable.get_IsArrayColumn()));
+                bool _VBTOCS_ret_= (this.IsNull(this.methodVariablesTable.IsArrayColumn));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
             }
@@ -564,7 +577,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4664); 
-                this[this.methodVariablesTable.get_IsArrayColumn()] = System.Convert.DBNull;
+                this[this.methodVariablesTable.IsArrayColumn] = System.Convert.DBNull;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
@@ -581,22 +594,22 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			
 			private DataRowAction action;
 			
-			public MethodDetailRow get_Row() 
+			public MethodDetailRow Row { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4665); 
                 MethodDetailRow _VBTOCS_ret_= this.row;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
-			public DataRowAction get_Action() 
+            } }
+			public DataRowAction Action { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4666); 
                 DataRowAction _VBTOCS_ret_= this.action;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			public MethodVariablesRowChangeEvent(MethodDetailRow row, DataRowAction action) 
 			{
 XenoCode.Profiling.MethodDefine1.Null();
@@ -612,7 +625,6 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 ///Represents the strongly named DataTable class.
 ///</summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		[global::System.Reflection.DefaultMemberAttribute("Item")]
 		public partial class SignaturesDataTable : DataTable, global::System.Collections.IEnumerable
 		{
 			
@@ -632,123 +644,123 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 			
 			private SignaturesRowChangeEventHandler signaturesRowDeleting;
 			
-			public int get_Count() 
+			public int Count { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4668); 
                 int _VBTOCS_ret_= this.Rows.Count;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_IdColumn() 
+			internal DataColumn SignatureReturnTypesColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4669); 
                 DataColumn _VBTOCS_ret_= this.idColumn;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_IsPropertyColumn() 
+			internal DataColumn IsPropertyColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4670); 
                 DataColumn _VBTOCS_ret_= this.isPropertyColumn;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_IdColumn2() 
+			internal DataColumn SignatureIDColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4671); 
                 DataColumn _VBTOCS_ret_= this.idColumn2;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			internal DataColumn get_MethodIdColumn() 
+			internal DataColumn MethodIDColumn { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4672); 
                 DataColumn _VBTOCS_ret_= this.methodIdColumn;
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			public SignaturesRow get_Item(int index) 
+			public SignaturesRow this[int index] { get
 			{
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4673); 
                 SignaturesRow _VBTOCS_ret_= (SignaturesRow)(this.Rows[index]);
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
                 return _VBTOCS_ret_;
-            }
+            } }
 			
-			public void add_SignaturesRowChanged(SignaturesRowChangeEventHandler handler) 
-			{
+			public event SignaturesRowChangeEventHandler SignaturesRowChanged { add
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4674); 
                 this.signaturesRowChanged = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Combine(this.signaturesRowChanged, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_SignaturesRowChanged(SignaturesRowChangeEventHandler handler) 
-			{
+			remove
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4675); 
                 this.signaturesRowChanged = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Remove(this.signaturesRowChanged, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
-			public void add_SignaturesRowChanging(SignaturesRowChangeEventHandler handler) 
-			{
+			public event SignaturesRowChangeEventHandler SignaturesRowChanging { add
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4676); 
                 this.signaturesRowChanging = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Combine(this.signaturesRowChanging, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_SignaturesRowChanging(SignaturesRowChangeEventHandler handler) 
-			{
+			remove
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4677); 
                 this.signaturesRowChanging = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Remove(this.signaturesRowChanging, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
-			public void add_SignaturesRowDeleted(SignaturesRowChangeEventHandler handler) 
-			{
+			public event SignaturesRowChangeEventHandler SignaturesRowDeleted { add
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4678); 
                 this.signaturesRowDeleted = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Combine(this.signaturesRowDeleted, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_SignaturesRowDeleted(SignaturesRowChangeEventHandler handler) 
-			{
+			remove
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4679); 
                 this.signaturesRowDeleted = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Remove(this.signaturesRowDeleted, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
-			public void add_SignaturesRowDeleting(SignaturesRowChangeEventHandler handler) 
-			{
+			public event SignaturesRowChangeEventHandler SignaturesRowDeleting { add
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4680); 
                 this.signaturesRowDeleting = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Combine(this.signaturesRowDeleting, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
             }
 			
-			public void remove_SignaturesRowDeleting(SignaturesRowChangeEventHandler handler) 
-			{
+			remove
+			{ SignaturesRowChangeEventHandler handler = value;
 XenoCode.Profiling.MethodDefine1.Null();
 long _cp_t_ = XenoCode.User.Profile.Profile.OnEntry(4681); 
                 this.signaturesRowDeleting = ((SignaturesRowChangeEventHandler)(global::System.Delegate.Remove(this.signaturesRowDeleting, handler)));
 XenoCode.User.Profile.Profile.OnExit(_cp_t_); 
-            }
+            } }
 			
 			public void AddRow(SignaturesRow row) 
 			{

@@ -31,7 +31,7 @@ namespace VbToCs
 
         private DepartmentTable departmentTable;
 
-        private ClassVariableDataTable classVariables;
+        private ClassVariableDataTable classVariableTable;
         private GroupTable ledgerTable;
 
         private System.Data.DataRelation OrderCustomerRelation;
@@ -159,7 +159,7 @@ namespace VbToCs
         {
             get
             {
-                return this.classVariables;
+                return this.classVariableTable;
             }
         }
 
@@ -188,61 +188,61 @@ namespace VbToCs
                 System.Xml.XmlTextReader schemaReader = new System.Xml.XmlTextReader(new System.IO.StringReader(schema));
                 schemaReader.XmlResolver = null;
                 dataSet.ReadXmlSchema(schemaReader);
-                if ((dataSet.Tables["BL"] != null))
+                if ((dataSet.Tables["Project"] != null))
                 {
-                    base.Tables.Add(new ProjectTable(dataSet.Tables["BL"]));
+                    base.Tables.Add(new ProjectTable(dataSet.Tables["Project"]));
                 }
-                if ((dataSet.Tables["BO"] != null))
+                if ((dataSet.Tables["ProjectFiles"] != null))
                 {
-                    base.Tables.Add(new ProjectFilesTable(dataSet.Tables["BO"]));
+                    base.Tables.Add(new ProjectFilesTable(dataSet.Tables["ProjectFiles"]));
                 }
-                if ((dataSet.Tables["BR"] != null))
+                if ((dataSet.Tables["Class"] != null))
                 {
-                    base.Tables.Add(new ClassDataTable(dataSet.Tables["BR"]));
+                    base.Tables.Add(new ClassDataTable(dataSet.Tables["Class"]));
                 }
-                if ((dataSet.Tables["BU"] != null))
+                if ((dataSet.Tables["Method"] != null))
                 {
-                    base.Tables.Add(new MethodDataTable(dataSet.Tables["BU"]));
+                    base.Tables.Add(new MethodDataTable(dataSet.Tables["Method"]));
                 }
-                if ((dataSet.Tables["BX"] != null))
+                if ((dataSet.Tables["Label"] != null))
                 {
-                    base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["BX"]));
+                    base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["Label"]));
                 }
-                if ((dataSet.Tables["Ba"] != null))
+                if ((dataSet.Tables["MethodVariables"] != null))
                 {
-                    base.Tables.Add(new AddressTable(dataSet.Tables["Ba"]));
+                    base.Tables.Add(new AddressTable(dataSet.Tables["MethodVariables"]));
                 }
-                if ((dataSet.Tables["Bd"] != null))
+                if ((dataSet.Tables["Signatures"] != null))
                 {
-                    base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Bd"]));
+                    base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Signatures"]));
                 }
-                if ((dataSet.Tables["Bg"] != null))
+                if ((dataSet.Tables["SignatureArgLists"] != null))
                 {
-                    base.Tables.Add(new AccountTable(dataSet.Tables["Bg"]));
+                    base.Tables.Add(new AccountTable(dataSet.Tables["SignatureArgLists"]));
                 }
-                if ((dataSet.Tables["Bj"] != null))
+                if ((dataSet.Tables["SignatureArg"] != null))
                 {
-                    base.Tables.Add(new ContactTable(dataSet.Tables["Bj"]));
+                    base.Tables.Add(new ContactTable(dataSet.Tables["SignatureArg"]));
                 }
-                if ((dataSet.Tables["Bm"] != null))
+                if ((dataSet.Tables["SignatureLineLabels"] != null))
                 {
-                    base.Tables.Add(new InvoiceTable(dataSet.Tables["Bm"]));
+                    base.Tables.Add(new InvoiceTable(dataSet.Tables["SignatureLineLabels"]));
                 }
-                if ((dataSet.Tables["Bp"] != null))
+                if ((dataSet.Tables["Record"] != null))
                 {
-                    base.Tables.Add(new GetMethodTable(dataSet.Tables["Bp"]));
+                    base.Tables.Add(new GetMethodTable(dataSet.Tables["Record"]));
                 }
-                if ((dataSet.Tables["Bs"] != null))
+                if ((dataSet.Tables["Entry"] != null))
                 {
-                    base.Tables.Add(new DepartmentTable(dataSet.Tables["Bs"]));
+                    base.Tables.Add(new DepartmentTable(dataSet.Tables["Entry"]));
                 }
-                if ((dataSet.Tables["Bv"] != null))
+                if ((dataSet.Tables["ClassVariable"] != null))
                 {
-                    base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["Bv"]));
+                    base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["ClassVariable"]));
                 }
-                if ((dataSet.Tables["By"] != null))
+                if ((dataSet.Tables["VBtoCSEvent"] != null))
                 {
-                    base.Tables.Add(new GroupTable(dataSet.Tables["By"]));
+                    base.Tables.Add(new GroupTable(dataSet.Tables["VBtoCSEvent"]));
                 }
                 this.DataSetName = dataSet.DataSetName;
                 this.Prefix = dataSet.Prefix;
@@ -285,61 +285,61 @@ namespace VbToCs
             this.Reset();
             System.Data.DataSet dataSet = new System.Data.DataSet();
             dataSet.ReadXml(reader);
-            if ((dataSet.Tables["BL"] != null))
+            if ((dataSet.Tables["Project"] != null))
             {
-                base.Tables.Add(new ProjectTable(dataSet.Tables["BL"]));
+                base.Tables.Add(new ProjectTable(dataSet.Tables["Project"]));
             }
-            if ((dataSet.Tables["BO"] != null))
+            if ((dataSet.Tables["ProjectFiles"] != null))
             {
-                base.Tables.Add(new ProjectFilesTable(dataSet.Tables["BO"]));
+                base.Tables.Add(new ProjectFilesTable(dataSet.Tables["ProjectFiles"]));
             }
-            if ((dataSet.Tables["BR"] != null))
+            if ((dataSet.Tables["Class"] != null))
             {
-                base.Tables.Add(new ClassDataTable(dataSet.Tables["BR"]));
+                base.Tables.Add(new ClassDataTable(dataSet.Tables["Class"]));
             }
-            if ((dataSet.Tables["BU"] != null))
+            if ((dataSet.Tables["Method"] != null))
             {
-                base.Tables.Add(new MethodDataTable(dataSet.Tables["BU"]));
+                base.Tables.Add(new MethodDataTable(dataSet.Tables["Method"]));
             }
-            if ((dataSet.Tables["BX"] != null))
+            if ((dataSet.Tables["Label"] != null))
             {
-                base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["BX"]));
+                base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["Label"]));
             }
-            if ((dataSet.Tables["Ba"] != null))
+            if ((dataSet.Tables["MethodVariables"] != null))
             {
-                base.Tables.Add(new AddressTable(dataSet.Tables["Ba"]));
+                base.Tables.Add(new AddressTable(dataSet.Tables["MethodVariables"]));
             }
-            if ((dataSet.Tables["Bd"] != null))
+            if ((dataSet.Tables["Signatures"] != null))
             {
-                base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Bd"]));
+                base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Signatures"]));
             }
-            if ((dataSet.Tables["Bg"] != null))
+            if ((dataSet.Tables["SignatureArgLists"] != null))
             {
-                base.Tables.Add(new AccountTable(dataSet.Tables["Bg"]));
+                base.Tables.Add(new AccountTable(dataSet.Tables["SignatureArgLists"]));
             }
-            if ((dataSet.Tables["Bj"] != null))
+            if ((dataSet.Tables["SignatureArg"] != null))
             {
-                base.Tables.Add(new ContactTable(dataSet.Tables["Bj"]));
+                base.Tables.Add(new ContactTable(dataSet.Tables["SignatureArg"]));
             }
-            if ((dataSet.Tables["Bm"] != null))
+            if ((dataSet.Tables["SignatureLineLabels"] != null))
             {
-                base.Tables.Add(new InvoiceTable(dataSet.Tables["Bm"]));
+                base.Tables.Add(new InvoiceTable(dataSet.Tables["SignatureLineLabels"]));
             }
-            if ((dataSet.Tables["Bp"] != null))
+            if ((dataSet.Tables["Record"] != null))
             {
-                base.Tables.Add(new GetMethodTable(dataSet.Tables["Bp"]));
+                base.Tables.Add(new GetMethodTable(dataSet.Tables["Record"]));
             }
-            if ((dataSet.Tables["Bs"] != null))
+            if ((dataSet.Tables["Entry"] != null))
             {
-                base.Tables.Add(new DepartmentTable(dataSet.Tables["Bs"]));
+                base.Tables.Add(new DepartmentTable(dataSet.Tables["Entry"]));
             }
-            if ((dataSet.Tables["Bv"] != null))
+            if ((dataSet.Tables["ClassVariable"] != null))
             {
-                base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["Bv"]));
+                base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["ClassVariable"]));
             }
-            if ((dataSet.Tables["By"] != null))
+            if ((dataSet.Tables["VBtoCSEvent"] != null))
             {
-                base.Tables.Add(new GroupTable(dataSet.Tables["By"]));
+                base.Tables.Add(new GroupTable(dataSet.Tables["VBtoCSEvent"]));
             }
             this.DataSetName = dataSet.DataSetName;
             this.Prefix = dataSet.Prefix;

@@ -40,10 +40,10 @@ namespace VbToCs
             
             public ProjectRow ProjectRow {
                 get {
-                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["ProjectsClasses"])));
+                    return ((ProjectRow)(this.GetParentRow(this.Table.ParentRelations["Project_ProjectFiles"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["ProjectsClasses"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["Project_ProjectFiles"]);
                 }
             }
 
@@ -69,7 +69,7 @@ namespace VbToCs
             }
             
             public ClassRow[] GetClassRows() {
-                return ((ClassRow[])(this.GetChildRows(this.Table.ChildRelations["ProjectsClasses"])));
+                return ((ClassRow[])(this.GetChildRows(this.Table.ChildRelations["ProjectFiles_Class"])));
             }
         }
         
@@ -104,6 +104,28 @@ namespace VbToCs
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ClassDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            internal ClassDataTable() {
+                this.TableName = "Class";
+                this.BeginInit();
+                this.InitializeSchema();
+                this.EndInit();
+            }
+            
+            internal ClassDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             
             private global::System.Data.DataColumn classNameColumn;
             
@@ -145,55 +167,55 @@ namespace VbToCs
                 }
             }
             
-            internal global::System.Data.DataColumn hasGlobalEventsColumn {
+            internal global::System.Data.DataColumn IsModuleColumn {
                 get {
                     return this.declareColumnC;
                 }
             }
             
-            internal global::System.Data.DataColumn hasDeclareColumn {
+            internal global::System.Data.DataColumn IsInModuleColumn {
                 get {
                     return this.declareColumnD;
                 }
             }
             
-            internal global::System.Data.DataColumn isEnumColumn {
+            internal global::System.Data.DataColumn isStructureColumn {
                 get {
                     return this.declareColumnE;
                 }
             }
             
-            internal global::System.Data.DataColumn isUDTColumn {
+            internal global::System.Data.DataColumn isNamespaceColumn {
                 get {
                     return this.declareColumnF;
                 }
             }
             
-            internal global::System.Data.DataColumn isStandardModuleColumn {
+            internal global::System.Data.DataColumn isInterfaceColumn {
                 get {
                     return this.declareColumnG;
                 }
             }
 
-            internal global::System.Data.DataColumn isAttributeDoneColumn {
+            internal global::System.Data.DataColumn callsBaseConstructorColumn {
                 get {
                     return this.declareColumnH;
                 }
             }
 
-            internal global::System.Data.DataColumn isStandardModuleDoneColumn {
+            internal global::System.Data.DataColumn hasDefaultNamespaceColumn {
                 get {
                     return this.declareColumnI;
                 }
             }
             
-            internal global::System.Data.DataColumn ClassIdColumn {
+            internal global::System.Data.DataColumn ClassIDColumn {
                 get {
                     return this.idColumn;
                 }
             }
             
-            internal global::System.Data.DataColumn ProjectIdColumn {
+            internal global::System.Data.DataColumn FileIDColumn {
                 get {
                     return this.projectIdColumn;
                 }
