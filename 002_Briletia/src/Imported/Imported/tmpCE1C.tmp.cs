@@ -153,53 +153,53 @@ namespace VbToCs
 				System.Xml.XmlTextReader schemaReader = new System.Xml.XmlTextReader(new System.IO.StringReader(schemaText));
 				schemaReader.XmlResolver = null;
 				dataSet.ReadXmlSchema(schemaReader);
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["DeletionRules"] != null))
 				{
-					base.Tables.Add(new DeletionRuleTable(dataSet.Tables[""]));
+					base.Tables.Add(new DeletionRuleTable(dataSet.Tables["DeletionRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["DeletionRule"] != null))
 				{
-					base.Tables.Add(new DeletionRuleRow(dataSet.Tables[""]));
+					base.Tables.Add(new DeletionRuleRow(dataSet.Tables["DeletionRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ExtractionRules"] != null))
 				{
-					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables["ExtractionRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ExtractionRule"] != null))
 				{
-					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables["ExtractionRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ReplacementRules"] != null))
 				{
-					base.Tables.Add(new FourthDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new FourthDetailTable(dataSet.Tables["ReplacementRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ReplacementRule"] != null))
 				{
-					base.Tables.Add(new FifthDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new FifthDetailTable(dataSet.Tables["ReplacementRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["PrefixRules"] != null))
 				{
-					base.Tables.Add(new PrefixRuleTable(dataSet.Tables[""]));
+					base.Tables.Add(new PrefixRuleTable(dataSet.Tables["PrefixRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["PrefixRule"] != null))
 				{
-					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables["PrefixRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["SuffixRules"] != null))
 				{
-					base.Tables.Add(new EighthDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new EighthDetailTable(dataSet.Tables["SuffixRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["SuffixRule"] != null))
 				{
-					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables["SuffixRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["InsertionRules"] != null))
 				{
-					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables["InsertionRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["InsertionRule"] != null))
 				{
-					base.Tables.Add(new EleventhDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new EleventhDetailTable(dataSet.Tables["InsertionRule"]));
 				}
 				this.DataSetName = dataSet.DataSetName;
 				this.Prefix = dataSet.Prefix;
@@ -243,53 +243,53 @@ namespace VbToCs
 			System.Data.DataSet dataSet = new System.Data.DataSet();
 			if ((dataSet.ReadXml(reader) == System.Data.XmlReadMode.ReadSchema))
 			{
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["DeletionRules"] != null))
 				{
-					base.Tables.Add(new DeletionRuleTable(dataSet.Tables[""]));
+					base.Tables.Add(new DeletionRuleTable(dataSet.Tables["DeletionRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["DeletionRule"] != null))
 				{
-					base.Tables.Add(new DeletionRuleRow(dataSet.Tables[""]));
+					base.Tables.Add(new DeletionRuleRow(dataSet.Tables["DeletionRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ExtractionRules"] != null))
 				{
-					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables["ExtractionRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ExtractionRule"] != null))
 				{
-					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables["ExtractionRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ReplacementRules"] != null))
 				{
-					base.Tables.Add(new FourthDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new FourthDetailTable(dataSet.Tables["ReplacementRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["ReplacementRule"] != null))
 				{
-					base.Tables.Add(new FifthDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new FifthDetailTable(dataSet.Tables["ReplacementRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["PrefixRules"] != null))
 				{
-					base.Tables.Add(new PrefixRuleTable(dataSet.Tables[""]));
+					base.Tables.Add(new PrefixRuleTable(dataSet.Tables["PrefixRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["PrefixRule"] != null))
 				{
-					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables["PrefixRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["SuffixRules"] != null))
 				{
-					base.Tables.Add(new EighthDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new EighthDetailTable(dataSet.Tables["SuffixRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["SuffixRule"] != null))
 				{
-					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables["SuffixRule"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["InsertionRules"] != null))
 				{
-					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables[""]));
+					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables["InsertionRules"]));
 				}
-				if ((dataSet.Tables[""] != null))
+				if ((dataSet.Tables["InsertionRule"] != null))
 				{
-					base.Tables.Add(new EleventhDetailTable(dataSet.Tables[""]));
+					base.Tables.Add(new EleventhDetailTable(dataSet.Tables["InsertionRule"]));
 				}
 				this.DataSetName = dataSet.DataSetName;
 				this.Prefix = dataSet.Prefix;
