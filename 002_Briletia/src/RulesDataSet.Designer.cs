@@ -378,16 +378,16 @@ namespace VbToCs {
 				return new DeletionRuleRow();
 			}
 			internal void InitColumns2() {
-				this.firstTextColumn = base.Columns[string.Intern("Id")];
-				this.fileExtensionColumn = base.Columns[string.Intern("Before")];
-				this.matchTextColumn = base.Columns[string.Intern("After")];
-				this.fourthTextColumn = base.Columns[string.Intern("Limiter")];
-				this.fieldNameColumn = base.Columns[string.Intern("Timeunit")];
-				this.flagColumn = base.Columns[string.Intern("Lastday")];
-				this.insertionTextColumn = base.Columns[string.Intern("Ingore")];
-				this.countColumn = base.Columns[string.Intern("Del")];
-				this.enabledColumn = base.Columns[string.Intern("Recalc")];
-				this.ruleGroupIdColumn = base.Columns[string.Intern("Unread")];
+				this.firstTextColumn = base.Columns[string.Intern("RuleName")];
+				this.fileExtensionColumn = base.Columns[string.Intern("FileExtension")];
+				this.matchTextColumn = base.Columns[string.Intern("MatchText")];
+				this.fourthTextColumn = base.Columns[string.Intern("TableName")];
+				this.fieldNameColumn = base.Columns[string.Intern("FieldName")];
+				this.flagColumn = base.Columns[string.Intern("IsCallback")];
+				this.insertionTextColumn = base.Columns[string.Intern("InsertionText")];
+				this.countColumn = base.Columns[string.Intern("Priority")];
+				this.enabledColumn = base.Columns[string.Intern("IsRegex")];
+				this.ruleGroupIdColumn = base.Columns[string.Intern("DeletionRules_Id")];
 			}
 		}
 	}

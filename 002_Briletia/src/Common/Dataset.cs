@@ -530,12 +530,12 @@ namespace VbToCs
             [DebuggerNonUserCode()]
             internal void InitColumns()
             {
-                this.methodNameColumn = base.Columns["id"];
-                this.isMethodPropertyColumn = base.Columns["ClassName"];
-                this.isGetPropertyColumn = base.Columns["ProjectID"];
-                this.isSetPropertyColumn = base.Columns["Source"];
-                this.idColumn = base.Columns["SourceLength"];
-                this.classIdColumn = base.Columns["Filepath"];
+                this.methodNameColumn = base.Columns["MethodName"];
+                this.isMethodPropertyColumn = base.Columns["isMethodProperty"];
+                this.isGetPropertyColumn = base.Columns["isGetProperty"];
+                this.isSetPropertyColumn = base.Columns["isSetProperty"];
+                this.idColumn = base.Columns["MethodID"];
+                this.classIdColumn = base.Columns["ClassID"];
             }
         }
     }
