@@ -22,6 +22,28 @@ namespace VbToCs {
 		///</summary>
 		[DebuggerStepThrough()]
 		public class DeletionRuleTable: DataTable, System.Collections.IEnumerable {
+			internal DeletionRuleTable() {
+			    this.TableName = "DeletionRules";
+			    this.BeginInit();
+			    this.InitClass();
+			    this.EndInit();
+			}
+			
+			internal DeletionRuleTable(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			private DataColumn idColumn;
 			private RuleGroupRowChangeEventHandler rowChangedHandler;
 			private RuleGroupRowChangeEventHandler rowChangingHandler;
@@ -32,7 +54,7 @@ namespace VbToCs {
 					return this.Rows.Count;
 				}
 			}
-			internal DataColumn IdColumn {
+			internal DataColumn DeletionRulesIdColumn {
 				get {
 					return this.idColumn;
 				}
@@ -164,7 +186,7 @@ namespace VbToCs {
 				this.ruleGroupTable = ((DeletionRuleTable) (this.Table));
 			}
 			public RuleRow[] GetRuleRows() {
-				return ((RuleRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("DeletionRuleDeletionRules")])));
+				return ((RuleRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("DeletionRules_DeletionRule")])));
 			}
 		}
 		///<summary>
@@ -194,6 +216,28 @@ namespace VbToCs {
 		///</summary>
 		[DebuggerStepThrough()]
 		public partial class DeletionRuleRow: DataTable, System.Collections.IEnumerable {
+			internal DeletionRuleRow() {
+			    this.TableName = "DeletionRule";
+			    this.BeginInit();
+			    this.InitColumns();
+			    this.EndInit();
+			}
+			
+			internal DeletionRuleRow(global::System.Data.DataTable table) {
+			    this.TableName = table.TableName;
+			    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+			        this.CaseSensitive = table.CaseSensitive;
+			    }
+			    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+			        this.Locale = table.Locale;
+			    }
+			    if ((table.Namespace != table.DataSet.Namespace)) {
+			        this.Namespace = table.Namespace;
+			    }
+			    this.Prefix = table.Prefix;
+			    this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			private DataColumn firstTextColumn;
 			private DataColumn fileExtensionColumn;
 			private DataColumn matchTextColumn;
@@ -213,7 +257,7 @@ namespace VbToCs {
 					return this.Rows.Count;
 				}
 			}
-			internal DataColumn FirstTextColumn {
+			internal DataColumn RuleNameColumn {
 				get {
 					return this.firstTextColumn;
 				}
@@ -228,7 +272,7 @@ namespace VbToCs {
 					return this.matchTextColumn;
 				}
 			}
-			internal DataColumn FourthTextColumn {
+			internal DataColumn TableNameColumn {
 				get {
 					return this.fourthTextColumn;
 				}
@@ -238,7 +282,7 @@ namespace VbToCs {
 					return this.fieldNameColumn;
 				}
 			}
-			internal DataColumn FlagColumn {
+			internal DataColumn IsCallbackColumn {
 				get {
 					return this.flagColumn;
 				}
@@ -248,17 +292,17 @@ namespace VbToCs {
 					return this.insertionTextColumn;
 				}
 			}
-			internal DataColumn CountColumn {
+			internal DataColumn PriorityColumn {
 				get {
 					return this.countColumn;
 				}
 			}
-			internal DataColumn EnabledColumn {
+			internal DataColumn IsRegexColumn {
 				get {
 					return this.enabledColumn;
 				}
 			}
-			internal DataColumn RuleGroupIdColumn {
+			internal DataColumn DeletionRulesIdColumn {
 				get {
 					return this.ruleGroupIdColumn;
 				}
@@ -334,16 +378,16 @@ namespace VbToCs {
 				return new DeletionRuleRow();
 			}
 			internal void InitColumns2() {
-				this.firstTextColumn = base.Columns[string.Intern("Id")];
-				this.fileExtensionColumn = base.Columns[string.Intern("Before")];
-				this.matchTextColumn = base.Columns[string.Intern("After")];
-				this.fourthTextColumn = base.Columns[string.Intern("Limiter")];
-				this.fieldNameColumn = base.Columns[string.Intern("Timeunit")];
-				this.flagColumn = base.Columns[string.Intern("Lastday")];
-				this.insertionTextColumn = base.Columns[string.Intern("Ingore")];
-				this.countColumn = base.Columns[string.Intern("Del")];
-				this.enabledColumn = base.Columns[string.Intern("Recalc")];
-				this.ruleGroupIdColumn = base.Columns[string.Intern("Unread")];
+				this.firstTextColumn = base.Columns[string.Intern("RuleName")];
+				this.fileExtensionColumn = base.Columns[string.Intern("FileExtension")];
+				this.matchTextColumn = base.Columns[string.Intern("MatchText")];
+				this.fourthTextColumn = base.Columns[string.Intern("TableName")];
+				this.fieldNameColumn = base.Columns[string.Intern("FieldName")];
+				this.flagColumn = base.Columns[string.Intern("IsCallback")];
+				this.insertionTextColumn = base.Columns[string.Intern("InsertionText")];
+				this.countColumn = base.Columns[string.Intern("Priority")];
+				this.enabledColumn = base.Columns[string.Intern("IsRegex")];
+				this.ruleGroupIdColumn = base.Columns[string.Intern("DeletionRules_Id")];
 			}
 		}
 	}
