@@ -404,7 +404,7 @@ private bool ConvertFiles(String Preproc, String path, String toConvertExt, bool
 {
 bool retVal = true;
 ProjectDataSet dataSet = new ProjectDataSet();
-ProjectDataSet.VSSolutionRow proj = dataSet.VSSolution.AddVSSolutionRow();
+ProjectDataSet.VSSolutionRow proj = dataSet.VSSolution.AddNewVSSolutionRow();
 if (allFiles)
 {
 foreach (String file in Directory.GetFiles((new FileInfo(Preproc)).DirectoryName, GetFilePattern(toConvertExt)))

@@ -126,7 +126,7 @@ namespace VbToCs {
             if ((this.tableNode != null)) {
                 this.tableNode.InitNodeColumns();
             }
-            this.relationNodeParseTree = base.Relations["Node_ParseTree"];
+            this.relationNodeParseTree = base.Relations["ParseTree_Node"];
         }
 
         private void InitClass() {
@@ -147,7 +147,7 @@ namespace VbToCs {
             fkc.AcceptRejectRule = AcceptRejectRule.None;
             fkc.DeleteRule = Rule.Cascade;
             fkc.UpdateRule = Rule.Cascade;
-            this.relationNodeParseTree = new DataRelation("Node_ParseTree", new DataColumn[] {
+            this.relationNodeParseTree = new DataRelation("ParseTree_Node", new DataColumn[] {
                         this.tableParseTree.GuidColumn}, new DataColumn[] {
                         this.tableNode.ParseTreeIdColumn}, false);
             this.relationNodeParseTree.Nested = true;
@@ -176,6 +176,29 @@ namespace VbToCs {
         ///</summary>
         [DebuggerStepThrough()]
         public partial class ParseTreeTable : DataTable, global::System.Collections.IEnumerable {
+
+            public ParseTreeTable() {
+                this.TableName = "ParseTree";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal ParseTreeTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private DataColumn columnGuid;
             #region Fields Wrappers...
             [DebuggerNonUserCode()]
@@ -346,6 +369,29 @@ namespace VbToCs {
         ///</summary>
         [DebuggerStepThrough()]
         public partial class NodeTable : DataTable, System.Collections.IEnumerable {
+
+            public NodeTable() {
+                this.TableName = "Node";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal NodeTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private DataColumn columnGuid;
 
             private DataColumn columnParent;

@@ -342,7 +342,7 @@ namespace VbToCs
             if (database == null)
             {
                 database = new FormsDataSet();
-                database.Symbols.AddSymbolsRow(string.Empty,
+                database.Symbols.AddSymbolsRowWithValues(string.Empty,
                                                            string.Empty,
                                                            string.Empty,
                                                            string.Empty,
@@ -364,7 +364,7 @@ namespace VbToCs
             string eventName = symbols.TableName;
             if (eventName == @"Symbols")
             {
-                database.Forms.AddFormsRow((string)val, SymbolBase);
+                database.Forms.AddNewFormRow((string)val, SymbolBase);
             }
             else
             {
@@ -466,7 +466,7 @@ namespace VbToCs
         {
             if (database.Import.Select(@"Namespace='" + Namespace + @"'").Length == 0)
             {
-                database.Import.AddImportRow(Namespace, SymbolBase);
+                database.Import.AddNamespaceRow(Namespace, SymbolBase);
             }
         }
 

@@ -326,7 +326,7 @@ namespace VbToCs
 
 		public void Parse()
 		{
-			this.TreeData.ParseTree.AddParseTreeRow();
+			this.TreeData.ParseTree.AddNewParseTreeRow();
 			this.AddRootNode(this.CurrentStatement);
 			if (this.HasText() && this.SplitStatement())
 			{

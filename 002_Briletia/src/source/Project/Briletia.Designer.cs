@@ -124,6 +124,29 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class TestDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            public TestDataTable() {
+                this.TableName = global::Common.Lines.StringDecoder.Decode("", 1701575160);
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal TestDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+
             private global::System.Data.DataColumn columnShortName;
 
             private global::System.Data.DataColumn columnStatus;

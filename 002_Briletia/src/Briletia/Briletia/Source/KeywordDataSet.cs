@@ -178,6 +178,29 @@ namespace VbToCs {
         
         [System.Diagnostics.DebuggerStepThrough()]
         public partial class KeywordListDataTable : System.Data.DataTable, System.Collections.IEnumerable {
+
+            public KeywordListDataTable() {
+                this.TableName = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1756045960));
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal KeywordListDataTable(System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             
             private System.Data.DataColumn columnId;
             
@@ -479,6 +502,29 @@ namespace VbToCs {
         
         [System.Diagnostics.DebuggerStepThrough()]
         public partial class KeywordEntryDataTable : System.Data.DataTable, System.Collections.IEnumerable {
+
+            public KeywordEntryDataTable() {
+                this.TableName = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 454394784));
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal KeywordEntryDataTable(System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             
             private System.Data.DataColumn columnVBKeyword;
             

@@ -368,6 +368,34 @@ namespace VbToCs
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class VSSolutionDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+
+            public VSSolutionDataTable()
+            {
+                this.TableName = "VSSolution";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal VSSolutionDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private global::System.Data.DataColumn columnID;
 
             public int Count
@@ -563,6 +591,34 @@ namespace VbToCs
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class VBProjectDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+
+            public VBProjectDataTable()
+            {
+                this.TableName = "VBProject";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal VBProjectDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private global::System.Data.DataColumn columnVBSource;
             private global::System.Data.DataColumn columnVBProjectID;
             private global::System.Data.DataColumn columnID;
@@ -829,6 +885,34 @@ namespace VbToCs
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class VBModuleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+
+            public VBModuleDataTable()
+            {
+                this.TableName = "VBModule";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal VBModuleDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private global::System.Data.DataColumn columnVBModuleID;
             private global::System.Data.DataColumn columnVBProjectID;
 
@@ -1056,6 +1140,34 @@ namespace VbToCs
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class HeaderDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+
+            public HeaderDataTable()
+            {
+                this.TableName = "Header";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal HeaderDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private global::System.Data.DataColumn columnShortName;
             private global::System.Data.DataColumn columnFileName;
             private global::System.Data.DataColumn columnErrorText;
@@ -1184,6 +1296,27 @@ namespace VbToCs
                 this.columnHeaderID = base.Columns["HeaderID"];
                 this.columnVBModuleID = base.Columns["VBModuleID"];
             }
+            private void InitClass()
+            {
+                this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShortName);
+                this.columnFileName = new global::System.Data.DataColumn("FileName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileName);
+                this.columnErrorText = new global::System.Data.DataColumn("ErrorText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnErrorText);
+                this.columnStackTrace = new global::System.Data.DataColumn("StackTrace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStackTrace);
+                this.columnHeaderID = new global::System.Data.DataColumn("HeaderID", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnHeaderID);
+                this.columnVBModuleID = new global::System.Data.DataColumn("VBModuleID", typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.columnVBModuleID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnHeaderID}, true));
+                this.columnHeaderID.AutoIncrement = true;
+                this.columnHeaderID.AllowDBNull = false;
+                this.columnHeaderID.Unique = true;
+            }
+
 
             public HeaderRow NewHeaderRow()
             {
@@ -1408,6 +1541,34 @@ namespace VbToCs
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class SummaryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+
+            public SummaryDataTable()
+            {
+                this.TableName = "Summary";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal SummaryDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private global::System.Data.DataColumn columnNumberOfFlaggedItems;
             private global::System.Data.DataColumn columnBeginTime;
             private global::System.Data.DataColumn columnEndTime;
@@ -1903,6 +2064,34 @@ namespace VbToCs
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class StatementsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
+
+            public StatementsDataTable()
+            {
+                this.TableName = "Statements";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal StatementsDataTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private global::System.Data.DataColumn columnStatementText;
             private global::System.Data.DataColumn columnStatementLineNumber;
             private global::System.Data.DataColumn columnVBModuleID;
