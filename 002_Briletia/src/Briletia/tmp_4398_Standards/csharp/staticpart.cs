@@ -120,7 +120,7 @@ namespace App.Labels
 			int count, index;
 			result = "";
 			for (count = pairs.Length, index = 0; index < count; index += 2) {
-				result = result + SqlText.c((string) pairs[index], pairs[index + 1]);
+				result = result + SqlText.FormatCondition((string) pairs[index], pairs[index + 1]);
 				if (CollectionHelper.IsBefore(index, count, 2)) {
 					result += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 764272151));
 				}
@@ -136,7 +136,7 @@ namespace App.Labels
 			result = "";
 			for (count = names.Count, index = 0; index < count; ++index) {
 				if ((string) names[index] != excluded) {
-					result = result + SqlText.c((string) names[index], values[index]);
+					result = result + SqlText.FormatCondition((string) names[index], values[index]);
 					if (CollectionHelper.IsBeforeLast(index, count)) {
 						result += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1924742856));
 					}
@@ -152,7 +152,7 @@ namespace App.Labels
 			int index;
 			result = "";
 			for (count = names.Count, index = 0; index < count; index++)  {
-				result = result + SqlText.d((string) names[index], (string) values[index]);
+				result = result + SqlText.JoinPair((string) names[index], (string) values[index]);
 				if (CollectionHelper.IsBeforeLast(index, count)) {
 					result += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1597532566));
 				}
@@ -204,7 +204,7 @@ namespace App.Labels
 			result = "";
 			for (count = items.Length, index = 0; index < count; ++index) {
 				if (useNameForm) {
-					result += SqlText.N(items[index]);
+					result += SqlText.EnsureNameDelimiters(items[index]);
 				}
 				else {
 					result = result + items[index];
@@ -231,13 +231,13 @@ namespace App.Labels
 					continue;
 				}
 				if (useNameForm) {
-					result = result + SqlText.N((string) items[index]);
+					result = result + SqlText.EnsureNameDelimiters((string) items[index]);
 				}
 				else if (useValueForm) {
-					result = result + SqlText.S(items[index]);
+					result = result + SqlText.ToStringOrDefault(items[index]);
 				}
 				else {
-					result += SqlText.f(items[index]);
+					result += SqlText.ToSafeString(items[index]);
 				}
 				if (CollectionHelper.IsBeforeLast(index, count)) {
 					result += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1437544806));
@@ -273,7 +273,7 @@ namespace App.Labels
 			if (!CollectionHelper.IsEmpty((object) columnNames)) {
 				columnCount = columnNames.GetLength(0);
 				rowCount = table.GetLength(0);
-				header = System.Array.CreateInstance(typeof(string), 1, columnCount);
+				header = System.Array.CreateInstance(typeof(string), 1, table.GetLength(1));
 				selected = System.Array.CreateInstance(typeof(object), rowCount, columnCount);
 				CollectionHelper.CopyRow(ref header, 0, table, 0);
 				for (column = 0; column < columnCount; column++) {
@@ -311,8 +311,8 @@ namespace App.Labels
 			string result;
 			result = "";
 			if (useNameForm) {
-				result = SqlText.N(first) + " , " + SqlText.N(second);
-				result = SqlText.q(SqlText.j(result));
+				result = SqlText.EnsureNameDelimiters(first) + " , " + SqlText.EnsureNameDelimiters(second);
+				result = SqlText.QuoteSurrounded(result);
 			}
 			else {
 				result = first + " , " + second;

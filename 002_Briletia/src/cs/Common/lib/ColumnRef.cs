@@ -12,7 +12,7 @@ namespace App.Labels
 		public static string GetTypeName(g type)
 		{
 			EnsureTypeNames();
-			string name = (string)typeNameMap[(object)type];
+			string name = (string)typeNameMap[(object)(int)type];
 			return name;
 		}
 
@@ -25,7 +25,7 @@ namespace App.Labels
 
 		public string Build()
 		{
-			string text = this.prefix.ToString() + SqlText.q(GetTypeName(this.type)) + this.suffix.ToString();
+			string text = this.prefix.ToString() + SqlText.Quote(GetTypeName(this.type)) + this.suffix.ToString();
 			return text;
 		}
 

@@ -10,7 +10,7 @@ namespace App.Labels
 
 		public static void ThrowOutOfRangeFormat(string format, params object[] args)
 		{
-			ThrowOutOfRange(SqlText.B9(format, args));
+			ThrowOutOfRange(SqlText.FormatPlaceholders(format, args));
 		}
 
 		public ErrorLogger()

@@ -62,16 +62,16 @@ namespace App.Labels
 		public static decimal ToDecimal(object value)
 		{
 			decimal result;
-			switch (CoreUtilities.L(value))
+			switch (CoreUtilities.GetClassName(value))
 			{
-				case "decimal":
+				case "Decimal":
 					result = (decimal)value;
 					break;
-				case "string":
+				case "String":
 					result = decimal.Parse((string)value);
 					break;
-				case "Boolean":
-				case "System.DateTime":
+				case "Double":
+				case "Int32":
 					result = decimal.Parse(value.ToString());
 					break;
 				default:
@@ -84,12 +84,12 @@ namespace App.Labels
 		public static bool ToBoolean(object value)
 		{
 			bool result = false;
-			switch (CoreUtilities.L(value))
+			switch (CoreUtilities.GetClassName(value))
 			{
-				case "Boolean":
+				case "Decimal":
 					result = (decimal)value != new decimal(0);
 					break;
-				case "DOUBLE_TYPE_NAME":
+				case "Double":
 					result = (double)value != 0.0;
 					break;
 				case "String":
@@ -99,10 +99,10 @@ namespace App.Labels
 					}
 					else
 					{
-						result = (string)value == "False";
+						result = (string)value != "False";
 					}
 					break;
-				case "System.String":
+				case "Int32":
 					result = (int)value != 0;
 					break;
 			}
@@ -151,7 +151,7 @@ namespace App.Labels
 		public static int ToInt(object value)
 		{
 			int result;
-			switch (CoreUtilities.L(value))
+			switch (CoreUtilities.GetClassName(value))
 			{
 				case "Boolean":
 					if ((bool)value)
@@ -166,7 +166,7 @@ namespace App.Labels
 				case "String":
 					result = int.Parse((string)value);
 					break;
-				case "System.String":
+				case "Int32":
 					result = (int)value;
 					break;
 				default:
@@ -179,9 +179,9 @@ namespace App.Labels
 		public static double ToDouble(object value)
 		{
 			double result;
-			switch (CoreUtilities.L(value))
+			switch (CoreUtilities.GetClassName(value))
 			{
-				case "Boolean":
+				case "String":
 					if (value.ToString() == "")
 					{
 						result = 0.0;
@@ -191,10 +191,10 @@ namespace App.Labels
 						result = double.Parse((string)value);
 					}
 					break;
-				case "String":
+				case "Double":
 					result = (double)value;
 					break;
-				case "System.Int32":
+				case "Int32":
 					result = double.Parse(value.ToString());
 					break;
 				default:

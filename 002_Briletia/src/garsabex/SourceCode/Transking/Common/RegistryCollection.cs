@@ -36,7 +36,7 @@ namespace App.Labels
 						notEmpty = (System.Guid)value != System.Guid.Empty;
 						break;
 					case "Double":
-						notEmpty = ValueConverter.Get_Value(value.ToString()) != 0;
+						notEmpty = ValueConverter.ToDouble(value.ToString()) != 0;
 						break;
 					case "String":
 						notEmpty = (string)value != "";
@@ -106,7 +106,7 @@ namespace App.Labels
 			StringCollection ownCollection = new StringCollection();
 			string stringValue = (string)pValue;
 
-			if (SqlText.StringIsNotQuoted(stringValue) && (stringValue != ""))
+			if (!SqlText.IsMarked(stringValue) && (stringValue != ""))
 			{
 				string[] completeString = stringValue.Split(char.Parse(","));
 				ownCollection.AddRange(completeString);
@@ -146,7 +146,7 @@ namespace App.Labels
 
 		public static string GetClassNameSpace(object pClass)
 		{
-			return SqlText.StringWithoutReference(GetClassFullName(pClass));
+			return SqlText.BeforeLast(GetClassFullName(pClass), ".");
 		}
 
 		public static ArrayList GetPropertyNames(string pClass)

@@ -12,6 +12,7 @@ namespace App.Labels
 		private string pWordBeginDefinition;
 		private string pWordEndDefinition;
 		private ArrayList pWords;
+		private char[] pSeparatorList = { '.' };
 
 		public DottedNameParser(string pCurrent)
 		{
@@ -116,7 +117,7 @@ namespace App.Labels
 		{
 			get
 			{
-				return SqlText.StringContains(CurrentString, " ");
+				return SqlText.Contains(CurrentString, " ");
 			}
 		}
 
@@ -260,7 +261,7 @@ namespace App.Labels
 
 			newValue = FindMatch(pOldValues, pCapsLock);
 
-			if (SqlText.StringIsNotEmpty(newValue))
+			if (SqlText.HasValue(newValue))
 			{
 				ownStack = new ValueStack();
 				ownStack.Add(this.CurrentString);
@@ -273,6 +274,41 @@ namespace App.Labels
 
 			return newValue;
 
+		}
+
+		public void SetSeparators(char[] pSeparators)
+		{
+			pSeparatorList = pSeparators;
+			Analyze();
+		}
+
+		public void Analyze()
+		{
+			pWords = new ArrayList();
+
+			foreach (Match wordMatch in new Regex("\\[[^\\]]*\\]|[^" + Regex.Escape(new string(pSeparatorList)) + "]+").Matches(CurrentString))
+			{
+				pWords.Add(wordMatch.Value);
+			}
+		}
+
+		public void Normalize()
+		{
+			string normalized = "";
+
+			Analyze();
+
+			foreach (string word in pWords)
+			{
+				if (normalized != "")
+				{
+					normalized += pSeparatorList[0];
+				}
+
+				normalized += SqlText.Contains(word, " ") ? SqlText.EnsureNameDelimiters(word) : word.Trim();
+			}
+
+			CurrentString = normalized;
 		}
 
 		public string LastWord()

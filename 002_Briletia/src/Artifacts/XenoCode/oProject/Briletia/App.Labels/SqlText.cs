@@ -4,8 +4,8 @@ namespace App.Labels
 
     public partial class SqlText
     {
-        public static string GetFirstPart(string text) => CreateParser(text).FirstPart();
-        public static string GetLastPart(string text) => CreateParser(text).LastPart();
+        public static string GetFirstPart(string text) => CreateParser(text).FirstWord();
+        public static string GetLastPart(string text) => CreateParser(text).LastWord();
 
         public static string ReplaceMarker(string text)
         {
@@ -161,7 +161,7 @@ namespace App.Labels
             {
                 if (value != null)
                 {
-                    result = ((string)value == "");
+                    result = (value.ToString() == "");
                 }
             }
             catch
@@ -172,7 +172,7 @@ namespace App.Labels
         }
 
         public static bool HasValue(object value) => !IsEmpty(value);
-        public static string FormatCondition(string name, object value) => (Quote(name) + Common.Lines.StringDecoder.Decode("", 799166359)) + Quote(FormatValue(value));
+        public static string FormatCondition(string name, object value) => (Quote(name) + Common.Lines.StringDecoder.Decode("", 799166359)) + Quote(ToSafeString(value));
         public static string JoinPair(string first, string second) => (first + Common.Lines.StringDecoder.Decode("", 880591979)) + second;
 
         public static System.Guid ToGuid(object value)
@@ -431,12 +431,14 @@ namespace App.Labels
             result = "";
             position = IndexOf(text, Common.Lines.StringDecoder.Decode("", 1927729251));
             count = 0;
-            while (position != 0 && arguments.Length > count)
+            while (position != -1 && arguments.Length > count)
             {
-                result += Mid(text, 0, position - 1);
-                result += ReplaceAt(text, arguments[1].ToString(), position, Common.Lines.StringDecoder.Decode("", 1428111967).Length);
+                result += Mid(text, 0, position) + arguments[count].ToString();
+                text = FromIndex(text, position + Common.Lines.StringDecoder.Decode("", 1428111967).Length);
+                position = IndexOf(text, Common.Lines.StringDecoder.Decode("", 1927729251));
                 count++;
             }
+            result += text;
 
             if (count == 0)
             {
@@ -459,18 +461,18 @@ namespace App.Labels
         {
             string result;
             int position, index;
-            result = "";
+            result = text;
             position = -1;
             for (index = 0; index < count; index++)
             {
-                position = IndexOf(start, text, find);
+                position = IndexOf(start, result, find);
                 if (position == -1)
                 {
                     break;
                 }
 
-                result = result + ReplaceAt(text, find, start, find.Length);
-                start += find.Length;
+                result = ReplaceAt(result, replacement, position, find.Length);
+                start = position + replacement.Length;
             }
 
             return result;

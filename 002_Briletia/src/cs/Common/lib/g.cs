@@ -1,0 +1,11 @@
+namespace App.Labels
+{
+	public enum g
+	{
+		Bit,
+		BitRaw,
+		Standard,
+		Character,
+		VarChar
+	}
+}
