@@ -1,0 +1,24 @@
+namespace Common.Lines
+{
+    /// <summary>An event's type, the base of the scanner's input events (ANTLR antlr.debug.ANTLREventArgs).</summary>
+    public abstract class LineBase
+    {
+        private int type_;
+
+        public LineBase()
+        {
+        }
+
+        public virtual int Type
+        {
+            get { return type_; }
+            set { type_ = value; }
+        }
+
+        /// <summary>setValues: sets the event type.</summary>
+        internal void be(int type)
+        {
+            Type = type;
+        }
+    }
+}
