@@ -65,7 +65,7 @@ public void ParseSignalChain() {
 		}
 		catch (RecognitionError ex) {
 			if ( base.S.C==0 ) {
-				  Gt(ex); 
+				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(OperandStartSet);
 			} else {
@@ -135,7 +135,7 @@ public void ParseSignalTerm2() {
 		}
 		catch (RecognitionError ex) {
 			if ( base.S.C==0 ) {
-				  Gt(ex); 
+				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(RecoverySet);
 			} else {
@@ -206,7 +206,7 @@ public void ParseSignalFactor2() {
 		}
 		catch (RecognitionError ex) {
 			if (base.S.C==0 ) {
-				  Gt(ex);
+				  reportException(ex);
 				  consume();
 				  consumeUntil(RecoverySet);
 			} else {
@@ -253,7 +253,7 @@ public void ParseSignalSuffix() {
 		}
 		catch (RecognitionError ex) {
 			if (base.S.C==0 ) {
-				  Gt(ex);
+				  reportException(ex);
 				  consume();
 				  consumeUntil(RecoverySet);
 			} else {
@@ -309,7 +309,7 @@ public void ParseSignalSequence() {
 		}
 		catch (RecognitionError ex) {
 			if (base.S.C==0 ) {
-				  Gt(ex);
+				  reportException(ex);
 				  consume();
 				  consumeUntil(RecoverySet);
 			} else {
@@ -395,7 +395,7 @@ public void ParseSignalPrimary2() {
 		}
 		catch (RecognitionError ex) {
 			if ( base.S.C==0 ) {
-				  Gt(ex); 
+				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(RecoverySet);
 			} else {
@@ -443,7 +443,7 @@ public void ParseSignalGroup() {
 		}
 		catch (RecognitionError ex) {
 			if ( base.S.C==0 ) {
-				  Gt(ex); 
+				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(OperandStartSet);
 			} else {
@@ -489,7 +489,7 @@ public void ParseSignalList3() {
 		}
 		catch (RecognitionError ex) {
 			if ( base.S.C==0 ) {
-				  Gt(ex); 
+				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(RecoverySet);
 			} else {
@@ -518,7 +518,7 @@ public void ParseSignalAlias() {
 			}
 			catch (RecognitionError ex) {
 				if ( base.S.C==0 ) {
-					Gt(ex);
+					reportException(ex);
 				} else {
 					throw;
 				}
@@ -539,7 +539,7 @@ public void ParseSignalAlias() {
 		}
 		catch (RecognitionError ex) {
 			if ( base.S.C==0 ) {
-				  Gt(ex); 
+				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(AliasRecoverySet);
 			} else {

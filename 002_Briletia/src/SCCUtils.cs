@@ -33,7 +33,7 @@ public partial class SignalParser : ParserBase
                     {
                         if (base.S.C == 0)
                         {
-                            Gt(blockError);
+                            reportException(blockError);
                         }
                         else
                         {
@@ -61,7 +61,7 @@ public partial class SignalParser : ParserBase
                 {
                     if (base.S.C == 0)
                     {
-                        Gt(nameError);
+                        reportException(nameError);
                     }
                     else
                     {
@@ -70,7 +70,7 @@ public partial class SignalParser : ParserBase
                 }
                 if (base.S.C == 0)
                 {
-                    Gv(nameAst.getText());
+                    reportEvent(nameAst.getText());
                 }
 
                 if (LA(1) == TokenType53)
@@ -137,7 +137,7 @@ public partial class SignalParser : ParserBase
             {
                 if (base.S.C == 0)
                 {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(MemberRecoverySet);
                 }
@@ -200,7 +200,7 @@ public partial class SignalParser : ParserBase
                 {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(BlockRecoverySet);
             }
@@ -243,7 +243,7 @@ public partial class SignalParser : ParserBase
                 match(TokenBraceOpen);
                 if (base.S.C == 0)
                 {
-                    Gx();
+                    reportDeclare();
                 }
 
                 if (LA(1) >= FirstOperatorToken && LA(1) <= LastOperatorToken)
@@ -322,7 +322,7 @@ public partial class SignalParser : ParserBase
             {
                 if (base.S.C == 0)
                 {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(MemberRecoverySet);
                 }
@@ -370,7 +370,7 @@ public partial class SignalParser : ParserBase
                 match(TokenBraceOpen);
                 if (base.S.C == 0)
                 {
-                    Gx();
+                    reportDeclare();
                 }
 
                 if (LA(1) >= FirstOperatorToken && LA(1) <= LastOperatorToken)
@@ -498,7 +498,7 @@ public partial class SignalParser : ParserBase
                 {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(MemberRecoverySet);
             }
@@ -621,7 +621,7 @@ public partial class SignalParser : ParserBase
                     }
                     if (base.S.C == 0)
                     {
-                        Gu(nameAst.getText(), accumulatedText, false);
+                        reportClassVarType(nameAst.getText(), accumulatedText, false);
                         registered = true;
                     }
                 }
@@ -632,7 +632,7 @@ public partial class SignalParser : ParserBase
 
                 if (base.S.C == 0 && !registered)
                 {
-                    Gu(nameAst.getText(), string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 529480972)), false);
+                    reportClassVarType(nameAst.getText(), string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 529480972)), false);
                 }
 
                 if (LA(1) == TokenArrow)
@@ -691,7 +691,7 @@ public partial class SignalParser : ParserBase
                 {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(ExpectStatementFollow);
             }

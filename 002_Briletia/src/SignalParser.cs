@@ -128,7 +128,7 @@ public partial class SignalParser : ParserBase
                 {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(ExpectStatementFollow);
             }
@@ -206,7 +206,7 @@ public partial class SignalParser : ParserBase
                 {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(ResyncSet);
             }

@@ -18,7 +18,7 @@ public partial class SignalParser : Common.ParserBase
         nameStack = new System.Collections.Stack();
         output = null;
         incomplete = false;
-        Initialize();
+        initTokens();
     }
 
     public SignalParser(Common.TokenBuffer tokenBuffer)
@@ -44,7 +44,7 @@ public partial class SignalParser : Common.ParserBase
         nameStack = new System.Collections.Stack();
         output = null;
         incomplete = false;
-        Initialize();
+        initTokens();
     }
 
     public SignalParser(Common.IBoardSource lexer)
@@ -70,7 +70,7 @@ public partial class SignalParser : Common.ParserBase
         nameStack = new System.Collections.Stack();
         output = null;
         incomplete = false;
-        Initialize();
+        initTokens();
     }
 
     public void ParseStatements()

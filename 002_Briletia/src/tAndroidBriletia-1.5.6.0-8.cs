@@ -55,7 +55,7 @@ public partial class SignalParser : Common.ParserBase
                 {
                     throw;
                 }
-                this.Gt(e);
+                this.reportException(e);
                 base.consume();
                 base.consumeUntil(DeclarationFollowSet);
             }
@@ -107,7 +107,7 @@ public partial class SignalParser : Common.ParserBase
                 {
                     throw;
                 }
-                this.Gt(ex);
+                this.reportException(ex);
                 base.consume();
                 base.consumeUntil(DeclarationFollowSet);
             }
@@ -155,7 +155,7 @@ public partial class SignalParser : Common.ParserBase
                 {
                     throw;
                 }
-                this.Gt(ex);
+                this.reportException(ex);
                 base.consume();
                 base.consumeUntil(RecoverSetOne);
             }
@@ -247,7 +247,7 @@ public partial class SignalParser : Common.ParserBase
                 {
                     throw;
                 }
-                this.Gt(ex);
+                this.reportException(ex);
                 base.consume();
                 base.consumeUntil(PathRecoverySet);
             }
@@ -314,7 +314,7 @@ public partial class SignalParser : Common.ParserBase
                     {
                         throw;
                     }
-                    this.Gt(ex);
+                    this.reportException(ex);
                 }
                 commonSignal = (Common.CommonSignal) ast.B;
             }
@@ -324,7 +324,7 @@ public partial class SignalParser : Common.ParserBase
                 {
                     throw;
                 }
-                this.Gt(ex2);
+                this.reportException(ex2);
                 base.consume();
                 base.consumeUntil(FollowList);
             }
@@ -366,7 +366,7 @@ public partial class SignalParser : Common.ParserBase
                 {
                     throw;
                 }
-                this.Gt(ex);
+                this.reportException(ex);
                 base.consume();
                 base.consumeUntil(FollowList);
             }
@@ -411,7 +411,7 @@ public partial class SignalParser : Common.ParserBase
                 {
                     throw;
                 }
-                this.Gt(ex);
+                this.reportException(ex);
                 base.consume();
                 base.consumeUntil(ArgumentRecoverySet3);
             }

@@ -1,77 +1,6 @@
 using Common;
 
 public partial class SignalParser : Common.ParserBase {
-	public const int TokenBang = 1;
-
-	public const int TokenComma = 3;
-
-	public const int TokenEquals2 = 4;
-
-	public const int TokenFive = 5;
-
-	public const int TokenHash = 7;
-
-	public const int Limit = 11;
-
-	public const int TokenMinus3 = 12;
-
-	public const int ImportKeyword2 = 13;
-
-	public const int TokenFourteen = 14;
-
-	public const int TokenQuestion2 = 16;
-
-	public const int TokenSemicolon2 = 18;
-
-	public const int StringToken = 19;
-
-	public const int TokenTwenty = 20;
-
-	public const int TokenTwentyOne = 21;
-
-	public const int TokenYield = 24;
-
-	public const int TokenZone = 25;
-
-	public const int TokenArrow3 = 26;
-
-	public const int TokenBar2 = 27;
-
-	public const int TokenCaret3 = 28;
-
-	public const int EndToken = 29;
-
-	public const int TokenThirty = 30;
-
-	public const int TokenType31 = 31;
-
-	public const int TokenType32 = 32;
-
-	public const int TokenHyphen = 33;
-
-	public const int TokenJoin = 35;
-
-	public const int TokenType56 = 56;
-
-	private string accumulatedText;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet ClassBodyStart;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet DeclarationFollowSet;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet ExpectExpressionStart;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet ClauseSet;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet ArgumentFollowSet;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet RecoverSetOne;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet ArgumentFirstSet;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet ExpressionRecoverySet;
-
-	public static readonly Common.TokenSets.SetTable.TokenSet LookaheadSetF4;
 
 	public void ParseAssignment() {
 		TreeBuilder builder;
@@ -129,7 +58,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ExpectExpressionStart);
 			}
@@ -189,7 +118,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}
@@ -284,7 +213,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ClauseSet);
 			}
@@ -321,7 +250,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ArgumentFollowSet);
 			}
@@ -358,7 +287,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(RecoverSetOne);
 			}
@@ -391,7 +320,7 @@ public partial class SignalParser : Common.ParserBase {
 							if (base.S.C != 0) {
 								throw;
 							}
-							Gt(ex);
+							reportException(ex);
 						}
 						match(TokenHyphen);
 					} catch (RecognitionError) {
@@ -419,7 +348,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ExpressionRecoverySet);
 			}
@@ -451,7 +380,7 @@ public partial class SignalParser : Common.ParserBase {
 					if (base.S.C != 0) {
 						throw;
 					}
-					Gt(ex);
+					reportException(ex);
 				}
 				CommonSignal hyphenNode = (CommonSignal) base.V.O(LT(1));
 				base.V.H(builder, hyphenNode);
@@ -465,7 +394,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ExpressionRecoverySet);
 			}
@@ -493,7 +422,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ExpressionRecoverySet);
 			}
@@ -539,7 +468,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(LookaheadSetF4);
 			}

@@ -60,7 +60,7 @@ public partial class SignalParser : Common.ParserBase {
                 }
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverSetOne);
                 } else {
@@ -104,7 +104,7 @@ public partial class SignalParser : Common.ParserBase {
                 result = (Common.CommonSignal)builder.B;
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverSetOne);
                 } else {
@@ -219,7 +219,7 @@ public partial class SignalParser : Common.ParserBase {
                 result = (Common.CommonSignal)builder.B;
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.SequenceFollow);
                 } else {
@@ -261,7 +261,7 @@ public partial class SignalParser : Common.ParserBase {
                 }
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
                 } else {
@@ -311,7 +311,7 @@ public partial class SignalParser : Common.ParserBase {
                 }
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
                 } else {
@@ -370,7 +370,7 @@ public partial class SignalParser : Common.ParserBase {
                 }
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
                 } else {
@@ -414,7 +414,7 @@ public partial class SignalParser : Common.ParserBase {
                 result = (Common.CommonSignal)builder.B;
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
                 } else {
@@ -484,7 +484,7 @@ public partial class SignalParser : Common.ParserBase {
                 result = (Common.CommonSignal)builder.B;
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
                 } else {
@@ -556,7 +556,7 @@ public partial class SignalParser : Common.ParserBase {
                 result = (Common.CommonSignal)builder.B;
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.SuffixFollow);
                 } else {
@@ -603,7 +603,7 @@ public partial class SignalParser : Common.ParserBase {
                 result = (Common.CommonSignal)builder.B;
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.ConditionFollow);
                 } else {
@@ -644,7 +644,7 @@ public partial class SignalParser : Common.ParserBase {
                 result = (Common.CommonSignal)builder.B;
             } catch (Common.RecognitionError error) {
                 if (this.S.C == 0) {
-                    this.Gt(error);
+                    this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
                 } else {

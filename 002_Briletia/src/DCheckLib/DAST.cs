@@ -66,7 +66,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				Gt(ex_4);
+				reportException(ex_4);
 				consume();
 				{
 					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -143,7 +143,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				Gt(ex_4);
+				reportException(ex_4);
 				consume();
 				{
 					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -221,7 +221,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				Gt(ex_4);
+				reportException(ex_4);
 				consume();
 				{
 					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -295,7 +295,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				Gt(ex_3);
+				reportException(ex_3);
 				consume();
 				{
 					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -371,7 +371,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				Gt(ex_3);
+				reportException(ex_3);
 				consume();
 				{
 					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -447,7 +447,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				Gt(ex_3);
+				reportException(ex_3);
 				consume();
 				{
 					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -521,7 +521,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (S.C == 0)
 				{
-					Gt(ex_3);
+					reportException(ex_3);
 					consume();
 					{
 						Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -573,7 +573,7 @@ public partial class SignalParser : ParserBase
 					case TokenType60: 
 					{
 
-						ParseCastOrCall();
+						ParseAssignment10();
 
 						if (S.C == 0)
 						{
@@ -804,7 +804,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 
-				Gt(ex);
+				reportException(ex);
 				consume();
 				{
 					Common.TokenSets.SetTable.TokenSet tempVar_Fk = FollowSetFk;
@@ -903,7 +903,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}
@@ -970,7 +970,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}
@@ -1041,7 +1041,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}

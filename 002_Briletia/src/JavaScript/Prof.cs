@@ -2,48 +2,6 @@ using Common;
 
 public partial class SignalParser : Common.ParserBase
 {
-    public const int TokenBang = 1;
-    public const int TokenComma = 3;
-    public const int TokenEquals2 = 4;
-    public const int TokenFive = 5;
-    public const int TokenHash = 7;
-    public const int TokenFourteen = 14;
-    public const int TokenSemicolon2 = 18;
-    public const int TokenTwenty = 20;
-    public const int TokenTwentyOne = 21;
-    public const int TokenArrow3 = 26;
-    public const int TokenThirty = 30;
-    public const int TokenType31 = 31;
-    public const int TokenHyphen = 33;
-    public const int TokenJoin = 35;
-    public const int TokenType53 = 53;
-    public const int TokenType54 = 54;
-    public const int TokenType56 = 56;
-    public const int AtToken = 59;
-    public const int TokenType60 = 60;
-    public const int TokenBacktick = 109;
-    public const int Question = 110;
-    public const int Bang = 111;
-    public const int TokenOneThirteen = 113;
-    public const int TokenOneFourteen = 114;
-    public const int TokenOneFifteen = 115;
-    public const int TokenOneSixteen = 116;
-    public const int TokenOneSeventeen = 117;
-    public const int TokenOneEighteen = 118;
-    public const int TokenOneNineteen = 119;
-    public const int TokenOneTwenty = 120;
-    public const int TokenOneTwentyOne = 121;
-    public const int TokenOneTwentyTwo = 122;
-    public const int NewlineToken = 127;
-
-    private string accumulatedText;
-
-    public static readonly TokenSets.SetTable.TokenSet DeclarationFollowSet;
-    public static readonly TokenSets.SetTable.TokenSet ExpressionFirstSet2;
-    public static readonly TokenSets.SetTable.TokenSet RecoverySet;
-    public static readonly TokenSets.SetTable.TokenSet OperandStartSet;
-    public static readonly TokenSets.SetTable.TokenSet BlockStartSet;
-    public static readonly TokenSets.SetTable.TokenSet FollowList;
 
     public void ParseStatement6()
     {
@@ -322,7 +280,7 @@ public partial class SignalParser : Common.ParserBase
 
                 if (State.Backtracking == 0 && accumulatedText != "")
                 {
-                    RegisterName(ResolveName(accumulatedText), string.Intern(Common.Lines.StringDecoder.Decode("", 1930643016)));
+                    setVariableType(GetShortName(accumulatedText), string.Intern(Common.Lines.StringDecoder.Decode("", 1930643016)));
                 }
 
                 TokenSets.SyntaxNode separator = null;
@@ -340,7 +298,7 @@ public partial class SignalParser : Common.ParserBase
                 }
                 else if (base.LA(1) == TokenType60)
                 {
-                    ParseCastOrCall();
+                    ParseAssignment10();
                     if (State.Backtracking == 0)
                     {
                         Adaptor.AddChild(tree, retVal);
@@ -420,7 +378,7 @@ public partial class SignalParser : Common.ParserBase
                 }
                 else if (base.LA(1) == TokenType60)
                 {
-                    ParseCastOrCall();
+                    ParseAssignment10();
                     if (State.Backtracking == 0)
                     {
                         Adaptor.AddChild(tree, retVal);

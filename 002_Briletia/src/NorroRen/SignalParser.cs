@@ -62,7 +62,7 @@ if (base.S.C != 0)
 {
 throw;
 }
-Gt(tokenError);
+reportException(tokenError);
 }
 result = (Common.CommonSignal)(object)currentTree.B;
 break;
@@ -79,7 +79,7 @@ if (base.S.C != 0)
 {
 throw;
 }
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(FollowStatementEnd);
 }
@@ -139,7 +139,7 @@ catch (Common.RecognitionError ex)
 {
 if (0 == base.S.C)
 {
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(ContinuationSet);
 }
@@ -190,7 +190,7 @@ catch (Common.RecognitionError ex)
 {
 if (0 == base.S.C)
 {
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(AtomRecoverySet);
 }
@@ -258,7 +258,7 @@ catch (Common.RecognitionError ex)
 {
 if (0 == base.S.C)
 {
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(FirstFactor);
 }
@@ -311,7 +311,7 @@ catch (Common.RecognitionError ex)
 {
 if (0 == base.S.C)
 {
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(AtomRecoverySet);
 }
@@ -367,7 +367,7 @@ catch (Common.RecognitionError ex)
 {
 if (0 == base.S.C)
 {
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(RecoverySet);
 }
@@ -445,7 +445,7 @@ if (base.S.C != 0)
 {
 throw;
 }
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(RecoverySet);
 }
@@ -517,7 +517,7 @@ if (base.S.C != 0)
 {
 throw;
 }
-Gt(ex);
+reportException(ex);
 base.consume();
 base.consumeUntil(RecoverySet);
 }

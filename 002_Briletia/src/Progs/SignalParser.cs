@@ -29,7 +29,7 @@ public partial class SignalParser : Common.ParserBase {
 			}
 			catch (Common.RecognitionError ex) {
 				if (base.S.C == 0) {
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(FollowSetFk);
 				}
@@ -69,7 +69,7 @@ public partial class SignalParser : Common.ParserBase {
 			}
 			catch (Common.RecognitionError ex) {
 				if (base.S.C == 0) {
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(FollowSetFk);
 				}
@@ -184,7 +184,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ArgumentRecoverySet2);
 			}
@@ -250,7 +250,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ExpressionRecoverySet2);
 				Console.WriteLine(ex.Message);
@@ -391,12 +391,12 @@ public partial class SignalParser : Common.ParserBase {
 				if (base.S.C != 0) {
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(FollowSetFk);
 			}
 			catch (Exception exception) {
-				Gt(exception);
+				reportException(exception);
 				consume();
 				consumeUntil(FollowSetFk);
 			}
@@ -458,7 +458,7 @@ public partial class SignalParser : Common.ParserBase {
 			}
 			catch (Common.RecognitionError ex) {
 				if (base.S.C == 0) {
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(FollowSetFk);
 				}

@@ -61,7 +61,7 @@ public partial class SignalParser : ParserBase {
                 if (S.C != 0) {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(FollowCall);
             }
@@ -103,7 +103,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(FollowItem);
                 } else {
@@ -152,7 +152,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(ExpectSignalBlockEnd);
                 } else {
@@ -188,7 +188,7 @@ public partial class SignalParser : ParserBase {
                 if (S.C != 0) {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(FollowCall);
             }
@@ -248,7 +248,7 @@ public partial class SignalParser : ParserBase {
                 if (S.C != 0) {
                     throw;
                 }
-                Gt(ex);
+                reportException(ex);
                 consume();
                 consumeUntil(RecoverSetOne);
             }
@@ -276,7 +276,7 @@ public partial class SignalParser : ParserBase {
                     }
                 } catch (RecognitionError innerEx) {
                     if (S.C == 0) {
-                        Gt(innerEx);
+                        reportException(innerEx);
                     } else {
                         throw;
                     }
@@ -284,7 +284,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(FollowList);
                 } else {
@@ -319,7 +319,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(FollowList);
                 } else {
@@ -354,7 +354,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(FollowList);
                 } else {
@@ -403,7 +403,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(FollowList);
                 } else {
@@ -440,7 +440,7 @@ public partial class SignalParser : ParserBase {
                 }
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(FollowList);
                 } else {
@@ -476,7 +476,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(RecoverySet);
                 } else {
@@ -503,7 +503,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(FollowClause);
                 } else {
@@ -553,7 +553,7 @@ public partial class SignalParser : ParserBase {
                     }
                 } catch (RecognitionError innerEx) {
                     if (S.C == 0) {
-                        Gt(innerEx);
+                        reportException(innerEx);
                     } else {
                         throw;
                     }
@@ -561,7 +561,7 @@ public partial class SignalParser : ParserBase {
                 ruleAST = (CommonSignal)currentAST.B;
             } catch (RecognitionError ex) {
                 if (S.C == 0) {
-                    Gt(ex);
+                    reportException(ex);
                     consume();
                     consumeUntil(RecoverySet);
                 } else {

@@ -96,7 +96,7 @@ public partial class SignalParser : ParserBase
 				}
 				else
 				{
-					Gt(error);
+					reportException(error);
 					this.consume();
 					this.consumeUntil(LookaheadSetF4);
 				}
@@ -198,7 +198,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (this.S.C == 0)
 				{
-					Gt(error);
+					reportException(error);
 					this.consume();
 					this.consumeUntil(RecoverySetGG);
 				}
@@ -263,7 +263,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (this.S.C == 0)
 				{
-					Gt(error);
+					reportException(error);
 					this.consume();
 					this.consumeUntil(LookaheadSetEm);
 				}
@@ -765,7 +765,7 @@ public partial class SignalParser : ParserBase
 																		{
 																			throw;
 																		}
-																		Gt(operandError);
+																		reportException(operandError);
 																	}
 																}
 																else
@@ -794,7 +794,7 @@ public partial class SignalParser : ParserBase
 				}
 				else
 				{
-					Gt(error);
+					reportException(error);
 					this.consume();
 					this.consumeUntil(ExpectStatementFollow);
 				}

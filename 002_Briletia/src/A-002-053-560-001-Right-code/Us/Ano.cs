@@ -320,7 +320,7 @@ public partial class SignalParser : ParserBase
                     }
                     if (inputState.guessing == 0)
                     {
-                        ResolveQualifiedName(text, methodSymbol.MethodName);
+                        reportEventHandler(text, methodSymbol.MethodName);
                     }
                     __ST__ = (CommonSignal)ast.root;
                 }
@@ -364,7 +364,7 @@ public partial class SignalParser : ParserBase
                     }
                     if (inputState.guessing == 0)
                     {
-                        ResolveQualifiedName(text, methodSymbol.MethodName);
+                        reportEventHandler(text, methodSymbol.MethodName);
                     }
                     __ST__ = (CommonSignal)ast.root;
                 }
@@ -591,7 +591,7 @@ public partial class SignalParser : ParserBase
                 }
                 if (inputState.guessing == 0)
                 {
-                    DeclareSymbol(id, typeName, hasParameters);
+                    reportClassVarType(id, typeName, hasParameters);
                 }
                 __ST__ = (CommonSignal)ast.root;
             }

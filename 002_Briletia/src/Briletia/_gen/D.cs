@@ -34,11 +34,11 @@ public partial class SignalParser : Common.ParserBase
 				{
 					while (scopeStack.Count > 0)
 					{
-						Gu((string) scopeStack.Pop(), string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("overloaded_methods", 1225356559)), false);
+						reportClassVarType((string) scopeStack.Pop(), string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("overloaded_methods", 1225356559)), false);
 					}
 					while (nameStack.Count > 0)
 					{
-						Gu((string) nameStack.Pop(), string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("overloaded_methods", 1295713010)), true);
+						reportClassVarType((string) nameStack.Pop(), string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("overloaded_methods", 1295713010)), true);
 					}
 				}
 				ParseOperand();
@@ -52,7 +52,7 @@ public partial class SignalParser : Common.ParserBase
 			{
 				if (0 == base.S.C)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(DeclarationFollowSet);
 				}
@@ -88,7 +88,7 @@ public partial class SignalParser : Common.ParserBase
 			{
 				if (0 == base.S.C)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(BlockRecoverySet);
 				}
@@ -124,7 +124,7 @@ public partial class SignalParser : Common.ParserBase
 			{
 				if (0 == base.S.C)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(BlockRecoverySet);
 				}
@@ -296,7 +296,7 @@ public partial class SignalParser : Common.ParserBase
 							{
 								while (scopeStack.Count > 0 && accumulatedText != "")
 								{
-									Gu((string) scopeStack.Pop(), accumulatedText, false);
+									reportClassVarType((string) scopeStack.Pop(), accumulatedText, false);
 								}
 							}
 							
@@ -375,7 +375,7 @@ public partial class SignalParser : Common.ParserBase
 							{
 								while (scopeStack.Count > 0 && accumulatedText != "")
 								{
-									Gu((string) scopeStack.Pop(), accumulatedText, false);
+									reportClassVarType((string) scopeStack.Pop(), accumulatedText, false);
 								}
 							}
 							phd4Ast = (Common.CommonSignal)ast17.B;
@@ -391,7 +391,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 				else
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(ExpressionRecoverySet);
 				}
@@ -429,7 +429,7 @@ public partial class SignalParser : Common.ParserBase
 					{
 						throw;
 					}
-					Gt(ex);
+					reportException(ex);
 				}
 				if (0 == base.S.C)
 				{
@@ -505,7 +505,7 @@ public partial class SignalParser : Common.ParserBase
 				{
 					while (nameStack.Count > 0 && accumulatedText != "")
 					{
-						Gu((string) nameStack.Pop(), accumulatedText, true);
+						reportClassVarType((string) nameStack.Pop(), accumulatedText, true);
 					}
 				}
 				
@@ -538,7 +538,7 @@ public partial class SignalParser : Common.ParserBase
 			{
 				if (0 == base.S.C)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(ExpressionRecoverySet);
 				}
@@ -638,7 +638,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 				else
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(NameRecoverySet);
 				}
@@ -712,7 +712,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 				if (synPredMatched65)
 				{
-					ParseCastOrCall();
+					ParseAssignment10();
 					if (0 == base.S.C)
 					{
 						base.V.H(ast47, base.U);
@@ -746,7 +746,7 @@ public partial class SignalParser : Common.ParserBase
 			{
 				if (0 == base.S.C)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(ArgumentRecoverySet);
 				}

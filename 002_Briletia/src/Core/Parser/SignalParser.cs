@@ -46,7 +46,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (S.C == 0)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(RecoverySet);
 				}
@@ -157,7 +157,7 @@ public partial class SignalParser : ParserBase
 							{
 								throw;
 							}
-							Gt(ex);
+							reportException(ex);
 						}
 						break;
 					case TokenType56:
@@ -523,7 +523,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(RecoverySet);
 			}
@@ -573,7 +573,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (S.C == 0)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(MemberRecoverySet2);
 				}
@@ -663,7 +663,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (S.C == 0)
 				{
-					Gt(ex);
+					reportException(ex);
 					consume();
 					consumeUntil(MemberRecoverySet2);
 				}

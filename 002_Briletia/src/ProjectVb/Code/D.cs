@@ -107,7 +107,7 @@ public partial class SignalParser : Common.ParserBase
 						AppendTokenNode(astPair, TokenZone);
 						break;
 					case 209:
-						AppendTokenNode(astPair, DJ);
+						AppendTokenNode(astPair, TokenType209);
 						break;
 					case 191:
 						AppendTokenNode(astPair, TokenBackslash);
@@ -314,7 +314,7 @@ public partial class SignalParser : Common.ParserBase
 						AppendTokenNode(astPair, ElementEnd);
 						break;
 					case 200:
-						AppendTokenNode(astPair, DB);
+						AppendTokenNode(astPair, TokenType200);
 						break;
 					case 138:
 						AppendTokenNode(astPair, TokenAt2);
@@ -387,7 +387,7 @@ public partial class SignalParser : Common.ParserBase
 							{
 								throw;
 							}
-							Gt(error);
+							reportException(error);
 						}
 						if (LA(1) == TokenType53)
 						{
@@ -400,7 +400,7 @@ public partial class SignalParser : Common.ParserBase
 						}
 						if (base.S.C == 0 && !argumentsAttached)
 						{
-							firstNode.setText(Gs(firstNode.getText()));
+							firstNode.setText(addNameSuffix(firstNode.getText()));
 						}
 						resultAst = (Common.CommonSignal)astPair.B;
 						break;
@@ -519,7 +519,7 @@ public partial class SignalParser : Common.ParserBase
 				{
 					throw;
 				}
-				Gt(bhs);
+				reportException(bhs);
 				consume();
 				consumeUntil(ExpressionRecoverySet2);
 			}

@@ -144,7 +144,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (base.S.C == 0)
 				{
-					this.Gt(local_ex);
+					this.reportException(local_ex);
 					this.consume();
 					this.consumeUntil(RecoverFollowSet);
 				}
@@ -301,7 +301,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (base.S.C == 0)
 				{
-					this.Gt(local_ex);
+					this.reportException(local_ex);
 					this.consume();
 					this.consumeUntil(RecoverFollowSet);
 				}
@@ -407,7 +407,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (base.S.C == 0)
 				{
-					this.Gt(local_ex);
+					this.reportException(local_ex);
 					this.consume();
 					this.consumeUntil(RecoverFollowSet);
 				}
@@ -520,7 +520,7 @@ public partial class SignalParser : ParserBase
 			{
 				if (base.S.C == 0)
 				{
-					this.Gt(local_ex);
+					this.reportException(local_ex);
 					this.consume();
 					this.consumeUntil(RecoverFollowSet);
 				}
@@ -590,7 +590,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				this.Gt(local_ex);
+				this.reportException(local_ex);
 				this.consume();
 				this.consumeUntil(MemberRecoverySet2);
 			}
@@ -691,7 +691,7 @@ public partial class SignalParser : ParserBase
 				{
 					throw;
 				}
-				this.Gt(local_ex);
+				this.reportException(local_ex);
 				this.consume();
 				this.consumeUntil(MemberRecoverySet2);
 			}

@@ -69,7 +69,7 @@ public partial class SignalParser : ParserBase
             if (S.C == 0)
             {
               nameNode.setType(NodeTypeField2);
-              methodSymbol = get_SymbolTable().get_Methods().AddNewMethodRow(
+              methodSymbol = SymbolTable.Methods.AddNewMethodRow(
                   nameNode.getText(), false, false, false, activeScope);
             }
           }
@@ -82,7 +82,7 @@ public partial class SignalParser : ParserBase
             if (S.C == 0)
             {
               altNode.setType(NodeTypeField2);
-              methodSymbol = get_SymbolTable().get_Methods().AddNewMethodRow(
+              methodSymbol = SymbolTable.Methods.AddNewMethodRow(
                   "", false, false, false, activeScope);
             }
           }
@@ -186,7 +186,7 @@ public partial class SignalParser : ParserBase
           if (S.C == 0)
           {
             methodNode.setType(NodeTypeField2);
-            methodSymbol = get_SymbolTable().get_Methods().AddNewMethodRow(
+            methodSymbol = SymbolTable.Methods.AddNewMethodRow(
                 methodNode.getText(), false, false, false, activeScope);
           }
           CommonSignal openNode = (CommonSignal)V.O(LT(1));
@@ -251,7 +251,7 @@ public partial class SignalParser : ParserBase
             throw new NestedErrorException(LT(1), getFilename());
           }
           if (S.C == 0)
-            Gu(methodNode.getText(), accumulatedText, flagged);
+            reportClassVarType(methodNode.getText(), accumulatedText, flagged);
           if (LA(1) == TokenArrow || LA(1) == TokenCompoundMark)
           {
             ParseAlternative();
@@ -286,7 +286,7 @@ public partial class SignalParser : ParserBase
       {
         if (S.C != 0)
           throw;
-        Gt(ex);
+        reportException(ex);
         consume();
         consumeUntil(MemberRecoverySet);
       }
@@ -331,7 +331,7 @@ public partial class SignalParser : ParserBase
       {
         if (S.C == 0)
         {
-          Gt(ex);
+          reportException(ex);
           consume();
           consumeUntil(RecoverSetOne);
         }
@@ -395,11 +395,11 @@ public partial class SignalParser : ParserBase
         {
           while (scopeStack.Count > 0)
           {
-            Gu((string)scopeStack.Pop(), "", false);
+            reportClassVarType((string)scopeStack.Pop(), "", false);
           }
           while (nameStack.Count > 0)
           {
-            Gu((string)nameStack.Pop(), "", true);
+            reportClassVarType((string)nameStack.Pop(), "", true);
           }
         }
         ParseOperand();
@@ -411,7 +411,7 @@ public partial class SignalParser : ParserBase
       {
         if (S.C != 0)
           throw;
-        Gt(ex);
+        reportException(ex);
         consume();
         consumeUntil(RecoverSetThree);
       }
@@ -490,7 +490,7 @@ public partial class SignalParser : ParserBase
       {
         if (S.C == 0)
         {
-          Gt(ex);
+          reportException(ex);
           consume();
           consumeUntil(RecoverSetThree);
         }

@@ -1,10 +1,6 @@
-public class SignalParser : ParserBase
+using Common;
+public partial class SignalParser : ParserBase
 {
-	public const int TokenEquals2 = 4;
-	public const int TokenFive = 5;
-	public const int SixValue = 6;
-	public const int Limit = 11;
-	public const int RunCode = 267;
 	
 	public static void Execute(TreeAdaptor adaptor)
 	{

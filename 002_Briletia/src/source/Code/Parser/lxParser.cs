@@ -30,7 +30,7 @@ public partial class SignalParser : Common.ParserBase {
                     return;
                 }
 
-                if (!StatementStartTokens.member(base.LA(1)) && base.LA(1) != 132) {
+                if (!FollowSetFZ.member(base.LA(1)) && base.LA(1) != 132) {
                     throw new Common.NestedErrorException(base.LT(1), base.getFilename());
                 }
 
@@ -206,7 +206,7 @@ public partial class SignalParser : Common.ParserBase {
                 if (base.inputState.guessing == 0) {
                     reportError(error);
                     base.consume();
-                    base.consumeUntil(StatementRecoveryTokens);
+                    base.consumeUntil(FollowSetFa);
                 } else {
                     throw;
                 }

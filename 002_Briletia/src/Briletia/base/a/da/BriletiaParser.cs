@@ -259,7 +259,7 @@ public partial class SignalParser : Common.ParserBase
 						}
 						if (base.State.Guessing == 0 && segmentCount == 3 && accumulatedText != "")
 						{
-							RegisterText(NormalizeText(accumulatedText), string.Intern(Common.Lines.StringDecoder.Decode("", 290958112)));
+							setVariableType(GetShortName(accumulatedText), string.Intern(Common.Lines.StringDecoder.Decode("", 290958112)));
 						}
 					}
 					else if (base.LA(1) != TokenType31 && base.LA(1) != TokenType54)

@@ -25,7 +25,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(RecoverAfterImport);
 			}
@@ -68,7 +68,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(BlockRecoverySet2);
 			}
@@ -188,7 +188,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(TermRecoverySet);
 			}
@@ -322,7 +322,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(TermRecoverySet);
 			}
@@ -386,7 +386,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(TermRecoverySet);
 			}
@@ -475,7 +475,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ExpectSignalBlockEnd);
 			}
@@ -525,7 +525,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(SumRecoverySet);
 			}
@@ -572,7 +572,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(ExpectSignalBlockEnd);
 			}
@@ -609,7 +609,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 			catch (Common.RecognitionError ex) {
 				if (S.C == 0) {
-					Gt(ex);
+					reportException(ex);
 				}
 				else {
 					throw;
@@ -632,7 +632,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(AtomRecoverySet);
 			}
@@ -674,7 +674,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(CallRecoverySet);
 			}
@@ -716,7 +716,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		catch (Common.RecognitionError ex) {
 			if (S.C == 0) {
-				Gt(ex);
+				reportException(ex);
 				consume();
 				consumeUntil(MemberRecoverySet2);
 			}

@@ -33,7 +33,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverSetOne);
 			}
@@ -76,7 +76,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(ExpressionRecoverySet);
 			}
@@ -195,7 +195,7 @@ public partial class SignalParser : Common.ParserBase
 							catch (Common.RecognitionError innerEx) {
 								if (base.S.C != 0)
 									throw ;
-								Gt(innerEx);
+								reportException(innerEx);
 							}
 							if (base.S.C == 0) {
 								valueNode.setType(TokenType221);
@@ -214,7 +214,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverSetDeclaration);
 			}
@@ -273,7 +273,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
@@ -311,7 +311,7 @@ public partial class SignalParser : Common.ParserBase
 				catch (Common.RecognitionError innerEx) {
 					if (base.S.C != 0)
 						throw ;
-					Gt(innerEx);
+					reportException(innerEx);
 				}
 				Common.CommonSignal openNode = null;
 				openNode = (Common.CommonSignal) base.V.O(base.LT(1));
@@ -341,7 +341,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
@@ -477,7 +477,7 @@ public partial class SignalParser : Common.ParserBase
 						leftText = leftText.Substring(leftText.LastIndexOf("_") + 1);
 					if (rightText.LastIndexOf(" ") != -1)
 						rightText = rightText.Substring(rightText.LastIndexOf(" ") + 1);
-					Gw(leftText, rightText);
+					reportEventHandler(leftText, rightText);
 					accumulatedText = "";
 				}
 				result = (Common.CommonSignal) currentAST.B;
@@ -485,7 +485,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
@@ -537,7 +537,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
@@ -589,7 +589,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(ExpectSignalBlockEnd);
 			}
@@ -660,7 +660,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError ex) {
 				if (base.S.C != 0)
 					throw ;
-				Gt(ex);
+				reportException(ex);
 				base.consume();
 				base.consumeUntil(LookaheadSetF4);
 			}

@@ -35,7 +35,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -81,7 +81,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -130,7 +130,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -179,7 +179,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -228,7 +228,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -277,7 +277,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -326,7 +326,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -372,7 +372,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -418,7 +418,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -464,7 +464,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -510,7 +510,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -556,7 +556,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -602,7 +602,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -648,7 +648,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
@@ -694,7 +694,7 @@ public partial class SignalParser : Common.ParserBase
 			catch (Common.RecognitionError error)
 			{	if (base.S.C != 0)
 					throw;
-				Gt(error);
+				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}

@@ -1,0 +1,1018 @@
+using Common;
+
+// The rule methods of SignalParser that its other parts call but that no file defined: the type declarations
+// (Class, Module, Structure, Interface, Enum, Delegate, Namespace), the modifier, attribute and declarator rules,
+// and the expression entry points. Written in the generated style of the parts beside them: each builds its AST
+// in a TreeBuilder, leaves it in U, and on a RecognitionError (when not guessing) reports it, consumes and
+// resynchronises on its follow set.
+public partial class SignalParser : ParserBase
+{
+	// expression : (top of the operator precedence chain)
+	public void ParseTerminal()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("expression");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				ParseProgram4();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(FollowSetFk);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("expression");
+		}
+	}
+
+	// typeModifier : Public | Protected | Friend | Private | Shadows
+	public void ParseQualifiedName()
+	{
+		ParseModifierToken("typeModifier", ClassBodyStart, 0, 0, UnaryStart);
+	}
+
+	// classModifier : typeModifier | MustInherit | NotInheritable
+	public void ParseDeclarator()
+	{
+		ParseModifierToken("classModifier", ArgumentSet, 0, 0, RecoverAfterCall);
+	}
+
+	// moduleModifier : Public | Protected | Friend | Private
+	public void ParseLiteralExpression()
+	{
+		ParseModifierToken("moduleModifier", null, Limit, TokenFourteen, RecoverAfterExpr);
+	}
+
+	// declareModifier : Public | Protected | Friend | Private | Overloads | Shadows
+	public void ParseModifiers()
+	{
+		ParseModifierToken("declareModifier", null, Limit, TokenQuestion2, ModifierRecovery);
+	}
+
+	// procedureModifier : Public | ... | Shadows | Shared | Overridable | NotOverridable | MustOverride | Overrides
+	public void ParseSimpleExpression()
+	{
+		ParseModifierToken("procedureModifier", ArgFirstSet, 0, 0, ExpressionRecovery);
+	}
+
+	// One modifier keyword: a member of the given set, or else a token in first..last.
+	private void ParseModifierToken(string rule, Common.TokenSets.SetTable.TokenSet allowed, int first, int last, Common.TokenSets.SetTable.TokenSet follow)
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn(rule);
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				if (allowed != null ? !allowed.member(LA(1)) : LA(1) < first || LA(1) > last)
+				{
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+				CommonSignal node = (CommonSignal)base.V.O(LT(1));
+				base.V.H(currentAST, node);
+				match(LA(1));
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(follow);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut(rule);
+		}
+	}
+
+	// attributeTarget : Module | Assembly
+	public void ParseBracketed()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("attributeTarget");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				switch (LA(1))
+				{
+					case SixValue:
+					{
+						CommonSignal node = (CommonSignal)base.V.O(LT(1));
+						base.V.H(currentAST, node);
+						match(SixValue);
+						break;
+					}
+					case TokenBegin:
+					{
+						CommonSignal node = (CommonSignal)base.V.O(LT(1));
+						base.V.H(currentAST, node);
+						match(TokenBegin);
+						break;
+					}
+					default:
+						throw new NestedErrorException(LT(1), getFilename());
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(TailFollow);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("attributeTarget");
+		}
+	}
+
+	// attributes : "<" attributeList ">"
+	public void ParseImportDirective()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("attributes");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				CommonSignal open = (CommonSignal)base.V.O(LT(1));
+				base.V.U(currentAST, open);
+				match(TokenEquals2);
+				ParseBlock3();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				CommonSignal close = (CommonSignal)base.V.O(LT(1));
+				base.V.H(currentAST, close);
+				match(AdditiveOperatorToken);
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(FollowSetFO);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("attributes");
+		}
+	}
+
+	// Modifiers before a type keyword: each one is added as a child and retyped to the MODIFIER node type.
+	private void ParseTypeModifiers(TreeBuilder currentAST, int rule)
+	{
+		CommonSignal modifier;
+		while (true)
+		{
+			bool more;
+			if (rule == 1)
+				more = ArgumentSet.member(LA(1));
+			else if (rule == 2)
+				more = LA(1) >= Limit && LA(1) <= TokenFourteen;
+			else
+				more = ClassBodyStart.member(LA(1));
+			if (!more)
+				break;
+			if (rule == 1)
+				ParseDeclarator();
+			else if (rule == 2)
+				ParseLiteralExpression();
+			else
+				ParseQualifiedName();
+			if (base.S.C == 0)
+			{
+				modifier = (CommonSignal)base.U;
+				base.V.H(currentAST, base.U);
+				modifier.setType(NodeTypeBlock);
+			}
+		}
+	}
+
+	// classDeclaration : (classModifier)* Class IDENT EOL (inherits)? (implements)* (classMember | EOL)* End Class EOL
+	public void ParseClassDefinition()
+	{
+		ParseTypeDeclaration("classDeclaration", 1, TokenFive);
+	}
+
+	// moduleDeclaration : (moduleModifier)* Module IDENT EOL (moduleMember | EOL)* End Module EOL
+	public void ParseTypeReference()
+	{
+		ParseTypeDeclaration("moduleDeclaration", 2, SixValue);
+	}
+
+	// structureDeclaration : (typeModifier)* Structure IDENT EOL (implements)* (structureMember | EOL)* End Structure EOL
+	public void ParseSignalList()
+	{
+		ParseTypeDeclaration("structureDeclaration", 3, TokenHash);
+	}
+
+	// interfaceDeclaration : (typeModifier)* Interface IDENT EOL (interfaceInherits)* (interfaceMember)* End Interface EOL
+	public void ParseClassDeclaration()
+	{
+		ParseTypeDeclaration("interfaceDeclaration", 3, TokenType8);
+	}
+
+	// enumDeclaration : (typeModifier)* Enum IDENT (As type)? EOL (enumMember | EOL)* End Enum EOL
+	public void ParseImportClause()
+	{
+		ParseTypeDeclaration("enumDeclaration", 3, TokenType9);
+	}
+
+	// The shared body of the type declarations: the keyword is the root; modifiers, name, header lines,
+	// members and the End line are its children.
+	private void ParseTypeDeclaration(string rule, int modifiers, int keyword)
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		Token nameToken;
+		traceIn(rule);
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				ParseTypeModifiers(currentAST, modifiers);
+				CommonSignal root = (CommonSignal)base.V.O(LT(1));
+				base.V.U(currentAST, root);
+				match(keyword);
+				nameToken = LT(1);
+				ParseStatement3();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				if (base.S.C == 0 && (keyword == TokenFive || keyword == SixValue))
+				{
+					string first = FirstClass;
+					getNamespace(nameToken);
+					if (first != null)
+					{
+						FirstClass = first;
+					}
+				}
+				if (keyword == TokenType9 && LA(1) == TokenSixtyTwo)
+				{
+					CommonSignal asNode = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, asNode);
+					match(TokenSixtyTwo);
+					ParseDeclaration2();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				ParseOperand();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				if (keyword == TokenFive)
+				{
+					while (LA(1) >= TokenThirtyFour && LA(1) <= TokenRangeEnd)
+					{
+						ParseOperand();
+						if (base.S.C == 0)
+						{
+							base.V.H(currentAST, base.U);
+						}
+					}
+					if (LA(1) == TokenBracketOpen)
+					{
+						ParseSignalReference();
+						if (base.S.C == 0)
+						{
+							base.V.H(currentAST, base.U);
+						}
+					}
+				}
+				if (keyword == TokenType8)
+				{
+					while (LA(1) == TokenBracketOpen)
+					{
+						ParseBinding();
+						if (base.S.C == 0)
+						{
+							base.V.H(currentAST, base.U);
+						}
+					}
+				}
+				while (true)
+				{
+					if (LA(1) >= TokenThirtyFour && LA(1) <= TokenRangeEnd && keyword != TokenType8)
+					{
+						ParseOperand();
+					}
+					else if (LA(1) == TokenArrow && (keyword == TokenFive || keyword == TokenHash))
+					{
+						ParseTerm5();
+					}
+					else if (keyword == TokenFive && FallbackSet.member(LA(1)))
+					{
+						ParseStatement();
+					}
+					else if (keyword == SixValue && ExpectBlockStart.member(LA(1)) || keyword == SixValue && LA(1) == TokenEquals2)
+					{
+						ParseSignalExpression();
+					}
+					else if (keyword == TokenHash && FallbackSet.member(LA(1)))
+					{
+						ParseBlock6();
+					}
+					else if (keyword == TokenType8 && ModifierStart2.member(LA(1)))
+					{
+						ParseStatement7();
+					}
+					else if (keyword == TokenType9 && (LA(1) == TokenType32 || LA(1) == TokenEquals2))
+					{
+						ParseSequence4();
+					}
+					else
+					{
+						break;
+					}
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				ParseExpression();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(keyword == SixValue ? RecoverAfterStatement : ClassRecovery);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut(rule);
+		}
+	}
+}
+
+public partial class SignalParser
+{
+	// delegateDeclaration : (typeModifier)* Delegate (Sub | Function) IDENT ("(" (parameters)? ")")? (As type)? EOL
+	public void ParseParameterList()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("delegateDeclaration");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				ParseTypeModifiers(currentAST, 3);
+				CommonSignal root = (CommonSignal)base.V.O(LT(1));
+				base.V.U(currentAST, root);
+				match(TokenKeyword);
+				if (LA(1) == BlockEndToken || LA(1) == ArrowToken)
+				{
+					CommonSignal kind = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, kind);
+					match(LA(1));
+				}
+				else
+				{
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+				ParseStatement3();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				if (LA(1) == TokenType53)
+				{
+					CommonSignal open = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, open);
+					match(TokenType53);
+					if (ArgumentStartSet.member(LA(1)))
+					{
+						ParseSignalFactor();
+						if (base.S.C == 0)
+						{
+							base.V.H(currentAST, base.U);
+						}
+					}
+					CommonSignal close = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, close);
+					match(TokenType54);
+				}
+				if (LA(1) == TokenSixtyTwo)
+				{
+					CommonSignal asNode = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, asNode);
+					match(TokenSixtyTwo);
+					ParseDeclaration2();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				ParseOperand();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(ClassRecovery);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("delegateDeclaration");
+		}
+	}
+
+	// namespaceDeclaration : Namespace qualifiedName EOL (namespaceMember | EOL)* End Namespace EOL
+	public void ParseStatementBlock()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("namespaceDeclaration");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				CommonSignal root = (CommonSignal)base.V.O(LT(1));
+				base.V.U(currentAST, root);
+				match(Bang2);
+				ParseQualifiedName3();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				ParseOperand();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				while (true)
+				{
+					if (LA(1) >= TokenThirtyFour && LA(1) <= TokenRangeEnd)
+					{
+						ParseOperand();
+					}
+					else if (LA(1) == Bang2)
+					{
+						ParseStatementBlock();
+					}
+					else if (ModifierStart.member(LA(1)) && LA(1) == SixValue)
+					{
+						ParseTypeReference();
+					}
+					else if (ExpectBlockEnd.member(LA(1)) && LA(1) != TokenBang || LA(1) == TokenEquals2)
+					{
+						ParseSignalTerm();
+					}
+					else
+					{
+						break;
+					}
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				ParseExpression();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(RecoverAfterStatement);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("namespaceDeclaration");
+		}
+	}
+
+	// argument : expression
+	public void ParseGroupByClause()
+	{
+		ParseExpressionItem("argument", PredicateFirstSet);
+	}
+
+	// redimClause : expression (the array with its new bounds)
+	public void ParseSelectStatement()
+	{
+		ParseExpressionItem("redimClause", SelectRecoverySet);
+	}
+
+	private void ParseExpressionItem(string rule, Common.TokenSets.SetTable.TokenSet follow)
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn(rule);
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				ParseTerminal();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(follow);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut(rule);
+		}
+	}
+
+	// eraseList : expression ("," expression)*
+	public void ParseFromClause()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("eraseList");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				ParseTerminal();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				while (LA(1) == TokenType31)
+				{
+					CommonSignal comma = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, comma);
+					match(TokenType31);
+					ParseTerminal();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(ValueFollowSet);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("eraseList");
+		}
+	}
+
+	// arrayInitializer : "{" (initializerElement ("," initializerElement)*)? "}"  ; initializerElement : expression | arrayInitializer
+	public void ParseAssignment4()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("arrayInitializer");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				CommonSignal root = (CommonSignal)base.V.O(LT(1));
+				base.V.U(currentAST, root);
+				match(PlusToken);
+				if (ExpressionStart.member(LA(1)))
+				{
+					while (true)
+					{
+						if (LA(1) == PlusToken)
+						{
+							ParseAssignment4();
+						}
+						else
+						{
+							ParseTerminal();
+						}
+						if (base.S.C == 0)
+						{
+							base.V.H(currentAST, base.U);
+						}
+						if (LA(1) != TokenType31)
+						{
+							break;
+						}
+						CommonSignal comma = (CommonSignal)base.V.O(LT(1));
+						base.V.H(currentAST, comma);
+						match(TokenType31);
+					}
+				}
+				CommonSignal close = (CommonSignal)base.V.O(LT(1));
+				base.V.H(currentAST, close);
+				match(MinusToken);
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(AlternativeFollow);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("arrayInitializer");
+		}
+	}
+
+	// declaratorName : IDENT (typeCharacter)?   (the name is kept for the symbol table)
+	public void ParseOperand2()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		CommonSignal nameAST;
+		traceIn("declaratorName");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			nameAST = null;
+			try
+			{
+				ParseStatement3();
+				if (base.S.C == 0)
+				{
+					nameAST = (CommonSignal)base.U;
+					base.V.H(currentAST, base.U);
+				}
+				if (base.S.C == 0)
+				{
+					scopeStack.Push(nameAST.getText());
+				}
+				if (FollowSetFW.member(LA(1)))
+				{
+					accumulatedText = ParseName();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(ListFollow);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("declaratorName");
+		}
+	}
+
+	// declaratorNames : declaratorName ("," declaratorName)+
+	public void ParseChain()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("declaratorNames");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				ParseOperand2();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				do
+				{
+					CommonSignal comma = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, comma);
+					match(TokenType31);
+					ParseOperand2();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				while (LA(1) == TokenType31);
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(ComparisonOperators);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("declaratorNames");
+		}
+	}
+
+	// arrayBounds : "(" (expression)? ("," (expression)?)* ")"
+	public void ParseUnary()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("arrayBounds");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				CommonSignal open = (CommonSignal)base.V.O(LT(1));
+				base.V.H(currentAST, open);
+				match(TokenType53);
+				while (true)
+				{
+					if (OperandStartSet.member(LA(1)))
+					{
+						ParseTerminal();
+						if (base.S.C == 0)
+						{
+							base.V.H(currentAST, base.U);
+						}
+					}
+					if (LA(1) != TokenType31)
+					{
+						break;
+					}
+					CommonSignal comma = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, comma);
+					match(TokenType31);
+				}
+				CommonSignal close = (CommonSignal)base.V.O(LT(1));
+				base.V.H(currentAST, close);
+				match(TokenType54);
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(BlockFollow);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("arrayBounds");
+		}
+	}
+
+	// newDeclarator : IDENT As New type (arguments)?   (registers the variable with its type)
+	public void ParseWhereClause()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		CommonSignal nameAST;
+		traceIn("newDeclarator");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			nameAST = null;
+			try
+			{
+				ParseStatement3();
+				if (base.S.C == 0)
+				{
+					nameAST = (CommonSignal)base.U;
+					base.V.H(currentAST, base.U);
+				}
+				if (base.S.C == 0)
+				{
+					scopeStack.Push(nameAST.getText());
+				}
+				CommonSignal asNode = (CommonSignal)base.V.O(LT(1));
+				base.V.H(currentAST, asNode);
+				match(TokenSixtyTwo);
+				if (base.S.C == 0)
+				{
+					accumulatedText = "";
+				}
+				ParseAssignment10();
+				if (base.S.C == 0)
+				{
+					base.V.H(currentAST, base.U);
+				}
+				if (base.S.C == 0)
+				{
+					while (scopeStack.Count > 0 && accumulatedText != "")
+					{
+						reportClassVarType((string)scopeStack.Pop(), accumulatedText, false);
+					}
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(ValueStart);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("newDeclarator");
+		}
+	}
+
+	// invocationExpression : the primary expressions that may stand as a statement or follow AddressOf:
+	// New type(...) | conversion(...) | MyBase/MyClass member | simple name, member access and call
+	public void ParseExpression6()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		traceIn("invocationExpression");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			try
+			{
+				if (LA(1) == TokenType60)
+				{
+					ParseAssignment10();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				else if (LA(1) >= TokenType174 && LA(1) <= TokenType186)
+				{
+					ParseOperand6();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				else if (LA(1) == TokenType141 || LA(1) == TokenEquals)
+				{
+					CommonSignal start = (CommonSignal)base.V.O(LT(1));
+					base.V.H(currentAST, start);
+					match(LA(1));
+					while (LA(1) == TokenType56)
+					{
+						CommonSignal dot = (CommonSignal)base.V.O(LT(1));
+						base.V.H(currentAST, dot);
+						match(TokenType56);
+						ParseExpression4();
+						if (base.S.C == 0)
+						{
+							base.V.H(currentAST, base.U);
+						}
+					}
+				}
+				else if (ContinueTokens.member(LA(1)))
+				{
+					ParseStatement8();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				else
+				{
+					throw new NestedErrorException(LT(1), getFilename());
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(FollowClause);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("invocationExpression");
+		}
+	}
+}
