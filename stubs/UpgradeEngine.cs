@@ -46,7 +46,7 @@ namespace Microsoft.VisualBasic.UpgradeEngineInterface
         {
             string sourceDir = Path.GetDirectoryName(Path.GetFullPath(projectFile));
             string projectName = Path.GetFileNameWithoutExtension(projectFile);
-            string outputType = "Exe";
+            string outputType = "WinExe";
             string startup = "";
             var files = new List<string>();
             foreach (string line in File.ReadAllLines(projectFile, Encoding.Default))
@@ -55,7 +55,7 @@ namespace Microsoft.VisualBasic.UpgradeEngineInterface
                 if (equals < 0) continue;
                 string key = line.Substring(0, equals), value = line.Substring(equals + 1).Trim().Trim('"');
                 if (key == "Name") projectName = value;
-                else if (key == "Type") outputType = value == "OleDll" ? "Library" : value == "Exe" ? "Exe" : "WinExe";
+                else if (key == "Type") outputType = value == "Exe" ? "WinExe" : value == "OleExe" ? "Exe" : "Library";
                 else if (key == "Startup") startup = value;
                 else if (key == "Module" || key == "Class" || key == "Form" || key == "UserControl")
                     files.Add(value.Substring(value.IndexOf(';') + 1).Trim());

@@ -251,7 +251,8 @@ namespace VbToCs
 			} 
 			finally
 			{
-				Marshal.ReleaseComObject(engine);
+				if (Marshal.IsComObject(engine))
+					Marshal.ReleaseComObject(engine);
 			}
 			return result;
 		}
