@@ -83,11 +83,13 @@ namespace Microsoft.VisualBasic.UpgradeEngineInterface
         {
         }
 
-        /// <summary>The code of a VB6 module, class or form, wrapped as a VB.NET Module or Class in place of its header lines.</summary>
+        /// <summary>The code of a VB6 module, class or form, wrapped as a VB.NET Module or Class in place of its header lines
+        /// (its Option lines go before the wrapper, where VB.NET wants them).</summary>
         static string UpgradeFile(string source)
         {
             string kind = Path.GetExtension(source).ToLowerInvariant() == ".bas" ? "Module" : "Class";
             string name = Path.GetFileNameWithoutExtension(source);
+            var options = new StringBuilder();
             var body = new StringBuilder();
             int depth = 0;
             foreach (string line in File.ReadAllLines(source, Encoding.Default))
@@ -101,10 +103,11 @@ namespace Microsoft.VisualBasic.UpgradeEngineInterface
                     if (trimmed.StartsWith("Attribute VB_Name = ")) name = trimmed.Substring(20).Trim('"');
                     continue;
                 }
-                body.AppendLine(line);
+                if (trimmed.StartsWith("Option ")) options.AppendLine(trimmed);
+                else body.AppendLine(line);
             }
             string inherits = Path.GetExtension(source).ToLowerInvariant() == ".frm" ? "    Inherits System.Windows.Forms.Form\r\n" : "";
-            return kind + " " + name + "\r\n" + inherits + body + "End " + kind + "\r\n";
+            return options + kind + " " + name + "\r\n" + inherits + body + "End " + kind + "\r\n";
         }
 
         const string ProjectTemplate =
