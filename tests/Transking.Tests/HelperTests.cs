@@ -78,5 +78,21 @@ namespace Transking.Tests
         {
             Assert.Equal("CAST(x AS 'VARCHAR')", new ColumnRef("CAST(x AS ", g.VarChar, ")").Build());
         }
+
+        [Fact]
+        public void CommonLinkMarkLinksEachNodeToItsPreviousSibling()
+        {
+            var root = new VbToCs.CommonLinkMark();
+            var next = new VbToCs.CommonLinkMark();
+            var first = new VbToCs.CommonLinkMark();
+            var second = new VbToCs.CommonLinkMark();
+            root.setNextSibling(next);
+            root.addChild(first);
+            root.addChild(second);
+            VbToCs.CommonLinkMark.ReverseLinks(root);
+            Assert.Null(root.get_Previous());
+            Assert.Same(root, next.get_Previous());
+            Assert.Same(first, second.get_Previous());
+        }
     }
 }
