@@ -622,7 +622,7 @@ public partial class SignalParser : ParserBase
 			for (i = 0; i < evttbls.Length; i++)
 			{
 				e = evttbls[i];
-				if (e.EventName == name || e.EventName == string.Concat(Equals, name, Equals))
+				if (e.EventName == name || e.EventName == string.Concat("\"", name, "\""))
 				{
 					return;
 				}
@@ -645,7 +645,7 @@ public partial class SignalParser : ParserBase
 			{
 				e = evttbls[i];
 				if ((e.EventName == name) ||
-					e.EventName == string.Concat(Equals, name, Equals))
+					e.EventName == string.Concat("\"", name, "\""))
 				{
 					e.EventHandler = method;
 				}
