@@ -11,6 +11,34 @@ namespace VbToCs
    {
       public partial class CategoryTable : DataTable, IEnumerable
       {
+
+         public CategoryTable()
+         {
+            this.TableName = "File";
+            this.BeginInit();
+            this.CreateFilesColumns();
+            this.EndInit();
+         }
+
+         internal CategoryTable(global::System.Data.DataTable table)
+         {
+            this.TableName = table.TableName;
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+            {
+               this.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+            {
+               this.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace))
+            {
+               this.Namespace = table.Namespace;
+            }
+            this.Prefix = table.Prefix;
+            this.MinimumCapacity = table.MinimumCapacity;
+         }
+
          public event FileRowChangeEventHandler FileRowDeleted
          {
             add
@@ -226,6 +254,34 @@ namespace VbToCs
       [DebuggerStepThrough()]
       public class ArchiveTable : DataTable, IEnumerable
       {
+
+         public ArchiveTable()
+         {
+            this.TableName = "InsertionLines";
+            this.BeginInit();
+            this.CreateInsertionColumns();
+            this.EndInit();
+         }
+
+         internal ArchiveTable(global::System.Data.DataTable table)
+         {
+            this.TableName = table.TableName;
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+            {
+               this.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+            {
+               this.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace))
+            {
+               this.Namespace = table.Namespace;
+            }
+            this.Prefix = table.Prefix;
+            this.MinimumCapacity = table.MinimumCapacity;
+         }
+
          private DataColumn lineNumberColumn;
 
          private DataColumn lineOffsetColumn;
@@ -274,7 +330,7 @@ namespace VbToCs
             }
          }
 
-         internal DataColumn SymbolsIdColumn
+         internal DataColumn FileIDColumn
          {
             get
             {

@@ -101,14 +101,14 @@ fkc.AcceptRejectRule = System.Data.AcceptRejectRule.None;
 fkc.DeleteRule = System.Data.Rule.Cascade;
 fkc.UpdateRule = System.Data.Rule.Cascade;
 fkc = new global::System.Data.ForeignKeyConstraint(string.Intern(Common.Lines.StringDecoder.Decode("", 2077411827)), new global::System.Data.DataColumn[] {
-                        this.orderTable.ProcedureIDColumn}, new global::System.Data.DataColumn[] {
+                        this.orderTable.IDColumn}, new global::System.Data.DataColumn[] {
                         this.localDeclarationsTable.ProcedureIDColumn});
 this.localDeclarationsTable.Constraints.Add(fkc);
 fkc.AcceptRejectRule = System.Data.AcceptRejectRule.None;
 fkc.DeleteRule = System.Data.Rule.Cascade;
 fkc.UpdateRule = System.Data.Rule.Cascade;
 fkc = new global::System.Data.ForeignKeyConstraint(string.Intern(Common.Lines.StringDecoder.Decode("", 1682039924)), new global::System.Data.DataColumn[] {
-                        this.orderTable.ProcedureIDColumn}, new global::System.Data.DataColumn[] {
+                        this.orderTable.IDColumn}, new global::System.Data.DataColumn[] {
                         this.roleTable.ProcedureIDColumn});
 this.roleTable.Constraints.Add(fkc);
 fkc.AcceptRejectRule = System.Data.AcceptRejectRule.None;
@@ -139,12 +139,12 @@ this.noteRelation = new System.Data.DataRelation(string.Intern(Common.Lines.Stri
 this.noteRelation.Nested = true;
 base.Relations.Add(this.noteRelation);
 this.reportRelation = new System.Data.DataRelation(string.Intern(Common.Lines.StringDecoder.Decode("", 325101842)), new global::System.Data.DataColumn[] {
-                        this.orderTable.ProcedureIDColumn}, new global::System.Data.DataColumn[] {
+                        this.orderTable.IDColumn}, new global::System.Data.DataColumn[] {
                         this.localDeclarationsTable.ProcedureIDColumn}, false);
 this.reportRelation.Nested = true;
 base.Relations.Add(this.reportRelation);
 this.archiveRelation = new System.Data.DataRelation(string.Intern(Common.Lines.StringDecoder.Decode("", 752588412)), new global::System.Data.DataColumn[] {
-                        this.orderTable.ProcedureIDColumn}, new global::System.Data.DataColumn[] {
+                        this.orderTable.IDColumn}, new global::System.Data.DataColumn[] {
                         this.roleTable.ProcedureIDColumn}, false);
 this.archiveRelation.Nested = true;
 base.Relations.Add(this.archiveRelation);

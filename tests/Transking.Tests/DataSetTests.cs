@@ -8,6 +8,51 @@ namespace Transking.Tests
     public class DataSetTests
     {
         [Fact]
+        public void FormsDataSetServesWhatConverterBaseDoesWithIt()
+        {
+            // InitSymbols, then ConverterBase's helpers through the same DataSet calls (c.cs is not in the build yet)
+            var database = new FormsDataSet();
+            database.Symbols.AddSymbolsRowWithValues("", "", "", "", "", "", "", "");
+            var symbolBase = database.Symbols[0];
+            database.Symbols[0].CurrentProcedure = "Form_Load";
+            database.Symbols[0].VBPDirectory = "C:\\vb";
+            database.Symbols[0].BackupDirectory = "C:\\backup";
+
+            var sub = database.Procedures.AddProceduresRow("Form1", "Form_Load", "()", "P1", false, symbolBase);
+            var found = database.Procedures.Select("Name='" + database.Symbols[0].CurrentProcedure + "'");
+            Assert.Same(sub, (FormsDataSet.ProceduresRow)found[0]);
+            Assert.Same(symbolBase, sub.SymbolsRow);
+
+            database.localDeclarations.AddLocalDeclaration("i", "Integer", "int", 12, sub);
+            Assert.Equal("int", ((FormsDataSet.LocalDeclarationRow)database.localDeclarations.Select("StartLine=12")[0]).localReplacementSymbolType);
+            Assert.Equal("i", sub.GetProcedureParameterRows().Single().localSymbolName);
+
+            database.With_Statements.NewStatementRowWith("txt", 20, 0, sub);
+            var with = sub.GetProcedureCallRows().Last();
+            with.EndLine = 30;
+            Assert.Equal("txt", ((FormsDataSet.ProcedureCallRow)database.With_Statements.Select("25>StartLine and 25<EndLine", "StartLine DESC")[0]).WithVariable);
+
+            if (database.Import.Select("Namespace='System.IO'").Length == 0)
+                database.Import.AddNamespaceRow("System.IO", symbolBase);
+            Assert.Equal("System.IO", symbolBase.GetNamespaceRows().Single().Namespace);
+
+            foreach (string text in new[] { "first", "second" })
+            {
+                int count = database.InsertionLines.Select("LineNumber=" + 7).Length;
+                database.InsertionLines.Rows.Add(new object[] { 7, count, text, symbolBase["UniqueId"] });
+            }
+            database.DeletionLines.Rows.Add(new object[] { 8, symbolBase["UniqueId"] });
+            database.AcceptChanges();
+            var inserted = symbolBase.GetProcedureRows();
+            Assert.Equal(new[] { "first", "second" }, inserted.OrderBy(r => r.LineOffset).Select(r => r.LineText));
+            Assert.Equal(new[] { 0, 1 }, inserted.Select(r => r.LineOffset));
+            Assert.Equal(8, symbolBase.GetVariableRows().Single().DeleteLineNumbers);
+
+            var form = database.Forms.AddNewFormRow("Form1", symbolBase);
+            Assert.Same(form, symbolBase.GetScopeRows().Single());
+        }
+
+        [Fact]
         public void ProjectReportChainsSolutionProjectModuleStatementsAndRoundTripsAsXml()
         {
             var report = new ProjectDataSet();

@@ -16,6 +16,29 @@ namespace VbToCs {
 
         [System.Diagnostics.DebuggerStepThrough()]
         public class LocalDeclarationDataTable : DataTable, System.Collections.IEnumerable {
+
+            public LocalDeclarationDataTable() {
+                this.TableName = "localDeclarations";
+                this.BeginInit();
+                this.BuildColumns();
+                this.EndInit();
+            }
+
+            internal LocalDeclarationDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             
             private DataColumn localSymbolNameColumn;
 
@@ -65,7 +88,7 @@ namespace VbToCs {
                 }
             }
 
-            internal DataColumn ProcedureIdColumn {
+            internal DataColumn ProcedureIDColumn {
                 get {
                     return this.procedureIdColumn;
                 }
@@ -164,7 +187,7 @@ namespace VbToCs {
                 this.localSymbolNameColumn = base.Columns["localSymbolName"];
                 this.localSymbolTypeColumn = base.Columns["localSymbolType"];
                 this.localReplacementSymbolTypeColumn = base.Columns["localReplacementSymbolType"];
-                this.localDeclarationLineColumn = base.Columns["localDeclarationLine"];
+                this.localDeclarationLineColumn = base.Columns["StartLine"];
                 this.procedureIdColumn = base.Columns["localDeclarations"];
             }
             
@@ -175,7 +198,7 @@ namespace VbToCs {
                 base.Columns.Add(this.localSymbolTypeColumn);
                 this.localReplacementSymbolTypeColumn = new global::System.Data.DataColumn("localReplacementSymbolType", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.localReplacementSymbolTypeColumn);
-                this.localDeclarationLineColumn = new global::System.Data.DataColumn("localDeclarationLine", typeof(int), null, global::System.Data.MappingType.Element);
+                this.localDeclarationLineColumn = new global::System.Data.DataColumn("StartLine", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.localDeclarationLineColumn);
                 this.procedureIdColumn = new global::System.Data.DataColumn("localDeclarations", typeof(int), null, global::System.Data.MappingType.Hidden);
                 base.Columns.Add(this.procedureIdColumn);
@@ -367,7 +390,7 @@ namespace VbToCs {
             
             private DataColumn keyColumn;
 
-            private DataColumn withVariableColumn;
+            private DataColumn app;
 
             private DataColumn beginLineColumn;
 
@@ -387,25 +410,25 @@ namespace VbToCs {
                 }
             }
 
-            internal DataColumn KeyColumn {
+            internal DataColumn With_VariableVariable {
                 get {
                     return this.keyColumn;
                 }
             }
 
-            internal DataColumn WithVariableColumn {
+            internal DataColumn BeginLineVariable {
                 get {
-                    return this.withVariableColumn;
+                    return this.app;
                 }
             }
 
-            internal DataColumn BeginLineColumn {
+            internal DataColumn EndLineVariable {
                 get {
                     return this.beginLineColumn;
                 }
             }
 
-            internal DataColumn EndLineColumn {
+            internal DataColumn ProcedureIDColumn {
                 get {
                     return this.endLineColumn;
                 }

@@ -199,6 +199,29 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class FormTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            public FormTable() {
+                this.TableName = "Forms";
+                this.BeginInit();
+                this.CreateColumns();
+                this.EndInit();
+            }
+
+            internal FormTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             
             private global::System.Data.DataColumn formNameColumn;
 
@@ -244,7 +267,7 @@ namespace VbToCs {
             /// <summary>
             ///Gets SymbolID DataColumn object.
             ///</summary>
-            internal global::System.Data.DataColumn SymbolIDColumn {
+            internal global::System.Data.DataColumn FileIDColumn {
                 get {
                     return this.symbolsIdColumn;
                 }
@@ -486,10 +509,10 @@ namespace VbToCs {
             public SymbolsRow SymbolsRow
             {
                 get {
-                    return ((SymbolsRow)(this.GetParentRow(this.Table.ParentRelations["hsymbols"])));
+                    return ((SymbolsRow)(this.GetParentRow(this.Table.ParentRelations["Symbols_Forms"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["hsymbols"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["Symbols_Forms"]);
                 }
             }
 
@@ -594,7 +617,7 @@ namespace VbToCs {
             /// <summary>
             ///Gets ControlName DataColumn object.
             ///</summary>
-            internal global::System.Data.DataColumn ControlNameColumn {
+            internal global::System.Data.DataColumn FormControlNameColumn {
                 get {
                     return this.formControlNameColumn;
                 }
@@ -651,17 +674,6 @@ namespace VbToCs {
                 }
             }
             
-            /// <summary>
-            ///Occurs when a ControlRow is deleted.
-            ///</summary>
-            public event ControlRowChangeEventHandler ControlsRowDeleted {
-                add {
-                    this.controlsRowDeleted += value;
-                }
-                remove {
-                    this.controlsRowDeleted -= value;
-                }
-            }
         }   
         
     }

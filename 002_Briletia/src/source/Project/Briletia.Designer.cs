@@ -146,7 +146,6 @@ namespace VbToCs {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-
             private global::System.Data.DataColumn columnShortName;
 
             private global::System.Data.DataColumn columnStatus;

@@ -17,6 +17,34 @@ namespace VbToCs {
     [global::System.Diagnostics.DebuggerStepThrough()]
     public partial class CaseTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
     {
+
+      public CaseTable()
+      {
+        this.TableName = "Symbols";
+        this.BeginInit();
+        this.BuildColumns();
+        this.EndInit();
+      }
+
+      internal CaseTable(global::System.Data.DataTable table)
+      {
+        this.TableName = table.TableName;
+        if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+        {
+          this.CaseSensitive = table.CaseSensitive;
+        }
+        if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+        {
+          this.Locale = table.Locale;
+        }
+        if ((table.Namespace != table.DataSet.Namespace))
+        {
+          this.Namespace = table.Namespace;
+        }
+        this.Prefix = table.Prefix;
+        this.MinimumCapacity = table.MinimumCapacity;
+      }
+
       
       private global::System.Data.DataColumn rootNamespaceColumn;
 
@@ -92,7 +120,7 @@ namespace VbToCs {
         }
       }
 
-      internal global::System.Data.DataColumn LastSubNameColumn
+      internal global::System.Data.DataColumn CurrentProcedureColumn
       {
         get
         {
@@ -100,7 +128,7 @@ namespace VbToCs {
         }
       }
 
-      internal global::System.Data.DataColumn LastSubLineColumn
+      internal global::System.Data.DataColumn BackupDirectoryColumn
       {
         get
         {
@@ -108,7 +136,7 @@ namespace VbToCs {
         }
       }
 
-      internal global::System.Data.DataColumn TypeNameColumn
+      internal global::System.Data.DataColumn VBPDirectoryColumn
       {
         get
         {
@@ -116,7 +144,7 @@ namespace VbToCs {
         }
       }
 
-      internal global::System.Data.DataColumn IdColumn
+      internal global::System.Data.DataColumn FileIDColumn
       {
         get
         {
@@ -228,10 +256,10 @@ namespace VbToCs {
         this.projectFileStemColumn = base.Columns[("ProjectFileStem")];
         this.currentFileColumn = base.Columns[("CurrentFile")];
         this.currentClassColumn = base.Columns[("CurrentClass")];
-        this.pathColumn = base.Columns[("LastSubName")];
-        this.titleColumn = base.Columns[("LastSubLine")];
-        this.descriptionColumn = base.Columns[("TypeName")];
-        this.idColumn = base.Columns[("Id")];
+        this.pathColumn = base.Columns[("CurrentProcedure")];
+        this.titleColumn = base.Columns[("BackupDirectory")];
+        this.descriptionColumn = base.Columns[("VBPDirectory")];
+        this.idColumn = base.Columns[("UniqueId")];
       }
 
       private void BuildColumns()
@@ -246,13 +274,13 @@ namespace VbToCs {
         base.Columns.Add(this.currentFileColumn);
         this.currentClassColumn = new global::System.Data.DataColumn("CurrentClass", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.currentClassColumn);
-        this.pathColumn = new global::System.Data.DataColumn("LastSubName", typeof(string), null, global::System.Data.MappingType.Element);
+        this.pathColumn = new global::System.Data.DataColumn("CurrentProcedure", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.pathColumn);
-        this.titleColumn = new global::System.Data.DataColumn("LastSubLine", typeof(string), null, global::System.Data.MappingType.Element);
+        this.titleColumn = new global::System.Data.DataColumn("BackupDirectory", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.titleColumn);
-        this.descriptionColumn = new global::System.Data.DataColumn("TypeName", typeof(string), null, global::System.Data.MappingType.Element);
+        this.descriptionColumn = new global::System.Data.DataColumn("VBPDirectory", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.descriptionColumn);
-        this.idColumn = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Hidden);
+        this.idColumn = new global::System.Data.DataColumn("UniqueId", typeof(int), null, global::System.Data.MappingType.Hidden);
         base.Columns.Add(this.idColumn);
         base.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                 this.idColumn}, true));

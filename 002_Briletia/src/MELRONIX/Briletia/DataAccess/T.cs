@@ -53,46 +53,6 @@ namespace VbToCs {
                 this.symbolTable = ((CaseTable)(this.Table));
             }
             
-            public bool IsStartLineNull() {
-                return this.IsNull(this.symbolTable.StartLineColumn);
-            }
-            
-            public void SetStartLineNull() {
-                this[this.symbolTable.StartLineColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsEndLineNull() {
-                return this.IsNull(this.symbolTable.EndLineColumn);
-            }
-            
-            public void SetEndLineNull() {
-                this[this.symbolTable.EndLineColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsStartColumnNull() {
-                return this.IsNull(this.symbolTable.StartColumnColumn);
-            }
-            
-            public void SetStartColumnNull() {
-                this[this.symbolTable.StartColumnColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsEndColumnNull() {
-                return this.IsNull(this.symbolTable.EndColumnColumn);
-            }
-            
-            public void SetEndColumnNull() {
-                this[this.symbolTable.EndColumnColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsLengthNull() {
-                return this.IsNull(this.symbolTable.LengthColumn);
-            }
-            
-            public void SetLengthNull() {
-                this[this.symbolTable.LengthColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsBackupDirectoryNull() {
                 return this.IsNull(this.symbolTable.BackupDirectoryColumn);
             }
@@ -220,6 +180,29 @@ namespace VbToCs {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public class DetailTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            public DetailTable() {
+                this.TableName = "Import";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal DetailTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private global::System.Data.DataColumn namespaceColumn;
             private global::System.Data.DataColumn symbolIdColumn;
 
@@ -235,7 +218,7 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn SymbolIdColumn {
+            internal global::System.Data.DataColumn FileIDColumn {
                 get {
                     return this.symbolIdColumn;
                 }
@@ -285,6 +268,13 @@ namespace VbToCs {
             internal void InitializeColumns() {
                 this.namespaceColumn = base.Columns[global::Common.Lines.StringDecoder.Decode(@"", 2129698733)];
                 this.symbolIdColumn = base.Columns[global::Common.Lines.StringDecoder.Decode(@"", 1733931250)];
+            }
+            
+            private void InitClass() {
+                this.namespaceColumn = new global::System.Data.DataColumn(global::Common.Lines.StringDecoder.Decode(@"", 2129698733), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.namespaceColumn);
+                this.symbolIdColumn = new global::System.Data.DataColumn(global::Common.Lines.StringDecoder.Decode(@"", 1733931250), typeof(int), null, global::System.Data.MappingType.Hidden);
+                base.Columns.Add(this.symbolIdColumn);
             }
             
             public FormsDataSet.NamespaceRow NewNamespaceRow() {
@@ -378,13 +368,13 @@ namespace VbToCs {
                 }
             }
             
-            internal global::System.Data.DataColumn FileNameColumn {
+            internal global::System.Data.DataColumn RelPathColumn {
                 get {
                     return this.fileNameColumn;
                 }
             }
             
-            internal global::System.Data.DataColumn RowIdColumn {
+            internal global::System.Data.DataColumn FileIDColumn {
                 get {
                     return this.rowIdColumn;
                 }

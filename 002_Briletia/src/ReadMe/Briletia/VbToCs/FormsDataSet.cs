@@ -7,23 +7,23 @@ namespace VbToCs {
       public partial class InsertionLinesRow : DataRow {
          
          public void SetFirstToNull() {
-            base[this.insertionLinesTable.Description_Column] = System.Convert.DBNull;
+            base[this.insertionLinesTable.LineNumberColumn] = System.Convert.DBNull;
          }
          
          public bool IsSecondNull() {
-            return base.IsNull(this.insertionLinesTable.Note_Column);
+            return base.IsNull(this.insertionLinesTable.LineOffsetColumn);
          }
          
          public void SetSecondToNull() {
-            base[this.insertionLinesTable.Note_Column] = System.Convert.DBNull;
+            base[this.insertionLinesTable.LineOffsetColumn] = System.Convert.DBNull;
          }
          
          public bool IsThirdNull() {
-            return base.IsNull(this.insertionLinesTable.ReferenceNames_Column);
+            return base.IsNull(this.insertionLinesTable.LineTextColumn);
          }
          
          public void SetThirdToNull() {
-            base[this.insertionLinesTable.ReferenceNames_Column] = System.Convert.DBNull;
+            base[this.insertionLinesTable.LineTextColumn] = System.Convert.DBNull;
          }
       }
       
@@ -54,6 +54,29 @@ namespace VbToCs {
       
       [System.Diagnostics.DebuggerStepThrough()]
       public class AccountTable : DataTable, System.Collections.IEnumerable {
+
+         public AccountTable() {
+            this.TableName = "DeletionLines";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+         }
+
+         internal AccountTable(global::System.Data.DataTable table) {
+            this.TableName = table.TableName;
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+               this.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+               this.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace)) {
+               this.Namespace = table.Namespace;
+            }
+            this.Prefix = table.Prefix;
+            this.MinimumCapacity = table.MinimumCapacity;
+         }
+
          
          private DataColumn deleteLineNumbersColumn;
          
@@ -79,7 +102,7 @@ namespace VbToCs {
             }
          }
          
-         internal DataColumn DeletionLines_IdColumn {
+         internal DataColumn FileIDColumn {
             get {
                return this.symbolIdColumn;
             }
@@ -282,6 +305,29 @@ namespace VbToCs {
       
       [System.Diagnostics.DebuggerStepThrough()]
       public partial class ContactTable : DataTable, System.Collections.IEnumerable {
+
+         public ContactTable() {
+            this.TableName = "UserControls";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+         }
+
+         internal ContactTable(global::System.Data.DataTable table) {
+            this.TableName = table.TableName;
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+               this.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+               this.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace)) {
+               this.Namespace = table.Namespace;
+            }
+            this.Prefix = table.Prefix;
+            this.MinimumCapacity = table.MinimumCapacity;
+         }
+
          
          private DataColumn nameColumn;
          
@@ -305,25 +351,25 @@ namespace VbToCs {
             }
          }
          
-         internal DataColumn UserControlsColumn {
+         internal DataColumn ControlNameColumn {
             get {
                return this.nameColumn;
             }
          }
          
-         internal DataColumn Symbols_IdColumn {
+         internal DataColumn ControlTypeColumn {
             get {
                return this.titleColumn;
             }
          }
          
-         internal DataColumn DefaultColumn {
+         internal DataColumn ControlAliasColumn {
             get {
                return this.idColumn;
             }
          }
          
-         internal DataColumn UserControls_IdColumn {
+         internal DataColumn FileIDColumn {
             get {
                return this.sizeColumn;
             }

@@ -10,6 +10,34 @@ namespace VbToCs
 
         public partial class ClientTable : DataTable, System.Collections.IEnumerable
         {
+
+            public ClientTable()
+            {
+                this.TableName = "Controls";
+                this.BeginInit();
+                this.CreateColumns();
+                this.EndInit();
+            }
+
+            internal ClientTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             public event ControlRowChangeEventHandler ControlsRowDeleted
             {
                 add
@@ -306,6 +334,34 @@ namespace VbToCs
         [System.Diagnostics.DebuggerStepThrough()]
         public class ContactTable2 : DataTable, System.Collections.IEnumerable
         {
+
+            public ContactTable2()
+            {
+                this.TableName = "FormsControlEvents";
+                this.BeginInit();
+                this.CreateColumns();
+                this.EndInit();
+            }
+
+            internal ContactTable2(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private DataColumn formControlEventNameColumn;
 
             private DataColumn controlIdColumn;
@@ -338,7 +394,7 @@ namespace VbToCs
                 }
             }
 
-            internal System.Data.DataColumn ControlIdColumn
+            internal System.Data.DataColumn ControlIDColumn
             {
                 get
                 {

@@ -12,6 +12,34 @@ namespace VbToCs
 		
 		public partial class PriceTable : DataTable, IEnumerable
 		{
+
+			public PriceTable()
+			{
+				this.TableName = "With_Statements";
+				this.BeginInit();
+				this.CreateColumns();
+				this.EndInit();
+			}
+
+			internal PriceTable(global::System.Data.DataTable table)
+			{
+				this.TableName = table.TableName;
+				if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+				{
+					this.CaseSensitive = table.CaseSensitive;
+				}
+				if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+				{
+					this.Locale = table.Locale;
+				}
+				if ((table.Namespace != table.DataSet.Namespace))
+				{
+					this.Namespace = table.Namespace;
+				}
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
 			
 			public event FormsDataSet.WithStatementsRowChangeEventHandler With_StatementsRowDeleted
 			{
@@ -111,8 +139,8 @@ namespace VbToCs
 				long lid = Profile.OnEntry(4219
 				);
 				this.keyColumn =base.Columns[("With_VariableVariable")];
-					this.app =base.Columns[("BeginLineVariable")];
-						this.beginLineColumn =base.Columns[("EndLineVariable")];
+					this.app =base.Columns[("StartLine")];
+						this.beginLineColumn =base.Columns[("EndLine")];
 							this.endLineColumn =base.Columns[("ProceduresVariable_ID")]; Profile.OnExit(lid);
 			}
 			
@@ -123,9 +151,9 @@ namespace VbToCs
 				);
 				this.keyColumn = new DataColumn(("With_VariableVariable"), typeof(System.String), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.keyColumn);
-				this.app = new DataColumn(("BeginLineVariable"), typeof(System.Int32), null, System.Data.MappingType.Element);
+				this.app = new DataColumn(("StartLine"), typeof(System.Int32), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.app);
-				this.beginLineColumn = new DataColumn(("EndLineVariable"), typeof(System.Int32), null, System.Data.MappingType.Element);
+				this.beginLineColumn = new DataColumn(("EndLine"), typeof(System.Int32), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.beginLineColumn);
 				this.endLineColumn = new DataColumn(("ProceduresVariable_ID"), typeof(System.Int32), null, System.Data.MappingType.Hidden);
 				base.Columns.Add(this.endLineColumn); Profile.OnExit(lid);
@@ -420,6 +448,34 @@ namespace VbToCs
 		[System.Diagnostics.DebuggerStepThrough()]
 		public class ClassDataTable : DataTable, IEnumerable
 		{
+
+			public ClassDataTable()
+			{
+				this.TableName = "Classes";
+				this.BeginInit();
+				this.CreateColumns();
+				this.EndInit();
+			}
+
+			internal ClassDataTable(global::System.Data.DataTable table)
+			{
+				this.TableName = table.TableName;
+				if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+				{
+					this.CaseSensitive = table.CaseSensitive;
+				}
+				if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+				{
+					this.Locale = table.Locale;
+				}
+				if ((table.Namespace != table.DataSet.Namespace))
+				{
+					this.Namespace = table.Namespace;
+				}
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
 			
 			private DataColumn idColumn;
 
@@ -445,7 +501,7 @@ namespace VbToCs
 			}
 		}
 			
-			internal DataColumn SymbolsIDVariable
+			internal DataColumn ClassIDColumn
 			{
 				get
 				{
@@ -457,7 +513,7 @@ namespace VbToCs
 			}
 		}
 			
-			internal DataColumn FilesIDVariable
+			internal DataColumn FileIDColumn
 			{
 				get
 				{
@@ -718,17 +774,7 @@ namespace VbToCs
 			
 			private FormsDataSet.ClassDataTable classTable;
 			
-			public FormsDataSet.SymbolsRow SymbolsRow
-			{
-				get
-				{
-					Profiling.MethodDefine1.Null();
-					FormsDataSet.SymbolsRow returnValue;
-					long lid = Profile.OnEntry(4276
-					);
-					returnValue =(FormsDataSet.SymbolsRow)(this.GetParentRow(this.Table.ParentRelations[("SymbolsVariableClasses" )])); Profile.OnExit(lid);return returnValue;
-			}
-		}
+			// SymbolsRow: one property with getter and setter, in BL.cs (the other part of ClassRow)
 		}
 	}
 }

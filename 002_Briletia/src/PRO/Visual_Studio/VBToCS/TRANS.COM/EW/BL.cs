@@ -12,6 +12,34 @@ namespace VbToCs
         [DebuggerStepThrough]
         public class ClassDeclarationTable : DataTable, IEnumerable
         {
+
+            public ClassDeclarationTable()
+            {
+                this.TableName = "ClassDeclarations";
+                this.BeginInit();
+                this.CreateColumns();
+                this.EndInit();
+            }
+
+            internal ClassDeclarationTable(global::System.Data.DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             private DataColumn classSymbolNameColumn;
 
             private DataColumn classSymbolTypeColumn;
@@ -32,7 +60,7 @@ namespace VbToCs
 
             internal DataColumn ClassSymbolTypeColumn { get { MethodDefine1.Null(); { long tbgov = XenoCode.User.Profile.Profile.OnEntry(4285); try { return this.classSymbolTypeColumn; } finally { XenoCode.User.Profile.Profile.OnExit(tbgov); } } } }
 
-            internal DataColumn IdColumn { get { MethodDefine1.Null(); { long tbgov = XenoCode.User.Profile.Profile.OnEntry(4286); try { return this.classIdColumn; } finally { XenoCode.User.Profile.Profile.OnExit(tbgov); } } } }
+            internal DataColumn ClassIDColumn { get { MethodDefine1.Null(); { long tbgov = XenoCode.User.Profile.Profile.OnEntry(4286); try { return this.classIdColumn; } finally { XenoCode.User.Profile.Profile.OnExit(tbgov); } } } }
 
             public ClassDeclarationsRow this[int index] { get { MethodDefine1.Null(); { long tbgov = XenoCode.User.Profile.Profile.OnEntry(4287); try { return (ClassDeclarationsRow)(object)this.Rows[index]; } finally { XenoCode.User.Profile.Profile.OnExit(tbgov); } } } }
 
@@ -453,6 +481,21 @@ namespace VbToCs
         {
             public SymbolsRow SymbolsRow
             {
+                get
+                {
+                    MethodDefine1.Null();
+                    {
+                        long tbgov = XenoCode.User.Profile.Profile.OnEntry(4276);
+                        try
+                        {
+                            return (SymbolsRow)base.GetParentRow(base.Table.ParentRelations["SymbolsVariableClasses"]);
+                        }
+                        finally
+                        {
+                            XenoCode.User.Profile.Profile.OnExit(tbgov);
+                        }
+                    }
+                }
                 set
                 {
                     MethodDefine1.Null();
@@ -460,7 +503,7 @@ namespace VbToCs
                         long tbgov = XenoCode.User.Profile.Profile.OnEntry(4277);
                         try
                         {
-                            base.SetParentRow((DataRow)((SymbolsRow)(value)), base.Table.ParentRelations["FK_ClassSymbols_Classes"]);
+                            base.SetParentRow((DataRow)((SymbolsRow)(value)), base.Table.ParentRelations["SymbolsVariableClasses"]);
                         }
                         finally
                         {

@@ -13,6 +13,34 @@ namespace VbToCs
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public partial class OrderTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
 		{
+
+			public OrderTable()
+			{
+				this.TableName = "Procedures";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			internal OrderTable(global::System.Data.DataTable table)
+			{
+				this.TableName = table.TableName;
+				if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+				{
+					this.CaseSensitive = table.CaseSensitive;
+				}
+				if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+				{
+					this.Locale = table.Locale;
+				}
+				if ((table.Namespace != table.DataSet.Namespace))
+				{
+					this.Namespace = table.Namespace;
+				}
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
 			private global::System.Data.DataColumn procedureClassColumn;
 			
 			private global::System.Data.DataColumn procedureNameColumn;
@@ -83,7 +111,7 @@ namespace VbToCs
 				}
 			}
 			
-			internal global::System.Data.DataColumn SymbolsIDColumn
+			internal global::System.Data.DataColumn FileIDColumn
 			{
 				get
 				{
@@ -196,7 +224,7 @@ namespace VbToCs
 			internal void InitVars()
 			{
 				this.procedureClassColumn = base.Columns["ProcedureClass"];
-				this.procedureNameColumn = base.Columns["ProcedureName"];
+				this.procedureNameColumn = base.Columns["Name"];
 				this.procedureSignatureColumn = base.Columns["procedureSignature"];
 				this.procedureIdColumn = base.Columns["ProcedureID"];
 				this.checkForRecursiveColumn = base.Columns["CheckForRecursive"];
@@ -208,7 +236,7 @@ namespace VbToCs
 			{
 				this.procedureClassColumn = new global::System.Data.DataColumn("ProcedureClass", typeof(string), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.procedureClassColumn);
-				this.procedureNameColumn = new global::System.Data.DataColumn("ProcedureName", typeof(string), null, global::System.Data.MappingType.Element);
+				this.procedureNameColumn = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.procedureNameColumn);
 				this.procedureSignatureColumn = new global::System.Data.DataColumn("procedureSignature", typeof(string), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.procedureSignatureColumn);
@@ -457,12 +485,12 @@ namespace VbToCs
 
             public LocalDeclarationRow[] GetProcedureParameterRows()
             {
-                return ((LocalDeclarationRow[])(this.GetChildRows(this.Table.ChildRelations["ProceduresLocalDeclaration"])));
+                return ((LocalDeclarationRow[])(this.GetChildRows(this.Table.ChildRelations["Relation1"])));
             }
 
             public ProcedureCallRow[] GetProcedureCallRows()
             {
-                return ((ProcedureCallRow[])(this.GetChildRows(this.Table.ChildRelations["ProceduresWithStatements"])));
+                return ((ProcedureCallRow[])(this.GetChildRows(this.Table.ChildRelations["ProceduresVariableWith_Statements"])));
             }
         }
 
