@@ -7,6 +7,13 @@ using Common;
 // resynchronises on its follow set.
 public partial class SignalParser : ParserBase
 {
+	// The rules written with the runtime's own names report through reportError(RecognitionError): route them to
+	// this parser's reportError(string), which records the message with its line in ReportCollection and Output.
+	public override void reportError(RecognitionError ex)
+	{
+		reportError(ex.ToString());
+	}
+
 	// expression : (top of the operator precedence chain)
 	public void ParseTerminal()
 	{
