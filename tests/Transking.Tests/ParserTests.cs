@@ -155,5 +155,32 @@ namespace Transking.Tests
             SignatureDataSet.EventRow click = symbols.Classes[1].GetEventRows().Single();
             Assert.Equal("button1_Click", click.EventHandler);
         }
+            [Fact]
+        public void SyntaxErrorIsReportedWithItsLineAndParsingGoesOnWithTheNextStatement()
+        {
+            SignatureDataSet symbols;
+            SignalParser parser = Parse(
+                "Option Explicit On\n" +
+                "Option Bogus\n" +
+                "Module Module1\n" +
+                "Sub Main ( )\n" +
+                "Dim x As Integer\n" +
+                "x = ) 1\n" +
+                "x = 2\n" +
+                "End Sub\n" +
+                "End Module\n", out symbols);
+
+            // the Option rule reports through reportError: the entry carries the line of the bad token
+            Assert.Equal(2, parser.ReportCollection.Count);
+            Assert.Contains("line 2", parser.ReportCollection[0]);
+            Assert.Contains("Bogus", parser.ReportCollection[0]);
+            // the bad statement is reported, the parse marked incomplete, and the next statement is parsed
+            Assert.True(parser.Incomplete);
+            TokenSets.SyntaxNode module = Siblings(parser.GetResultNode()).Single(n => n.Type == 6);
+            TokenSets.SyntaxNode main = Siblings(module.getFirstChild()).Single(n => n.Type == 38);
+            TokenSets.SyntaxNode assign = Siblings(main.getFirstChild()).Last(n => n.Type == 33);
+            Assert.Equal("2", assign.getFirstChild().getNextSibling().getText());
+            Assert.Equal(263, Siblings(main.getFirstChild()).Last().Type);
+        }
     }
 }
