@@ -10,16 +10,6 @@ namespace Common
         public int line;
         public int column;
 
-        public RecognitionError()
-            : this("parsing error")
-        {
-        }
-
-        public RecognitionError(string s)
-            : this(s, null, -1, -1)
-        {
-        }
-
         public RecognitionError(string s, string fileName_, int line_, int column_)
             : base(s)
         {

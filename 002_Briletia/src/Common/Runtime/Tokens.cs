@@ -22,12 +22,6 @@ namespace Common
             type = 0;
         }
 
-        public Token(int t, string txt)
-        {
-            type = t;
-            text = txt;
-        }
-
         public int TokenType
         {
             get { return type; }
