@@ -295,7 +295,7 @@ public partial class SignalParser : ParserBase
 				{
 					base.V.H(currentAST, base.U);
 				}
-				if (base.S.C == 0 && (keyword == TokenFive || keyword == SixValue))
+				if (base.S.C == 0 && (keyword == TokenFive || keyword == SixValue || keyword == TokenHash))
 				{
 					string first = FirstClass;
 					getNamespace(nameToken);

@@ -182,5 +182,46 @@ namespace Transking.Tests
             Assert.Equal("2", assign.getFirstChild().getNextSibling().getText());
             Assert.Equal(263, Siblings(main.getFirstChild()).Last().Type);
         }
+    
+        [Fact]
+        public void TypeDeclarationsAndDeclaratorsGiveTheirTreesAndRows()
+        {
+            SignatureDataSet symbols;
+            SignalParser parser = Parse(
+                "Namespace Company . Tools\n" +
+                "Public Structure Point\n" +
+                "Public X As Integer\n" +
+                "End Structure\n" +
+                "Public Interface IShape\n" +
+                "Sub Draw ( )\n" +
+                "End Interface\n" +
+                "Public Enum Color\n" +
+                "Red = 1\n" +
+                "Green\n" +
+                "End Enum\n" +
+                "Public Delegate Sub Notify ( ByVal sender As Object )\n" +
+                "Public Class Shape\n" +
+                "Private a , b As Integer\n" +
+                "Private items As New Collection ( )\n" +
+                "Private grid ( 5 ) As Integer\n" +
+                "End Class\n" +
+                "End Namespace\n", out symbols);
+            Assert.Empty(parser.ReportCollection);
+            TokenSets.SyntaxNode ns = parser.GetResultNode();
+            Assert.Equal(44, ns.Type);
+            Assert.Equal(new[] { 32, 56, 32, 7, 8, 9, 10, 5, 263 }, ChildTypes(ns));
+            List<TokenSets.SyntaxNode> types = Siblings(ns.getFirstChild()).Where(n => n.Type >= 5 && n.Type <= 10).ToList();
+            Assert.Equal(new[] { "Point", "IShape", "Color", "Notify", "Shape" },
+                types.Select(t => Siblings(t.getFirstChild()).First(n => n.Type == 32).getText()));
+            Assert.Equal(new[] { 217, 32, 32, 32, 263 }, ChildTypes(types[2]));
+            Assert.Equal(new[] { "Point", "Shape" }, symbols.Classes.Rows.Cast<SignatureDataSet.ClassRow>().Select(c => c.ClassName));
+            var fields = symbols.ClassVariables.Rows.Cast<SignatureDataSet.ClassVariableRow>()
+                .ToDictionary(v => v.ClassVariableName, v => v.ClassVariableType);
+            Assert.Equal("Integer", fields["X"]);
+            Assert.Equal("Integer", fields["a"]);
+            Assert.Equal("Integer", fields["b"]);
+            Assert.Equal("Collection", fields["items"]);
+            Assert.Equal("Integer", fields["grid"]);
+        }
     }
 }
