@@ -534,7 +534,14 @@ public partial class SignalParser
 					{
 						ParseStatementBlock();
 					}
-					else if (ModifierStart.member(LA(1)) && LA(1) == SixValue)
+					else if (ModifierStart.member(LA(1)) && Speculate(() =>
+						{
+							while (LA(1) >= Limit && LA(1) <= TokenFourteen)
+							{
+								ParseLiteralExpression();
+							}
+							match(SixValue);
+						}))
 					{
 						ParseTypeReference();
 					}
@@ -916,7 +923,7 @@ public partial class SignalParser
 				{
 					accumulatedText = "";
 				}
-				ParseAssignment10();
+				ParseCastOrCall();
 				if (base.S.C == 0)
 				{
 					base.V.H(currentAST, base.U);
@@ -962,7 +969,7 @@ public partial class SignalParser
 			{
 				if (LA(1) == TokenType60)
 				{
-					ParseAssignment10();
+					ParseCastOrCall();
 					if (base.S.C == 0)
 					{
 						base.V.H(currentAST, base.U);
@@ -1020,6 +1027,72 @@ public partial class SignalParser
 		finally
 		{
 			traceOut("invocationExpression");
+		}
+	}
+
+	// newExpression : New^ typeName (argumentList)? (arrayInitializer)?
+	public void ParseCastOrCall()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		CommonSignal typeAST;
+		traceIn("newExpression");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			typeAST = null;
+			try
+			{
+				CommonSignal root = (CommonSignal)base.V.O(LT(1));
+				base.V.U(currentAST, root);
+				match(TokenType60);
+				ParseValue();
+				if (base.S.C == 0)
+				{
+					typeAST = (CommonSignal)base.U;
+					base.V.H(currentAST, base.U);
+				}
+				if (LA(1) == TokenType53)
+				{
+					if (base.S.C == 0)
+					{
+						typeAST.setType(TokenDefaultType);
+					}
+					ParseArgumentList5();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				else if (base.S.C == 0)
+				{
+					typeAST.setType(TokenType221);
+				}
+				if (LA(1) == PlusToken)
+				{
+					ParseAssignment4();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(FollowSetFk);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("newExpression");
 		}
 	}
 }

@@ -573,7 +573,7 @@ public partial class SignalParser : ParserBase
 					case TokenType60: 
 					{
 
-						ParseAssignment10();
+						ParseCastOrCall();
 
 						if (S.C == 0)
 						{

@@ -298,7 +298,7 @@ public partial class SignalParser : Common.ParserBase
                 }
                 else if (base.LA(1) == TokenType60)
                 {
-                    ParseAssignment10();
+                    ParseCastOrCall();
                     if (State.Backtracking == 0)
                     {
                         Adaptor.AddChild(tree, retVal);
@@ -378,7 +378,7 @@ public partial class SignalParser : Common.ParserBase
                 }
                 else if (base.LA(1) == TokenType60)
                 {
-                    ParseAssignment10();
+                    ParseCastOrCall();
                     if (State.Backtracking == 0)
                     {
                         Adaptor.AddChild(tree, retVal);

@@ -712,7 +712,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 				if (synPredMatched65)
 				{
-					ParseAssignment10();
+					ParseCastOrCall();
 					if (0 == base.S.C)
 					{
 						base.V.H(ast47, base.U);
