@@ -202,7 +202,7 @@ namespace Transking.Tests
                 "Public Delegate Sub Notify ( ByVal sender As Object )\n" +
                 "Public Class Shape\n" +
                 "Private a , b As Integer\n" +
-                "Private items As New Collection ( )\n" +
+                "Private items As New Collection ( 3 )\n" +
                 "Private grid ( 5 ) As Integer\n" +
                 "End Class\n" +
                 "End Namespace\n", out symbols);
