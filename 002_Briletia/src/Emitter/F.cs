@@ -1,0 +1,1569 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Reflection;
+using System.Collections;
+using System.Collections.Specialized;
+using Common;
+using VbToCs;
+using AST = Common.TokenSets.SyntaxNode;
+
+// The C# emitter: a tree walker over the AST that SignalParser builds for one VB.NET source file
+// (ANTLR-2 tree parser style: one method per construct, each taking the subtree it walks).
+// The node types are SignalParser's token numbers; keywords keep their text, so constructs that
+// share a token number are told apart by their text.
+public class F
+{
+	public static HybridDictionary ImportLookupTable;
+	public static ArrayList Ev;
+	public static HybridDictionary LookupTable;
+
+	private Common.TreeAdaptor astFactory;
+	private SignatureDataSet symbolTable;
+	private string currentFileName;
+	private StreamWriter output;
+	private string defaultNamespace;
+	private bool isStartupForm;
+	private string startupFormName;
+	private bool addVBReference;
+	private StringCollection reportCollection;
+	private StringCollection imports;
+
+	private StringBuilder code;
+	private int depth;
+	private string currentType;
+	private bool inModule;
+	private string currentMethod;
+	private string currentReturnType;
+	private Hashtable locals;
+	private Hashtable members;
+	private int forEachCount;
+	private Stack withNames = new Stack();
+	private bool withMember;
+
+	public F()
+	{
+		reportCollection = new StringCollection();
+		imports = new StringCollection();
+		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		members = new Hashtable(StringComparer.OrdinalIgnoreCase);
+	}
+
+	/// <summary>setASTNodeClass: the node class of the trees walked.</summary>
+	public void V(string nodeClassName)
+	{
+		astFactory = new Common.TreeAdaptor(nodeClassName);
+	}
+
+	public SignatureDataSet SymbolTable
+	{
+		get { return symbolTable; }
+		set { symbolTable = value; }
+	}
+
+	public string CurrentFileName
+	{
+		get { return currentFileName; }
+		set { currentFileName = value; }
+	}
+
+	public StreamWriter Output
+	{
+		get { return output; }
+		set { output = value; }
+	}
+
+	public string DefaultNamespace
+	{
+		get { return defaultNamespace; }
+		set { defaultNamespace = value; }
+	}
+
+	public bool IsStartupForm
+	{
+		get { return isStartupForm; }
+		set { isStartupForm = value; }
+	}
+
+	public string StartupFormName
+	{
+		get { return startupFormName; }
+		set { startupFormName = value; }
+	}
+
+	public bool AddVBReference
+	{
+		get { return addVBReference; }
+	}
+
+	public StringCollection ReportCollection
+	{
+		get { return reportCollection; }
+	}
+
+	/// <summary>One project-wide import (Imports of the project file).</summary>
+	public void Fa(string import)
+	{
+		if (import != null && import.Length > 0 && !imports.Contains(import))
+		{
+			imports.Add(import);
+		}
+	}
+
+	/// <summary>Walks the sibling chain of top-level subtrees and writes the C# file.</summary>
+	public void G1(CommonLinkMark _t)
+	{
+		code = new StringBuilder();
+		depth = 0;
+		if (defaultNamespace != null && defaultNamespace.Length > 0)
+		{
+			depth = 1;
+		}
+		for (AST t = _t; t != null; t = t.getNextSibling())
+		{
+			topLevel(t);
+		}
+		output.WriteLine("using System;");
+		foreach (string s in imports)
+		{
+			if (s != "System" && s != "Microsoft.VisualBasic")
+			{
+				output.WriteLine("using " + s + ";");
+			}
+		}
+		if (addVBReference)
+		{
+			output.WriteLine("using Microsoft.VisualBasic;");
+		}
+		output.WriteLine();
+		if (depth == 1)
+		{
+			output.WriteLine("namespace " + defaultNamespace);
+			output.WriteLine("{");
+			output.Write(code.ToString());
+			output.WriteLine("}");
+		}
+		else
+		{
+			output.Write(code.ToString());
+		}
+		output.Flush();
+	}
+
+	// ---------------------------------------------------------------- declarations
+
+	// The parser leaves most constructs flat: a statement is a run of siblings ended by an end-of-statement
+	// node (NEWLINE 34 / ':'), and the parts of If, For, Do ... are siblings of their keyword. So each rule
+	// below takes the first node of what it walks and returns the node after it.
+
+	private void topLevel(AST _t)
+	{
+		switch (_t.Type)
+		{
+			case 30: // Imports
+				for (AST c = _t.getFirstChild(); c != null; )
+				{
+					if (isEnd(c) || c.Type == 31)
+					{
+						c = c.getNextSibling();
+						continue;
+					}
+					Fa(dottedName(ref c));
+				}
+				return;
+			case 44: // Namespace
+				namespaceDeclaration(_t);
+				return;
+			case 5: case 6: case 7: case 8: case 9: // Class Module Structure Interface Enum
+				typeDeclaration(_t);
+				return;
+			case 45: case 218: // Option
+				return;
+		}
+		if (!isEnd(_t))
+			unsupported(_t);
+	}
+
+	private void namespaceDeclaration(AST _t)
+	{
+		AST c = _t.getFirstChild();
+		line("namespace " + dottedName(ref c));
+		line("{");
+		depth++;
+		for (; c != null; c = c.getNextSibling())
+		{
+			if (c.Type != 263)
+				topLevel(c);
+		}
+		depth--;
+		line("}");
+	}
+
+	// (modifier)* Class|Module|Structure|Interface|Enum name EOL (Inherits type EOL)* members End
+	private void typeDeclaration(AST _t)
+	{
+		int kind = _t.Type;
+		string mods = "";
+		string name = null;
+		string baseType = null;
+		AST c = _t.getFirstChild();
+		for (; c != null && c.Type == 217; c = c.getNextSibling())
+			mods = mods + modifier(c);
+		if (c != null)
+		{
+			name = c.getText();
+			c = c.getNextSibling();
+		}
+		ArrayList body = new ArrayList();
+		for (; c != null; c = c.getNextSibling())
+		{
+			string k = key(c);
+			if (k == "inherits" || k == "implements")
+			{
+				AST b = c.getFirstChild() != null ? c.getFirstChild() : c.getNextSibling();
+				string s = typeName(ref b);
+				baseType = baseType == null ? s : baseType + ", " + s;
+				if (c.getFirstChild() == null)
+					c = b != null ? b : c;
+			}
+			else if (!isEnd(c) && c.Type != 263)
+				body.Add(c);
+		}
+		string outerType = currentType;
+		bool outerModule = inModule;
+		Hashtable outerMembers = members;
+		currentType = name;
+		inModule = kind == 6;
+		members = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		foreach (AST m in body)
+			collectMembers(m);
+		if (kind == 9)
+		{
+			line(access(mods, "public ") + "enum " + name);
+			line("{");
+			depth++;
+			foreach (AST m in body)
+			{
+				AST e = m;
+				string s = e.getText();
+				e = e.getNextSibling();
+				if (e != null && e.Type == 33)
+				{
+					e = e.getNextSibling();
+					s = s + " = " + expression(ref e);
+				}
+				line(s + ",");
+			}
+			depth--;
+			line("}");
+		}
+		else
+		{
+			string word = kind == 6 ? "static class " : kind == 7 ? "struct " : kind == 8 ? "interface " : "class ";
+			line(access(mods, "public ") + other(mods) + word + name + (baseType != null ? " : " + baseType : ""));
+			line("{");
+			depth++;
+			foreach (AST m in body)
+				member(m);
+			if (isStartupForm && kind == 5)
+				startupMain(name);
+			depth--;
+			line("}");
+		}
+		currentType = outerType;
+		inModule = outerModule;
+		members = outerMembers;
+	}
+
+	// The startup form of a Windows application gets the entry point VB generates for it.
+	private void startupMain(string name)
+	{
+		line("[STAThread]");
+		line("static void Main()");
+		line("{");
+		depth++;
+		line("System.Windows.Forms.Application.Run(new " + name + "());");
+		depth--;
+		line("}");
+	}
+
+	// The names declared in the type, so that they are not taken for runtime functions.
+	private void collectMembers(AST m)
+	{
+		AST c = m.getFirstChild();
+		while (c != null && (c.Type == 217 || isModifier(c)))
+			c = c.getNextSibling();
+		if (c == null)
+			return;
+		if (m.Type == 229)
+		{
+			for (; c != null; c = c.getNextSibling())
+			{
+				if (c.Type == 32)
+				{
+					string type = declaredType(c);
+					members[c.getText()] = type;
+				}
+			}
+			return;
+		}
+		AST n = c.getNextSibling();
+		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
+		members[c.getText()] = m.Type == 39 || m.Type == 43 ? (n != null && n.Type == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : m.Type == 41 ? "event" : "void";
+	}
+
+	// The type after the "As" that follows the node (at the same level, before the end of the statement).
+	private string declaredType(AST c)
+	{
+		if (c.Type == 62)
+		{
+			AST t = c.getNextSibling();
+			return typeName(ref t);
+		}
+		bool array = c.getFirstChild() != null && c.getFirstChild().Type == 53;
+		for (AST n = c.getNextSibling(); n != null && !isEnd(n) && n.Type != 31; n = n.getNextSibling())
+		{
+			if (n.Type == 53)
+			{
+				while (n != null && n.Type != 54)
+					n = n.getNextSibling();
+				if (n == null)
+					break;
+				array = true;
+				continue;
+			}
+			if (n.Type == 62)
+			{
+				AST t = n.getNextSibling();
+				if (t != null && t.Type == 60)
+					t = t.getFirstChild() != null ? t.getFirstChild() : t.getNextSibling();
+				return typeName(ref t) + (array ? "[]" : "");
+			}
+		}
+		return "object";
+	}
+
+	private void member(AST _t)
+	{
+		switch (_t.Type)
+		{
+			case 38: case 39: // Sub Function
+				method(_t);
+				return;
+			case 43: // Property
+				property(_t);
+				return;
+			case 41: // Event
+				eventDeclaration(_t);
+				return;
+			case 229: // field
+				fieldDeclaration(_t);
+				return;
+			case 5: case 6: case 7: case 8: case 9:
+				typeDeclaration(_t);
+				return;
+		}
+		unsupported(_t);
+	}
+
+	private void fieldDeclaration(AST _t)
+	{
+		string mods = "";
+		AST c = _t.getFirstChild();
+		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
+			mods = mods + modifier(c);
+		bool isConst = mods.IndexOf("const ") >= 0;
+		string prefix = access(mods, "private ") + (isConst ? "const " : (inModule || mods.IndexOf("static ") >= 0 ? "static " : "") + (mods.IndexOf("readonly ") >= 0 ? "readonly " : ""));
+		declarators(c, prefix, true);
+	}
+
+	// name [()] ("," name)* [As [New] type [(args)]] [= expr] ("," ...)*  ->  one C# declaration per name
+	private void declarators(AST c, string prefix, bool isField)
+	{
+		ArrayList names = new ArrayList();
+		while (c != null && !isEnd(c))
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			if (c.Type == 62 || c.Type == 33)
+			{
+				string type = "object";
+				string init = null;
+				if (c.Type == 62)
+				{
+					c = c.getNextSibling();
+					if (c != null && c.Type == 60)
+					{
+						// As New type [(args)]
+						AST n = c.getFirstChild();
+						if (n == null)
+						{
+							n = c.getNextSibling();
+							init = newObject(ref n);
+							c = n;
+						}
+						else
+						{
+							init = newObject(ref n);
+							c = c.getNextSibling();
+						}
+						type = init.Substring(4, init.IndexOf('(') - 4);
+					}
+					else
+						type = typeName(ref c);
+				}
+				if (c != null && c.Type == 33)
+				{
+					c = c.getNextSibling();
+					init = expression(ref c);
+				}
+				foreach (string[] n in names)
+				{
+					string t = n[1] != null ? type + "[]" : type;
+					string value = init;
+					if (n[1] != null && n[1].Length > 0)
+						value = "new " + type + "[" + n[1] + "]";
+					if (value == null && !isField)
+						value = defaultValue(t);
+					if (isField)
+						members[n[0]] = t;
+					else
+						locals[n[0]] = t;
+					line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
+				}
+				names.Clear();
+				continue;
+			}
+			// a name, with array bounds as its children or as the siblings that follow
+			string bounds = null;
+			AST b = c.getFirstChild();
+			if (b != null && b.Type == 53)
+				bounds = arrayBounds(ref b);
+			string name = c.getText();
+			c = c.getNextSibling();
+			if (c != null && c.Type == 53)
+				bounds = arrayBounds(ref c);
+			names.Add(new string[] { name, bounds });
+		}
+		foreach (string[] n in names)
+		{
+			string t = n[1] != null ? "object[]" : "object";
+			if (isField)
+				members[n[0]] = t;
+			else
+				locals[n[0]] = t;
+			line(prefix + t + " " + n[0] + (isField ? "" : " = null") + ";");
+		}
+	}
+
+	// ( [bound ("," bound)*] )  ->  the C# lengths (VB gives the upper bound)
+	private string arrayBounds(ref AST c)
+	{
+		string s = "";
+		c = c.getNextSibling();
+		while (c != null && c.Type != 54)
+		{
+			if (c.Type == 31)
+			{
+				s = s + ", ";
+				c = c.getNextSibling();
+				continue;
+			}
+			s = s + expression(ref c) + " + 1";
+		}
+		if (c != null)
+			c = c.getNextSibling();
+		return s;
+	}
+
+	// Sub | Function: (modifier)* keyword name ( params ) [As type] [Handles ...] EOL statements End
+	private void method(AST _t)
+	{
+		bool isFunction = _t.Type == 39;
+		string mods = "";
+		AST c = _t.getFirstChild();
+		for (; c != null && c.Type == 217; c = c.getNextSibling())
+			mods = mods + modifier(c);
+		string name = c.getText();
+		c = c.getNextSibling();
+		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		string parms = parameterList(ref c);
+		string ret = "void";
+		if (isFunction)
+		{
+			ret = "object";
+			if (c != null && c.Type == 62)
+			{
+				c = c.getNextSibling();
+				ret = typeName(ref c);
+			}
+		}
+		while (c != null && !isEnd(c))
+			c = c.getNextSibling();
+		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
+		currentMethod = isFunction ? name : null;
+		if (string.Compare(name, "New", true) == 0)
+			line(access(mods, "public ") + stat + currentType + "(" + parms + ")");
+		else
+		{
+			if (inModule && string.Compare(name, "Main", true) == 0)
+				name = "Main";
+			line(access(mods, "public ") + stat + other(mods) + ret + " " + name + "(" + parms + ")");
+		}
+		line("{");
+		depth++;
+		if (isFunction)
+		{
+			// VB's implicit variable named after the function
+			line(ret + " " + name + "_Result = " + defaultValue(ret) + ";");
+			locals[name] = ret;
+		}
+		block(c, 263);
+		if (isFunction && !lastLineIsReturn())
+			line("return " + name + "_Result;");
+		depth--;
+		line("}");
+		currentMethod = null;
+	}
+
+	// ( [ByVal|ByRef|Optional|ParamArray] name [As type] [= default] ("," ...)* )
+	private string parameterList(ref AST c)
+	{
+		string s = "";
+		if (c == null || c.Type != 53)
+			return s;
+		c = c.getNextSibling();
+		string mode = "";
+		string name = null;
+		string type = "object";
+		string def = null;
+		while (c != null)
+		{
+			if (c.Type == 31 || c.Type == 54)
+			{
+				if (name != null)
+				{
+					s = s + (s.Length > 0 ? ", " : "") + mode + type + " " + name + (def != null ? " = " + def : "");
+					locals[name] = type;
+				}
+				mode = "";
+				name = null;
+				type = "object";
+				def = null;
+				if (c.Type == 54)
+				{
+					c = c.getNextSibling();
+					break;
+				}
+				c = c.getNextSibling();
+				continue;
+			}
+			string k = key(c);
+			if (k == "byref")
+				mode = "ref ";
+			else if (k == "paramarray")
+				mode = "params ";
+			else if (c.Type == 62)
+			{
+				c = c.getNextSibling();
+				type = typeName(ref c);
+				if (mode == "params ")
+					type = type + "[]";
+				continue;
+			}
+			else if (c.Type == 33)
+			{
+				c = c.getNextSibling();
+				def = expression(ref c);
+				continue;
+			}
+			else if (k != "byval" && k != "optional")
+				name = c.getText();
+			c = c.getNextSibling();
+		}
+		return s;
+	}
+
+	// Property name ( ) As type EOL  Get EOL ... End Get  Set ( ByVal value As type ) EOL ... End Set  End Property
+	private void property(AST _t)
+	{
+		string mods = "";
+		AST c = _t.getFirstChild();
+		for (; c != null && c.Type == 217; c = c.getNextSibling())
+			mods = mods + modifier(c);
+		string name = c.getText();
+		c = c.getNextSibling();
+		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		string parms = parameterList(ref c);
+		string type = "object";
+		if (c != null && c.Type == 62)
+		{
+			c = c.getNextSibling();
+			type = typeName(ref c);
+		}
+		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
+		line(access(mods, "public ") + stat + other(mods) + type + " " + name);
+		line("{");
+		depth++;
+		for (; c != null; c = c.getNextSibling())
+		{
+			if (c.Type == 75) // Get
+			{
+				line("get");
+				line("{");
+				depth++;
+				currentMethod = name;
+				line(type + " " + name + "_Result = " + defaultValue(type) + ";");
+				locals[name] = type;
+				c = block(c.getNextSibling(), 263);
+				if (!lastLineIsReturn())
+					line("return " + name + "_Result;");
+				currentMethod = null;
+				depth--;
+				line("}");
+			}
+			else if (c.Type == 76) // Set
+			{
+				line("set");
+				line("{");
+				depth++;
+				AST p = c.getNextSibling();
+				string valueName = null;
+				if (p != null && p.Type == 53)
+				{
+					for (AST v = p.getNextSibling(); v != null && v.Type != 54; v = v.getNextSibling())
+					{
+						if (v.Type == 32 && valueName == null)
+							valueName = v.getText();
+					}
+					while (p != null && p.Type != 54)
+						p = p.getNextSibling();
+					if (p != null)
+						p = p.getNextSibling();
+				}
+				if (valueName != null && valueName != "value")
+				{
+					line(type + " " + valueName + " = value;");
+					locals[valueName] = type;
+				}
+				c = block(p, 263);
+				depth--;
+				line("}");
+			}
+			if (c == null)
+				break;
+		}
+		depth--;
+		line("}");
+	}
+
+	// Event name ( params )
+	private void eventDeclaration(AST _t)
+	{
+		string mods = "";
+		AST c = _t.getFirstChild();
+		for (; c != null && c.Type == 217; c = c.getNextSibling())
+			mods = mods + modifier(c);
+		string name = c.getText();
+		c = c.getNextSibling();
+		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		string parms = parameterList(ref c);
+		members[name] = "event";
+		line("public delegate void " + name + "EventHandler(" + parms + ");");
+		line(access(mods, "public ") + (inModule ? "static " : "") + "event " + name + "EventHandler " + name + ";");
+	}
+
+	// ---------------------------------------------------------------- statements
+
+	// Statements up to the End node (263) of the given keyword type, or to the end of the sibling list;
+	// returns the End node.
+	private AST block(AST _t, int stop)
+	{
+		while (_t != null && !(stop == 263 && _t.Type == 263))
+			_t = statement(_t);
+		return _t;
+	}
+
+	// One statement; returns the node after it.
+	private AST statement(AST _t)
+	{
+		AST next = _t.getNextSibling();
+		AST c = _t.getFirstChild();
+		switch (_t.Type)
+		{
+			case 34: case 35: case 36:
+				return next;
+			case 229: // Dim
+				localDeclaration(c);
+				return next;
+			case 33: // assignment: target = value
+				assignment(_t, "=");
+				return next;
+			case 228: // call statement
+				line(callStatement(ref next) + ";");
+				return endOfStatement(next);
+			case 151: // Return
+				if (c != null && !isEnd(c))
+					line("return " + expression(ref c) + ";");
+				else
+					line(currentMethod != null ? "return " + currentMethod + "_Result;" : "return;");
+				return next;
+			case 150: // Exit
+				exitStatement(c);
+				return next;
+			case 78: // If
+				return ifStatement(next);
+			case 88: // For
+				forStatement(c);
+				return next;
+			case 90: // While
+				line("while (" + expression(ref c) + ")");
+				line("{");
+				depth++;
+				block(c, 263);
+				depth--;
+				line("}");
+				return next;
+			case 91: // Do
+				doStatement(c);
+				return next;
+			case 81: // Select
+				selectStatement(c);
+				return next;
+			case 100: // Try
+				tryStatement(c);
+				return next;
+			case 99: // Throw
+				line("throw" + (c != null && !isEnd(c) ? " " + expression(ref c) : "") + ";");
+				return next;
+			case 108: // With expr EOL block End With
+				{
+					string name = "_with" + forEachCount++;
+					line("{");
+					depth++;
+					line("var " + name + " = " + expression(ref c) + ";");
+					withNames.Push(name);
+					block(c, 263);
+					withNames.Pop();
+					depth--;
+					line("}");
+				}
+				return next;
+			case 56: // .member statement inside With: the next name is a member of the With object
+				withMember = withNames.Count > 0;
+				return next;
+			case 57: // RaiseEvent
+				{
+					string name = c.getText();
+					c = c.getNextSibling();
+					string args = c != null && c.Type == 53 ? arguments(ref c) : "";
+					line("if (" + name + " != null) " + name + "(" + args + ");");
+				}
+				return next;
+		}
+		switch (key(_t))
+		{
+			case "+=": case "-=": case "*=": case "/=":
+				assignment(_t, _t.getText());
+				return next;
+			case "&=":
+				assignment(_t, "+=");
+				return next;
+		}
+		return unsupported(_t);
+	}
+
+	private AST endOfStatement(AST _t)
+	{
+		while (_t != null && !isEnd(_t) && _t.Type != 37)
+			_t = _t.getNextSibling();
+		return _t;
+	}
+
+	// Reports a construct that is not converted, keeps its text as a comment, and goes on after it.
+	private AST unsupported(AST _t)
+	{
+		string text = flatText(_t);
+		AST next = _t.getNextSibling();
+		while (_t.getFirstChild() == null && next != null && !isEnd(next))
+		{
+			text = text + " " + flatText(next);
+			next = next.getNextSibling();
+		}
+		reportCollection.Add(text);
+		line("// TODO: not converted: " + text);
+		return next;
+	}
+
+	private void localDeclaration(AST c)
+	{
+		string prefix = "";
+		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
+		{
+			if (key(c) == "const")
+				prefix = "const ";
+		}
+		declarators(c, prefix, false);
+	}
+
+	private void assignment(AST _t, string op)
+	{
+		AST c = _t.getFirstChild();
+		string target = expression(ref c);
+		if (currentMethod != null && string.Compare(target, currentMethod, true) == 0)
+			target = currentMethod + "_Result";
+		string value = expression(ref c);
+		line(target + " " + op + " " + value + ";");
+	}
+
+	private string callStatement(ref AST c)
+	{
+		bool call = c != null && key(c) == "call";
+		if (call)
+			c = c.getNextSibling();
+		string s = expression(ref c);
+		if (!s.EndsWith(")"))
+			s = s + "()";
+		return s;
+	}
+
+	private void exitStatement(AST c)
+	{
+		int kind = c != null ? c.Type : 0;
+		if (kind == 38 || kind == 43)
+			line("return;");
+		else if (kind == 39)
+			line("return " + currentMethod + "_Result;");
+		else
+			line("break;");
+	}
+
+	// If cond Then EOL block (ElseIf cond Then EOL block)* (Else EOL block)? End If  |  If cond Then statement [Else statement]
+	// All of it is siblings of the If node; returns the node after End If (or after the single-line If).
+	private AST ifStatement(AST c)
+	{
+		line("if (" + expression(ref c) + ")");
+		if (c != null && c.Type == 79)
+			c = c.getNextSibling();
+		line("{");
+		depth++;
+		if (c != null && !isEnd(c))
+		{
+			// single-line If
+			while (c != null && !isEnd(c) && c.Type != 37)
+				c = statement(c);
+			if (c != null && c.Type == 37)
+			{
+				depth--;
+				line("}");
+				line("else");
+				line("{");
+				depth++;
+				c = c.getNextSibling();
+				while (c != null && !isEnd(c))
+					c = statement(c);
+			}
+			depth--;
+			line("}");
+			return c;
+		}
+		while (c != null)
+		{
+			if (c.Type == 80) // ElseIf
+			{
+				c = c.getNextSibling();
+				depth--;
+				line("}");
+				line("else if (" + expression(ref c) + ")");
+				line("{");
+				depth++;
+				if (c != null && c.Type == 79)
+					c = c.getNextSibling();
+				continue;
+			}
+			if (c.Type == 37) // Else
+			{
+				c = c.getNextSibling();
+				depth--;
+				line("}");
+				line("else");
+				line("{");
+				depth++;
+				continue;
+			}
+			if (c.Type == 263)
+			{
+				c = c.getNextSibling();
+				break;
+			}
+			c = statement(c);
+		}
+		depth--;
+		line("}");
+		return c;
+	}
+
+	// For i [As T] = a To b [Step s] EOL block Next  |  For Each x [As T] In coll EOL block Next
+	private void forStatement(AST c)
+	{
+		if (c.Type == 89) // Each
+		{
+			c = c.getNextSibling();
+			string name = c.getText();
+			c = c.getNextSibling();
+			string type = null;
+			if (c.Type == 62)
+			{
+				c = c.getNextSibling();
+				type = typeName(ref c);
+			}
+			if (c != null && c.Type == 98) // In
+				c = c.getNextSibling();
+			string collection = expression(ref c);
+			if (type == null && (locals.Contains(name) || members.Contains(name)))
+			{
+				string tmp = "_each" + forEachCount++;
+				line("foreach (var " + tmp + " in " + collection + ")");
+				line("{");
+				depth++;
+				line(name + " = " + tmp + ";");
+			}
+			else
+			{
+				locals[name] = type;
+				line("foreach (" + (type == null ? "var" : type) + " " + name + " in " + collection + ")");
+				line("{");
+				depth++;
+			}
+			loopBody(c);
+			depth--;
+			line("}");
+			return;
+		}
+		string counter = expression(ref c);
+		string ctype = null;
+		if (c != null && c.Type == 62)
+		{
+			c = c.getNextSibling();
+			ctype = typeName(ref c);
+		}
+		if (c != null && c.Type == 33)
+			c = c.getNextSibling();
+		string from = expression(ref c);
+		if (c != null && c.Type == 84) // To
+			c = c.getNextSibling();
+		string to = expression(ref c);
+		string step = null;
+		if (c != null && c.Type == 94) // Step
+		{
+			c = c.getNextSibling();
+			step = expression(ref c);
+		}
+		string decl = "";
+		if (ctype != null || !locals.Contains(counter) && !members.Contains(counter))
+		{
+			decl = (ctype == null ? "int" : ctype) + " ";
+			locals[counter] = ctype == null ? "int" : ctype;
+		}
+		string cmp = step != null && step.StartsWith("-") ? " >= " : " <= ";
+		line("for (" + decl + counter + " = " + from + "; " + counter + cmp + to + "; " + counter + (step != null ? " += " + step : "++") + ")");
+		line("{");
+		depth++;
+		loopBody(c);
+		depth--;
+		line("}");
+	}
+
+	// statements up to Next
+	private void loopBody(AST c)
+	{
+		while (c != null && c.Type != 95)
+			c = statement(c);
+	}
+
+	// Do [While|Until cond] EOL block Loop [While|Until cond]
+	private void doStatement(AST c)
+	{
+		string pre = null;
+		if (c != null && (c.Type == 90 || c.Type == 93))
+		{
+			bool until = c.Type == 93;
+			c = c.getNextSibling();
+			pre = expression(ref c);
+			if (until)
+				pre = "!(" + pre + ")";
+		}
+		AST loop = c;
+		while (loop != null && loop.Type != 92)
+			loop = loop.getNextSibling();
+		string post = null;
+		AST l = loop != null ? loop.getFirstChild() : null;
+		if (l != null && (l.Type == 90 || l.Type == 93))
+		{
+			bool until = l.Type == 93;
+			l = l.getNextSibling();
+			post = expression(ref l);
+			if (until)
+				post = "!(" + post + ")";
+		}
+		if (pre != null)
+			line("while (" + pre + ")");
+		else
+			line(post != null ? "do" : "while (true)");
+		line("{");
+		depth++;
+		while (c != null && c.Type != 92)
+			c = statement(c);
+		depth--;
+		line(post != null && pre == null ? "} while (" + post + ");" : "}");
+	}
+
+	// Select Case expr EOL (Case values EOL block)* End Select; Case holds its values and its block
+	private void selectStatement(AST c)
+	{
+		if (c != null && c.Type == 82)
+			c = c.getNextSibling();
+		string subject = expression(ref c);
+		string tmp = "_select" + forEachCount++;
+		line("var " + tmp + " = " + subject + ";");
+		bool first = true;
+		for (; c != null; c = c.getNextSibling())
+		{
+			if (c.Type != 82)
+				continue;
+			AST v = c.getFirstChild();
+			if (v != null && v.Type == 37) // Case Else
+			{
+				if (!first)
+					line("else");
+				v = v.getNextSibling();
+			}
+			else
+			{
+				string test = null;
+				while (v != null && !isEnd(v))
+				{
+					if (v.Type == 31)
+					{
+						v = v.getNextSibling();
+						continue;
+					}
+					string one;
+					if (v.Type == 83) // Is relop expr
+					{
+						v = v.getNextSibling();
+						string op = binaryOperator(v.getText());
+						v = v.getNextSibling();
+						one = tmp + " " + op + " " + expression(ref v);
+					}
+					else
+					{
+						string a = expression(ref v);
+						if (v != null && v.Type == 84) // a To b
+						{
+							v = v.getNextSibling();
+							one = "(" + tmp + " >= " + a + " && " + tmp + " <= " + expression(ref v) + ")";
+						}
+						else
+							one = tmp + " == " + a;
+					}
+					test = test == null ? one : test + " || " + one;
+				}
+				line((first ? "if (" : "else if (") + test + ")");
+			}
+			first = false;
+			line("{");
+			depth++;
+			block(v, 263);
+			depth--;
+			line("}");
+		}
+	}
+
+	// Try EOL block (Catch [e As T] EOL block)* (Finally EOL block)? End Try
+	private void tryStatement(AST c)
+	{
+		line("try");
+		line("{");
+		depth++;
+		while (c != null && c.Type != 102 && c.Type != 101 && c.Type != 263)
+			c = statement(c);
+		depth--;
+		line("}");
+		for (; c != null; c = c.getNextSibling())
+		{
+			AST v = c.getFirstChild();
+			if (c.Type == 102)
+			{
+				string head = "catch";
+				if (v != null && v.Type == 32)
+				{
+					string name = v.getText();
+					string type = "Exception";
+					v = v.getNextSibling();
+					if (v != null && v.Type == 62)
+					{
+						v = v.getNextSibling();
+						type = typeName(ref v);
+					}
+					locals[name] = type;
+					head = "catch (" + type + " " + name + ")";
+				}
+				line(head);
+			}
+			else if (c.Type == 101)
+				line("finally");
+			else
+				continue;
+			line("{");
+			depth++;
+			block(v, 263);
+			depth--;
+			line("}");
+		}
+	}
+
+	// ---------------------------------------------------------------- expressions
+
+	// An expression: a primary and its member accesses ("." name)*, siblings in the tree; moves the cursor past it.
+	private string expression(ref AST _t)
+	{
+		if (_t == null)
+			return "";
+		if (withMember)
+		{
+			withMember = false;
+			string m = (string)withNames.Peek() + "." + memberAccess(ref _t);
+			while (_t != null && _t.Type == 56)
+			{
+				_t = _t.getNextSibling();
+				m = m + "." + memberAccess(ref _t);
+			}
+			return m;
+		}
+		AST c = _t.getFirstChild();
+		string text = _t.getText();
+		string k = key(_t);
+		string s;
+		AST next = _t.getNextSibling();
+		if (c != null && k == "&")
+		{
+			string a = concatOperand(ref c);
+			string b = concatOperand(ref c);
+			_t = next;
+			return a + " + " + b;
+		}
+		if (c != null && isBinary(k))
+		{
+			string a = operand(ref c);
+			string b = operand(ref c);
+			_t = next;
+			switch (k)
+			{
+				case "^":
+					return "Math.Pow(" + a + ", " + b + ")";
+				case "\\":
+					return "(int)(" + a + " / " + b + ")";
+			}
+			return a + " " + binaryOperator(text) + " " + b;
+		}
+		switch (_t.Type)
+		{
+			case 73: // string literal
+				s = stringLiteral(text);
+				break;
+			case 225: case 97: // unary minus
+				s = "-" + operand(ref c);
+				break;
+			case 226: case 96: // unary plus
+				s = operand(ref c);
+				break;
+			case 188: // Not
+				s = "!" + operand(ref c);
+				break;
+			case 53: // ( expr )
+				_t = next;
+				s = "(" + expression(ref _t) + ")";
+				if (_t != null && _t.Type == 54)
+					next = _t.getNextSibling();
+				else
+					next = _t;
+				break;
+			case 60: // New type [(args)]: the type and arguments are its children (or its siblings)
+				if (c == null)
+				{
+					c = next;
+					s = newObject(ref c);
+					next = c;
+				}
+				else
+					s = newObject(ref c);
+				break;
+			case 56: // .member inside With
+				_t = next;
+				s = (withNames.Count > 0 ? (string)withNames.Peek() : "") + "." + memberAccess(ref _t);
+				next = _t;
+				break;
+			default:
+				s = primary(_t);
+				break;
+		}
+		_t = next;
+		while (_t != null && _t.Type == 56)
+		{
+			_t = _t.getNextSibling();
+			s = s + "." + memberAccess(ref _t);
+		}
+		return s;
+	}
+
+	private string newObject(ref AST c)
+	{
+		string type = typeName(ref c, false);
+		return "new " + type + "(" + (c != null && c.Type == 53 ? arguments(ref c) : "") + ")";
+	}
+
+	// An operand of an operator: parenthesized when it is itself an operation.
+	private string operand(ref AST _t)
+	{
+		bool op = _t != null && _t.getFirstChild() != null && isBinary(key(_t));
+		string s = expression(ref _t);
+		return op ? "(" + s + ")" : s;
+	}
+
+	// The operands of & are converted to strings, as VB does, unless they are strings already.
+	private string concatOperand(ref AST _t)
+	{
+		AST n = _t;
+		bool isString = n.Type == 73 || key(n) == "&" || n.Type == 32 && n.getFirstChild() == null && (n.getNextSibling() == null || n.getNextSibling().Type != 56) && typeOf(n.getText()) == "string";
+		string s = expression(ref _t);
+		return isString ? s : "Convert.ToString(" + s + ")";
+	}
+
+	private string typeOf(string name)
+	{
+		if (locals.Contains(name))
+			return locals[name] as string;
+		return members[name] as string;
+	}
+
+	private string primary(AST _t)
+	{
+		string text = _t.getText();
+		switch (key(_t))
+		{
+			case "true":
+			case "false":
+				return key(_t);
+			case "nothing":
+				return "null";
+			case "me":
+				return "this";
+			case "mybase":
+				return "base";
+		}
+		if (text.Length > 0 && (char.IsDigit(text[0]) || text[0] == '&' || text[0] == '.'))
+			return number(text);
+		if (text.StartsWith("#"))
+			return "DateTime.Parse(\"" + text.Trim('#') + "\")";
+		AST c = _t.getFirstChild();
+		string args = c != null && c.Type == 53 ? arguments(ref c) : null;
+		string name = text;
+		if (currentMethod != null && string.Compare(name, currentMethod, true) == 0)
+		{
+			if (args == null)
+				return currentMethod + "_Result";
+		}
+		else if (locals.Contains(name))
+			return args == null ? name : name + "[" + args + "]";
+		if (members.Contains(name))
+		{
+			string type = members[name] as string;
+			if (args == null)
+				return type == "void" ? name + "()" : name;
+			return type != null && type.EndsWith("]") ? name + "[" + args + "]" : name + "(" + args + ")";
+		}
+		name = runtimeName(name);
+		if (args == null)
+			return name;
+		return name + "(" + args + ")";
+	}
+
+	private string memberAccess(ref AST _t)
+	{
+		if (_t == null)
+			return "";
+		string name = _t.getText();
+		AST c = _t.getFirstChild();
+		_t = _t.getNextSibling();
+		if (c != null && c.Type == 53)
+			return name + "(" + arguments(ref c) + ")";
+		return name;
+	}
+
+	// ( [expr ("," expr)*] )
+	private string arguments(ref AST c)
+	{
+		string s = "";
+		c = c.getNextSibling();
+		while (c != null && c.Type != 54)
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			s = s + (s.Length > 0 ? ", " : "") + expression(ref c);
+		}
+		if (c != null)
+			c = c.getNextSibling();
+		return s;
+	}
+
+	// A VB runtime function called by its bare name: qualified by the type that declares it.
+	private string runtimeName(string name)
+	{
+		if (ImportLookupTable != null && ImportLookupTable.Contains(name))
+		{
+			MemberInfoRecord r = ((OverloadGroup)ImportLookupTable[name]).GetOverload(0);
+			if (r.get_IsStatic())
+			{
+				if (r.get_ParentNameSpace() == "Microsoft.VisualBasic")
+					addVBReference = true;
+				return r.get_ParentTypeName() + "." + name;
+			}
+		}
+		if (LookupTable != null && LookupTable.Contains(name) && Ev != null)
+		{
+			foreach (Assembly assembly in Ev)
+			{
+				foreach (Type type in assembly.GetExportedTypes())
+				{
+					MethodInfo method = type.Namespace == "Microsoft.VisualBasic" ? type.GetMethod(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) : null;
+					if (method != null)
+					{
+						addVBReference = true;
+						return type.Name + "." + method.Name;
+					}
+				}
+			}
+		}
+		return name;
+	}
+
+	private static bool isBinary(string k)
+	{
+		switch (k)
+		{
+			case "+": case "-": case "*": case "/": case "\\": case "^": case "&": case "mod":
+			case "=": case "<>": case "<": case ">": case "<=": case ">=":
+			case "and": case "or": case "andalso": case "orelse": case "xor": case "is": case "isnot":
+			case "<<": case ">>": case "like":
+				return true;
+		}
+		return false;
+	}
+
+	private static string binaryOperator(string op)
+	{
+		switch (op.ToLower())
+		{
+			case "=": return "==";
+			case "<>": return "!=";
+			case "mod": return "%";
+			case "and": return "&";
+			case "or": return "|";
+			case "andalso": return "&&";
+			case "orelse": return "||";
+			case "xor": return "^";
+			case "is": return "==";
+			case "isnot": return "!=";
+		}
+		return op;
+	}
+
+	private static string stringLiteral(string text)
+	{
+		if (text.Length >= 2 && text[0] == '"')
+		{
+			bool isChar = text.EndsWith("\"c") || text.EndsWith("\"C");
+			string body = text.Substring(1, text.Length - (isChar ? 3 : 2)).Replace("\"\"", "\"");
+			body = body.Replace("\\", "\\\\").Replace("\"", "\\\"");
+			if (isChar)
+				return "'" + (body == "'" ? "\\'" : body) + "'";
+			return "\"" + body + "\"";
+		}
+		return text;
+	}
+
+	private static string number(string text)
+	{
+		if (text.StartsWith("&H") || text.StartsWith("&h"))
+			return "0x" + text.Substring(2).TrimEnd('&');
+		string t = text.TrimEnd('%', '&', '!', '#', '@', 'R', 'r', 'F', 'f', 'D', 'd');
+		if (text.EndsWith("#") || text.EndsWith("R") || text.EndsWith("r"))
+			return t + (t.IndexOf('.') < 0 ? ".0" : "");
+		if (text.EndsWith("!") || text.EndsWith("F") || text.EndsWith("f"))
+			return t + "f";
+		if (text.EndsWith("D") || text.EndsWith("d") || text.EndsWith("@"))
+			return t + "m";
+		return t;
+	}
+
+	// A dotted name: name ("." name)*
+	private string dottedName(ref AST _t)
+	{
+		string s = _t.getText();
+		_t = _t.getNextSibling();
+		while (_t != null && _t.Type == 56 && _t.getNextSibling() != null)
+		{
+			_t = _t.getNextSibling();
+			s = s + "." + _t.getText();
+			_t = _t.getNextSibling();
+		}
+		return s;
+	}
+
+	// A type name (type 221/222 or a dotted name), with () for arrays; VB's type keywords become C#'s.
+	private string typeName(ref AST _t)
+	{
+		return typeName(ref _t, true);
+	}
+
+	private string typeName(ref AST _t, bool arrayParens)
+	{
+		if (_t == null)
+			return "object";
+		bool array = arrayParens && _t.getFirstChild() != null && _t.getFirstChild().Type == 53;
+		string s = dottedName(ref _t);
+		if (arrayParens && _t != null && _t.Type == 53 && _t.getNextSibling() != null && _t.getNextSibling().Type == 54)
+		{
+			array = true;
+			_t = _t.getNextSibling().getNextSibling();
+		}
+		switch (s.ToLower())
+		{
+			case "integer": s = "int"; break;
+			case "long": s = "long"; break;
+			case "short": s = "short"; break;
+			case "byte": s = "byte"; break;
+			case "single": s = "float"; break;
+			case "double": s = "double"; break;
+			case "decimal": s = "decimal"; break;
+			case "boolean": s = "bool"; break;
+			case "string": s = "string"; break;
+			case "char": s = "char"; break;
+			case "object": s = "object"; break;
+			case "date": s = "DateTime"; break;
+		}
+		return array ? s + "[]" : s;
+	}
+
+	private static string defaultValue(string type)
+	{
+		switch (type)
+		{
+			case "int": case "long": case "short": case "byte": case "double": case "decimal":
+				return "0";
+			case "float":
+				return "0f";
+			case "bool":
+				return "false";
+			case "char":
+				return "'\\0'";
+			case "DateTime":
+				return "DateTime.MinValue";
+		}
+		return "null";
+	}
+
+	// ---------------------------------------------------------------- modifiers
+
+	private static bool isModifier(AST _t)
+	{
+		return _t.Type >= 11 && _t.Type <= 28 || key(_t) == "const";
+	}
+
+	private static string modifier(AST _t)
+	{
+		switch (key(_t))
+		{
+			case "public": return "public ";
+			case "private": return "private ";
+			case "protected": return "protected ";
+			case "friend": return "internal ";
+			case "shared": return "static ";
+			case "overridable": return "virtual ";
+			case "overrides": return "override ";
+			case "mustinherit": return "abstract ";
+			case "mustoverride": return "abstract ";
+			case "notinheritable": return "sealed ";
+			case "readonly": return "readonly ";
+			case "shadows": return "new ";
+			case "const": return "const ";
+		}
+		return "";
+	}
+
+	private static string access(string mods, string fallback)
+	{
+		string s = "";
+		foreach (string a in new string[] { "public ", "protected ", "internal ", "private " })
+		{
+			if (mods.IndexOf(a) >= 0)
+				s = s + a;
+		}
+		return s.Length > 0 ? s : fallback;
+	}
+
+	private static string other(string mods)
+	{
+		string s = "";
+		foreach (string a in new string[] { "abstract ", "sealed ", "virtual ", "override ", "new " })
+		{
+			if (mods.IndexOf(a) >= 0)
+				s = s + a;
+		}
+		return s;
+	}
+
+	// ---------------------------------------------------------------- helpers
+
+	private static string key(AST _t)
+	{
+		string s = _t.getText();
+		return s == null ? "" : s.ToLower();
+	}
+
+	// End of statement: NEWLINE, ':' (types 34-36).
+	private static bool isEnd(AST _t)
+	{
+		return _t.Type >= 34 && _t.Type <= 36;
+	}
+
+	private static string flatText(AST _t)
+	{
+		StringBuilder sb = new StringBuilder(_t.getText());
+		for (AST c = _t.getFirstChild(); c != null; c = c.getNextSibling())
+		{
+			if (!isEnd(c))
+				sb.Append(" ").Append(flatText(c));
+		}
+		return sb.ToString().Trim();
+	}
+
+	private bool lastLineIsReturn()
+	{
+		string s = code.ToString().TrimEnd();
+		int i = s.LastIndexOf('\n');
+		return s.Substring(i + 1).TrimStart().StartsWith("return ");
+	}
+
+	private void line(string s)
+	{
+		code.Append(new string('\t', depth)).Append(s).Append(Environment.NewLine);
+	}
+}
