@@ -78,7 +78,6 @@ namespace Common
         protected TokenSet hideMask;
         protected W nextMonitoredToken;
         protected W lastHiddenToken;
-        protected W firstHidden;
 
         public q(IBoardSource input)
         {
@@ -118,10 +117,6 @@ namespace Common
                     p = LA(1);
                 }
                 lastHiddenToken = p;
-                if (firstHidden == null)
-                {
-                    firstHidden = p;
-                }
                 consume();
             }
         }
