@@ -24,7 +24,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
         bool more = true;
         while (more) {
             char c = base.LA(1);
-            if (TokenSet.I(c)) {
+            if (DelimiterCharSet.member(c)) {
                 base.matchNot('\r');
                 continue;
             }
@@ -105,7 +105,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
         bool more = true;
         while (more) {
             char c = base.LA(1);
-            if (TokenSet.I(c)) {
+            if (DelimiterCharSet.member(c)) {
                 base.matchNot('\r');
                 continue;
             }

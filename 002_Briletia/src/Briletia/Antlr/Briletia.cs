@@ -13,7 +13,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             synPredMatched1 = true;
             e.H++;
             try {
-                match("REM");
+                match("End");
                 ReadNewlineCr(false);
             }
             catch (RecognitionError) {
@@ -32,7 +32,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                 synPredMatched2 = true;
                 e.H++;
                 try {
-                    match("REM");
+                    match("End");
                     int _cnt2 = 0;
                     for (;;) {
                         char c = LA(1);
@@ -58,7 +58,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                 ReadNewline(false);
             }
             else if ((LA(1) == 'S') && (LA(2) == 'Q') && (LA(3) == 'L')) {
-                match("'Q");
+                match("SQL");
                 if (0 == e.H) {
                     V.Length = _begin; V.Append("String");
                 }
@@ -92,7 +92,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                     synPredMatched3 = true;
                     e.H++;
                     try {
-                        match("rem");
+                        match("REM");
                         int _cnt3 = 0;
                         for (;;) {
                             if ((LA(1) == ' ' || LA(1) == '\t') && (DigitChars.member(LA(2)))) {
@@ -227,10 +227,10 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
         Token _token = null;
         int _begin = V.Length;
         int type = DirectiveKind;
-        match("REM");
+        match("End");
         if (0 == e.H) {
             type = NewlineKind;
-            V = new StringBuilder("Remark");
+            V = new StringBuilder("End");
         }
         if ( _createToken && (null == _token) && (type != Token.F) ) {
             _token = makeToken(type);
@@ -329,7 +329,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
         Token _token = null;
         int _begin = V.Length;
         int type = CommentKind;
-        match("REM");
+        match("End");
         if (0 == e.H) {
             int offset = 1;
             while (LA(offset) == ' ' || LA(offset) == '\t') {
@@ -337,11 +337,11 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             }
             if (LA(offset) == '\r' || LA(offset) == '\n' || LA(offset) == '\'') {
                 type = NewlineKind;
-                V = new StringBuilder("\r\n");
+                V = new StringBuilder("End");
             }
             else {
                 type = StringLiteralKind;
-                V = new StringBuilder("Comment");
+                V = new StringBuilder("End");
             }
         }
         if ( _createToken && (null == _token) && (type != Token.F) ) {

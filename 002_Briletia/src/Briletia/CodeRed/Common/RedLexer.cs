@@ -144,7 +144,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource
                             {
                                 ReadPlus(true);
                             }
-                            else if (this.LA(1) == '.')
+                            else if (this.LA(1) == '.' && (this.LA(2) < '0' || this.LA(2) > '9'))
                             {
                                 ReadDot(true);
                             }
@@ -200,9 +200,9 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource
                     {
                         continue;
                     }
-                    returnToken.set_TokenType(testLiteralsTable(returnToken.get_TokenType()));
-                    returnToken.set_TokenType(NormalizeToken(returnToken.get_TokenType()));
-                    lastTokenType = returnToken.get_TokenType();
+                    returnToken.TokenType = testLiteralsTable(returnToken.TokenType);
+                    returnToken.TokenType = NormalizeToken(returnToken.TokenType);
+                    lastTokenType = returnToken.TokenType;
                     token = returnToken;
                     if (peek)
                     {
