@@ -295,11 +295,13 @@ public partial class SignalParser : ParserBase
 				{
 					base.V.H(currentAST, base.U);
 				}
+				// Class, Module and Structure get their Classes row (the scope of their members' rows);
+				// FirstClass keeps the first Class or Module of the file
 				if (base.S.C == 0 && (keyword == TokenFive || keyword == SixValue || keyword == TokenHash))
 				{
 					string first = FirstClass;
 					getNamespace(nameToken);
-					if (first != null)
+					if (first != null || keyword == TokenHash)
 					{
 						FirstClass = first;
 					}

@@ -215,6 +215,7 @@ namespace Transking.Tests
                 types.Select(t => Siblings(t.getFirstChild()).First(n => n.Type == 32).getText()));
             Assert.Equal(new[] { 217, 32, 32, 32, 263 }, ChildTypes(types[2]));
             Assert.Equal(new[] { "Point", "Shape" }, symbols.Classes.Rows.Cast<SignatureDataSet.ClassRow>().Select(c => c.ClassName));
+            Assert.Equal("Shape", parser.FirstClass);
             var fields = symbols.ClassVariables.Rows.Cast<SignatureDataSet.ClassVariableRow>()
                 .ToDictionary(v => v.ClassVariableName, v => v.ClassVariableType);
             Assert.Equal("Integer", fields["X"]);
