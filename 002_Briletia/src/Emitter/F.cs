@@ -1172,9 +1172,6 @@ public class F
 		}
 		switch (_t.Type)
 		{
-			case 73: // string literal
-				s = stringLiteral(text);
-				break;
 			case 225: case 97: // unary minus
 				s = "-" + operand(ref c);
 				break;
@@ -1238,7 +1235,7 @@ public class F
 	private string concatOperand(ref AST _t)
 	{
 		AST n = _t;
-		bool isString = n.Type == 73 || key(n) == "&" || n.Type == 32 && n.getFirstChild() == null && (n.getNextSibling() == null || n.getNextSibling().Type != 56) && typeOf(n.getText()) == "string";
+		bool isString = isStringLiteral(n) || key(n) == "&" || n.Type == 32 && n.getFirstChild() == null && (n.getNextSibling() == null || n.getNextSibling().Type != 56) && typeOf(n.getText()) == "string";
 		string s = expression(ref _t);
 		return isString ? s : "Convert.ToString(" + s + ")";
 	}
@@ -1265,6 +1262,8 @@ public class F
 			case "mybase":
 				return "base";
 		}
+		if (isStringLiteral(_t))
+			return stringLiteral(text);
 		if (text.Length > 0 && (char.IsDigit(text[0]) || text[0] == '&' || text[0] == '.'))
 			return number(text);
 		if (text.StartsWith("#"))
@@ -1383,6 +1382,13 @@ public class F
 			case "isnot": return "!=";
 		}
 		return op;
+	}
+
+	// A string or character literal: as VB writes it, or as the lexer already gives it in C# (@"...", 'c').
+	private static bool isStringLiteral(AST _t)
+	{
+		string text = _t.getText();
+		return text != null && text.Length >= 2 && (text[0] == '"' || text[0] == '\'' || text.StartsWith("@\""));
 	}
 
 	private static string stringLiteral(string text)

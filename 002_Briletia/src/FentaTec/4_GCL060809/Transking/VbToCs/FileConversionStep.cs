@@ -66,6 +66,12 @@ namespace VbToCs
 			set {report = value;}
 		}
 
+		public FileConversionStep(string inputPath, string outputPath) : base(inputPath, outputPath)
+		{
+			InFile = inputPath;
+			OutFile = Path.ChangeExtension(OutFile, ".cs");
+		}
+
 		public delegate void FileStartHandler(string fileName);
 		public delegate void FileFinishHandler();
 
