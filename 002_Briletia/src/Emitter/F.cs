@@ -35,8 +35,8 @@ public class F
 	private bool inModule;
 	private string currentMethod;
 	private string currentReturnType;
-	private Hashtable locals;
-	private Hashtable members;
+	private Names locals;
+	private Names members;
 	private int forEachCount;
 	private Stack withNames = new Stack();
 	private bool withMember;
@@ -45,8 +45,8 @@ public class F
 	{
 		reportCollection = new StringCollection();
 		imports = new StringCollection();
-		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
-		members = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		locals = new Names();
+		members = new Names();
 	}
 
 	/// <summary>setASTNodeClass: the node class of the trees walked.</summary>
@@ -168,7 +168,13 @@ public class F
 						c = c.getNextSibling();
 						continue;
 					}
-					Fa(dottedName(ref c));
+					string name = dottedName(ref c);
+					if (c != null && c.Type == 33)
+					{
+						c = c.getNextSibling();
+						name = name + " = " + dottedName(ref c);
+					}
+					Fa(name);
 				}
 				return;
 			case 44: // Namespace
@@ -231,10 +237,10 @@ public class F
 		}
 		string outerType = currentType;
 		bool outerModule = inModule;
-		Hashtable outerMembers = members;
+		Names outerMembers = members;
 		currentType = name;
 		inModule = kind == 6;
-		members = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		members = new Names();
 		foreach (AST m in body)
 			collectMembers(m);
 		if (kind == 9)
@@ -244,9 +250,8 @@ public class F
 			depth++;
 			foreach (AST m in body)
 			{
-				AST e = m;
-				string s = e.getText();
-				e = e.getNextSibling();
+				string s = m.getText();
+				AST e = m.getFirstChild();
 				if (e != null && e.Type == 33)
 				{
 					e = e.getNextSibling();
@@ -489,7 +494,7 @@ public class F
 			mods = mods + modifier(c);
 		string name = c.getText();
 		c = c.getNextSibling();
-		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		locals = new Names();
 		string parms = parameterList(ref c);
 		string ret = "void";
 		if (isFunction)
@@ -501,8 +506,18 @@ public class F
 				ret = typeName(ref c);
 			}
 		}
-		while (c != null && !isEnd(c))
-			c = c.getNextSibling();
+		string handles = null;
+		for (; c != null && !isEnd(c); c = c.getNextSibling())
+		{
+			if (handles != null || key(c) == "handles" || key(c) == "implements")
+				handles = handles == null ? flatText(c) : handles + " " + flatText(c);
+		}
+		if (handles != null)
+		{
+			// the event wiring of Handles/Implements is not written
+			reportCollection.Add(name + " " + handles);
+			line("// TODO: not converted: " + handles);
+		}
 		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
 		currentMethod = isFunction ? name : null;
 		if (string.Compare(name, "New", true) == 0)
@@ -596,7 +611,7 @@ public class F
 			mods = mods + modifier(c);
 		string name = c.getText();
 		c = c.getNextSibling();
-		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		locals = new Names();
 		string parms = parameterList(ref c);
 		string type = "object";
 		if (c != null && c.Type == 62)
@@ -669,7 +684,7 @@ public class F
 			mods = mods + modifier(c);
 		string name = c.getText();
 		c = c.getNextSibling();
-		locals = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		locals = new Names();
 		string parms = parameterList(ref c);
 		members[name] = "event";
 		line("public delegate void " + name + "EventHandler(" + parms + ");");
@@ -1275,16 +1290,24 @@ public class F
 		{
 			if (args == null)
 				return currentMethod + "_Result";
+			name = currentMethod;
 		}
 		else if (locals.Contains(name))
+		{
+			name = locals.Spelling(name);
 			return args == null ? name : name + "[" + args + "]";
+		}
 		if (members.Contains(name))
 		{
+			name = members.Spelling(name);
 			string type = members[name] as string;
 			if (args == null)
 				return type == "void" ? name + "()" : name;
 			return type != null && type.EndsWith("]") ? name + "[" + args + "]" : name + "(" + args + ")";
 		}
+		string conversion = conversionFunction(key(_t));
+		if (conversion != null && args != null)
+			return conversion + "(" + args + ")";
 		name = runtimeName(name);
 		if (args == null)
 			return name;
@@ -1351,6 +1374,27 @@ public class F
 			}
 		}
 		return name;
+	}
+
+	// VB's conversion keywords
+	private static string conversionFunction(string k)
+	{
+		switch (k)
+		{
+			case "cstr": return "Convert.ToString";
+			case "cint": return "Convert.ToInt32";
+			case "clng": return "Convert.ToInt64";
+			case "cshort": return "Convert.ToInt16";
+			case "cbyte": return "Convert.ToByte";
+			case "cdbl": return "Convert.ToDouble";
+			case "csng": return "Convert.ToSingle";
+			case "cdec": return "Convert.ToDecimal";
+			case "cbool": return "Convert.ToBoolean";
+			case "cdate": return "Convert.ToDateTime";
+			case "cchar": return "Convert.ToChar";
+			case "cobj": return "(object)";
+		}
+		return null;
 	}
 
 	private static bool isBinary(string k)
@@ -1558,7 +1602,7 @@ public class F
 			if (!isEnd(c))
 				sb.Append(" ").Append(flatText(c));
 		}
-		return sb.ToString().Trim();
+		return sb.ToString().Trim().Replace(" . ", ".").Replace(" ( ", "(").Replace(" )", ")").Replace(" ,", ",");
 	}
 
 	private bool lastLineIsReturn()
@@ -1566,6 +1610,32 @@ public class F
 		string s = code.ToString().TrimEnd();
 		int i = s.LastIndexOf('\n');
 		return s.Substring(i + 1).TrimStart().StartsWith("return ");
+	}
+
+	// Names declared in a scope, looked up as VB does (ignoring case), written as declared.
+	private class Names : Hashtable
+	{
+		private Hashtable spelling = new Hashtable(StringComparer.OrdinalIgnoreCase);
+
+		public Names() : base(StringComparer.OrdinalIgnoreCase)
+		{
+		}
+
+		public override object this[object key]
+		{
+			get { return base[key]; }
+			set
+			{
+				base[key] = value;
+				if (!spelling.Contains(key))
+					spelling[key] = key;
+			}
+		}
+
+		public string Spelling(string name)
+		{
+			return (string)spelling[name];
+		}
 	}
 
 	private void line(string s)
