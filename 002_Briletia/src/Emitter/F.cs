@@ -158,7 +158,7 @@ public class F
 
 	private void topLevel(AST _t)
 	{
-		switch (_t.Type)
+		switch (kind(_t))
 		{
 			case 30: // Imports
 				for (AST c = _t.getFirstChild(); c != null; )
@@ -314,13 +314,13 @@ public class F
 		}
 		AST n = c.getNextSibling();
 		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
-		members[c.getText()] = m.Type == 39 || m.Type == 43 ? (n != null && n.Type == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : m.Type == 41 ? "event" : "void";
+		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : kind(m) == 41 ? "event" : "void";
 	}
 
 	// The type after the "As" that follows the node (at the same level, before the end of the statement).
 	private string declaredType(AST c)
 	{
-		if (c.Type == 62)
+		if (kind(c) == 62)
 		{
 			AST t = c.getNextSibling();
 			return typeName(ref t);
@@ -337,10 +337,10 @@ public class F
 				array = true;
 				continue;
 			}
-			if (n.Type == 62)
+			if (kind(n) == 62)
 			{
 				AST t = n.getNextSibling();
-				if (t != null && t.Type == 60)
+				if (t != null && kind(t) == 60)
 					t = t.getFirstChild() != null ? t.getFirstChild() : t.getNextSibling();
 				return typeName(ref t) + (array ? "[]" : "");
 			}
@@ -350,7 +350,7 @@ public class F
 
 	private void member(AST _t)
 	{
-		switch (_t.Type)
+		switch (kind(_t))
 		{
 			case 38: case 39: // Sub Function
 				method(_t);
@@ -393,14 +393,14 @@ public class F
 				c = c.getNextSibling();
 				continue;
 			}
-			if (c.Type == 62 || c.Type == 33)
+			if (kind(c) == 62 || c.Type == 33)
 			{
 				string type = "object";
 				string init = null;
-				if (c.Type == 62)
+				if (kind(c) == 62)
 				{
 					c = c.getNextSibling();
-					if (c != null && c.Type == 60)
+					if (c != null && kind(c) == 60)
 					{
 						// As New type [(args)]
 						AST n = c.getFirstChild();
@@ -487,7 +487,7 @@ public class F
 	// Sub | Function: (modifier)* keyword name ( params ) [As type] [Handles ...] EOL statements End
 	private void method(AST _t)
 	{
-		bool isFunction = _t.Type == 39;
+		bool isFunction = kind(_t) == 39;
 		string mods = "";
 		AST c = _t.getFirstChild();
 		for (; c != null && c.Type == 217; c = c.getNextSibling())
@@ -500,7 +500,7 @@ public class F
 		if (isFunction)
 		{
 			ret = "object";
-			if (c != null && c.Type == 62)
+			if (c != null && kind(c) == 62)
 			{
 				c = c.getNextSibling();
 				ret = typeName(ref c);
@@ -581,7 +581,7 @@ public class F
 				mode = "ref ";
 			else if (k == "paramarray")
 				mode = "params ";
-			else if (c.Type == 62)
+			else if (kind(c) == 62)
 			{
 				c = c.getNextSibling();
 				type = typeName(ref c);
@@ -614,7 +614,7 @@ public class F
 		locals = new Names();
 		string parms = parameterList(ref c);
 		string type = "object";
-		if (c != null && c.Type == 62)
+		if (c != null && kind(c) == 62)
 		{
 			c = c.getNextSibling();
 			type = typeName(ref c);
@@ -625,7 +625,7 @@ public class F
 		depth++;
 		for (; c != null; c = c.getNextSibling())
 		{
-			if (c.Type == 75) // Get
+			if (kind(c) == 75) // Get
 			{
 				line("get");
 				line("{");
@@ -640,7 +640,7 @@ public class F
 				depth--;
 				line("}");
 			}
-			else if (c.Type == 76) // Set
+			else if (kind(c) == 76) // Set
 			{
 				line("set");
 				line("{");
@@ -707,7 +707,7 @@ public class F
 	{
 		AST next = _t.getNextSibling();
 		AST c = _t.getFirstChild();
-		switch (_t.Type)
+		switch (kind(_t))
 		{
 			case 34: case 35: case 36:
 				return next;
@@ -793,7 +793,7 @@ public class F
 
 	private AST endOfStatement(AST _t)
 	{
-		while (_t != null && !isEnd(_t) && _t.Type != 37)
+		while (_t != null && !isEnd(_t) && kind(_t) != 37)
 			_t = _t.getNextSibling();
 		return _t;
 	}
@@ -861,16 +861,16 @@ public class F
 	private AST ifStatement(AST c)
 	{
 		line("if (" + expression(ref c) + ")");
-		if (c != null && c.Type == 79)
+		if (c != null && kind(c) == 79)
 			c = c.getNextSibling();
 		line("{");
 		depth++;
 		if (c != null && !isEnd(c))
 		{
 			// single-line If
-			while (c != null && !isEnd(c) && c.Type != 37)
+			while (c != null && !isEnd(c) && kind(c) != 37)
 				c = statement(c);
-			if (c != null && c.Type == 37)
+			if (c != null && kind(c) == 37)
 			{
 				depth--;
 				line("}");
@@ -887,7 +887,7 @@ public class F
 		}
 		while (c != null)
 		{
-			if (c.Type == 80) // ElseIf
+			if (kind(c) == 80) // ElseIf
 			{
 				c = c.getNextSibling();
 				depth--;
@@ -895,11 +895,11 @@ public class F
 				line("else if (" + expression(ref c) + ")");
 				line("{");
 				depth++;
-				if (c != null && c.Type == 79)
+				if (c != null && kind(c) == 79)
 					c = c.getNextSibling();
 				continue;
 			}
-			if (c.Type == 37) // Else
+			if (kind(c) == 37) // Else
 			{
 				c = c.getNextSibling();
 				depth--;
@@ -924,18 +924,18 @@ public class F
 	// For i [As T] = a To b [Step s] EOL block Next  |  For Each x [As T] In coll EOL block Next
 	private void forStatement(AST c)
 	{
-		if (c.Type == 89) // Each
+		if (kind(c) == 89) // Each
 		{
 			c = c.getNextSibling();
 			string name = c.getText();
 			c = c.getNextSibling();
 			string type = null;
-			if (c.Type == 62)
+			if (kind(c) == 62)
 			{
 				c = c.getNextSibling();
 				type = typeName(ref c);
 			}
-			if (c != null && c.Type == 98) // In
+			if (c != null && kind(c) == 98) // In
 				c = c.getNextSibling();
 			string collection = expression(ref c);
 			if (type == null && (locals.Contains(name) || members.Contains(name)))
@@ -960,7 +960,7 @@ public class F
 		}
 		string counter = expression(ref c);
 		string ctype = null;
-		if (c != null && c.Type == 62)
+		if (c != null && kind(c) == 62)
 		{
 			c = c.getNextSibling();
 			ctype = typeName(ref c);
@@ -968,11 +968,11 @@ public class F
 		if (c != null && c.Type == 33)
 			c = c.getNextSibling();
 		string from = expression(ref c);
-		if (c != null && c.Type == 84) // To
+		if (c != null && kind(c) == 84) // To
 			c = c.getNextSibling();
 		string to = expression(ref c);
 		string step = null;
-		if (c != null && c.Type == 94) // Step
+		if (c != null && kind(c) == 94) // Step
 		{
 			c = c.getNextSibling();
 			step = expression(ref c);
@@ -995,7 +995,7 @@ public class F
 	// statements up to Next
 	private void loopBody(AST c)
 	{
-		while (c != null && c.Type != 95)
+		while (c != null && kind(c) != 95)
 			c = statement(c);
 	}
 
@@ -1003,22 +1003,22 @@ public class F
 	private void doStatement(AST c)
 	{
 		string pre = null;
-		if (c != null && (c.Type == 90 || c.Type == 93))
+		if (c != null && (kind(c) == 90 || kind(c) == 93))
 		{
-			bool until = c.Type == 93;
+			bool until = kind(c) == 93;
 			c = c.getNextSibling();
 			pre = expression(ref c);
 			if (until)
 				pre = "!(" + pre + ")";
 		}
 		AST loop = c;
-		while (loop != null && loop.Type != 92)
+		while (loop != null && kind(loop) != 92)
 			loop = loop.getNextSibling();
 		string post = null;
 		AST l = loop != null ? loop.getFirstChild() : null;
-		if (l != null && (l.Type == 90 || l.Type == 93))
+		if (l != null && (kind(l) == 90 || kind(l) == 93))
 		{
-			bool until = l.Type == 93;
+			bool until = kind(l) == 93;
 			l = l.getNextSibling();
 			post = expression(ref l);
 			if (until)
@@ -1030,7 +1030,7 @@ public class F
 			line(post != null ? "do" : "while (true)");
 		line("{");
 		depth++;
-		while (c != null && c.Type != 92)
+		while (c != null && kind(c) != 92)
 			c = statement(c);
 		depth--;
 		line(post != null && pre == null ? "} while (" + post + ");" : "}");
@@ -1039,7 +1039,7 @@ public class F
 	// Select Case expr EOL (Case values EOL block)* End Select; Case holds its values and its block
 	private void selectStatement(AST c)
 	{
-		if (c != null && c.Type == 82)
+		if (c != null && kind(c) == 82)
 			c = c.getNextSibling();
 		string subject = expression(ref c);
 		string tmp = "_select" + forEachCount++;
@@ -1047,10 +1047,10 @@ public class F
 		bool first = true;
 		for (; c != null; c = c.getNextSibling())
 		{
-			if (c.Type != 82)
+			if (kind(c) != 82)
 				continue;
 			AST v = c.getFirstChild();
-			if (v != null && v.Type == 37) // Case Else
+			if (v != null && kind(v) == 37) // Case Else
 			{
 				if (!first)
 					line("else");
@@ -1067,7 +1067,7 @@ public class F
 						continue;
 					}
 					string one;
-					if (v.Type == 83) // Is relop expr
+					if (kind(v) == 83) // Is relop expr
 					{
 						v = v.getNextSibling();
 						string op = binaryOperator(v.getText());
@@ -1077,7 +1077,7 @@ public class F
 					else
 					{
 						string a = expression(ref v);
-						if (v != null && v.Type == 84) // a To b
+						if (v != null && kind(v) == 84) // a To b
 						{
 							v = v.getNextSibling();
 							one = "(" + tmp + " >= " + a + " && " + tmp + " <= " + expression(ref v) + ")";
@@ -1104,14 +1104,14 @@ public class F
 		line("try");
 		line("{");
 		depth++;
-		while (c != null && c.Type != 102 && c.Type != 101 && c.Type != 263)
+		while (c != null && kind(c) != 102 && kind(c) != 101 && c.Type != 263)
 			c = statement(c);
 		depth--;
 		line("}");
 		for (; c != null; c = c.getNextSibling())
 		{
 			AST v = c.getFirstChild();
-			if (c.Type == 102)
+			if (kind(c) == 102)
 			{
 				string head = "catch";
 				if (v != null && v.Type == 32)
@@ -1119,7 +1119,7 @@ public class F
 					string name = v.getText();
 					string type = "Exception";
 					v = v.getNextSibling();
-					if (v != null && v.Type == 62)
+					if (v != null && kind(v) == 62)
 					{
 						v = v.getNextSibling();
 						type = typeName(ref v);
@@ -1129,7 +1129,7 @@ public class F
 				}
 				line(head);
 			}
-			else if (c.Type == 101)
+			else if (kind(c) == 101)
 				line("finally");
 			else
 				continue;
@@ -1164,6 +1164,12 @@ public class F
 		string k = key(_t);
 		string s;
 		AST next = _t.getNextSibling();
+		if (_t.Type == 225 || _t.Type == 226)
+		{
+			s = (_t.Type == 225 ? "-" : "") + operand(ref c);
+			_t = next;
+			return s;
+		}
 		if (c != null && k == "&")
 		{
 			string a = concatOperand(ref c);
@@ -1185,14 +1191,8 @@ public class F
 			}
 			return a + " " + binaryOperator(text) + " " + b;
 		}
-		switch (_t.Type)
+		switch (kind(_t))
 		{
-			case 225: case 97: // unary minus
-				s = "-" + operand(ref c);
-				break;
-			case 226: case 96: // unary plus
-				s = operand(ref c);
-				break;
 			case 188: // Not
 				s = "!" + operand(ref c);
 				break;
@@ -1581,6 +1581,72 @@ public class F
 	}
 
 	// ---------------------------------------------------------------- helpers
+
+	// The keywords F reads, with the node types the parser gives them. A keyword node is known by its text
+	// too, so that the walker does not depend on which number the lexer gave it; a keyword node of another
+	// word is of no kind F knows (-1).
+	private static Hashtable keywords;
+
+	private static int kind(AST _t)
+	{
+		if (keywords == null)
+		{
+			keywords = new Hashtable(StringComparer.OrdinalIgnoreCase)
+			{
+				{ "class", 5 },
+				{ "module", 6 },
+				{ "structure", 7 },
+				{ "interface", 8 },
+				{ "enum", 9 },
+				{ "imports", 30 },
+				{ "else", 37 },
+				{ "sub", 38 },
+				{ "function", 39 },
+				{ "event", 41 },
+				{ "property", 43 },
+				{ "namespace", 44 },
+				{ "option", 45 },
+				{ "raiseevent", 57 },
+				{ "new", 60 },
+				{ "as", 62 },
+				{ "get", 75 },
+				{ "set", 76 },
+				{ "if", 78 },
+				{ "then", 79 },
+				{ "elseif", 80 },
+				{ "select", 81 },
+				{ "case", 82 },
+				{ "is", 83 },
+				{ "to", 84 },
+				{ "for", 88 },
+				{ "each", 89 },
+				{ "while", 90 },
+				{ "do", 91 },
+				{ "loop", 92 },
+				{ "until", 93 },
+				{ "step", 94 },
+				{ "next", 95 },
+				{ "in", 98 },
+				{ "throw", 99 },
+				{ "try", 100 },
+				{ "finally", 101 },
+				{ "catch", 102 },
+				{ "with", 108 },
+				{ "exit", 150 },
+				{ "return", 151 },
+				{ "not", 188 }
+			};
+		}
+		int type = _t.Type;
+		if (type == 32 || type == 221 || type == 222 || type == 224)
+			return type;
+		object k = keywords[_t.getText() == null ? "" : _t.getText()];
+		if (k != null)
+			return (int)k;
+		if (keywords.ContainsValue(type))
+			return -1;
+		return type;
+	}
 
 	private static string key(AST _t)
 	{
