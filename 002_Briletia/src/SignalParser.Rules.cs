@@ -7,6 +7,13 @@ using Common;
 // resynchronises on its follow set.
 public partial class SignalParser : ParserBase
 {
+	// The rules written with the runtime's own names report through reportError(RecognitionError): route them to
+	// this parser's reportError(string), which records the message with its line in ReportCollection and Output.
+	public override void reportError(RecognitionError ex)
+	{
+		reportError(ex.ToString());
+	}
+
 	// expression : (top of the operator precedence chain)
 	public void ParseTerminal()
 	{
@@ -288,11 +295,13 @@ public partial class SignalParser : ParserBase
 				{
 					base.V.H(currentAST, base.U);
 				}
-				if (base.S.C == 0 && (keyword == TokenFive || keyword == SixValue))
+				// Class, Module and Structure get their Classes row (the scope of their members' rows);
+				// FirstClass keeps the first Class or Module of the file
+				if (base.S.C == 0 && (keyword == TokenFive || keyword == SixValue || keyword == TokenHash))
 				{
 					string first = FirstClass;
 					getNamespace(nameToken);
-					if (first != null)
+					if (first != null || keyword == TokenHash)
 					{
 						FirstClass = first;
 					}
@@ -527,7 +536,14 @@ public partial class SignalParser
 					{
 						ParseStatementBlock();
 					}
-					else if (ModifierStart.member(LA(1)) && LA(1) == SixValue)
+					else if (ModifierStart.member(LA(1)) && Speculate(() =>
+						{
+							while (LA(1) >= Limit && LA(1) <= TokenFourteen)
+							{
+								ParseLiteralExpression();
+							}
+							match(SixValue);
+						}))
 					{
 						ParseTypeReference();
 					}
@@ -909,7 +925,7 @@ public partial class SignalParser
 				{
 					accumulatedText = "";
 				}
-				ParseAssignment10();
+				ParseCastOrCall();
 				if (base.S.C == 0)
 				{
 					base.V.H(currentAST, base.U);
@@ -955,7 +971,7 @@ public partial class SignalParser
 			{
 				if (LA(1) == TokenType60)
 				{
-					ParseAssignment10();
+					ParseCastOrCall();
 					if (base.S.C == 0)
 					{
 						base.V.H(currentAST, base.U);
@@ -1013,6 +1029,72 @@ public partial class SignalParser
 		finally
 		{
 			traceOut("invocationExpression");
+		}
+	}
+
+	// newExpression : New^ typeName (argumentList)? (arrayInitializer)?
+	public void ParseCastOrCall()
+	{
+		TreeBuilder currentAST;
+		CommonSignal result;
+		CommonSignal typeAST;
+		traceIn("newExpression");
+		try
+		{
+			base.U = null;
+			currentAST = new TreeBuilder();
+			result = null;
+			typeAST = null;
+			try
+			{
+				CommonSignal root = (CommonSignal)base.V.O(LT(1));
+				base.V.U(currentAST, root);
+				match(TokenType60);
+				ParseValue();
+				if (base.S.C == 0)
+				{
+					typeAST = (CommonSignal)base.U;
+					base.V.H(currentAST, base.U);
+				}
+				if (LA(1) == TokenType53)
+				{
+					if (base.S.C == 0)
+					{
+						typeAST.setType(TokenDefaultType);
+					}
+					ParseArgumentList5();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				else if (base.S.C == 0)
+				{
+					typeAST.setType(TokenType221);
+				}
+				if (LA(1) == PlusToken)
+				{
+					ParseAssignment4();
+					if (base.S.C == 0)
+					{
+						base.V.H(currentAST, base.U);
+					}
+				}
+				result = (CommonSignal)currentAST.B;
+			}
+			catch (RecognitionError ex)
+			{
+				if (base.S.C != 0)
+					throw;
+				reportException(ex);
+				consume();
+				consumeUntil(FollowSetFk);
+			}
+			base.U = result;
+		}
+		finally
+		{
+			traceOut("newExpression");
 		}
 	}
 }
