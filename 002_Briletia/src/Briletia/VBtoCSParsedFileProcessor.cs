@@ -70,6 +70,14 @@ namespace VbToCs
             return this.L(this.InputPath);
         }
 
+        /// <summary>
+        /// Gives the C# counterpart of a VB file path (.vb -> .cs, .vbproj -> .csproj)
+        /// </summary>
+        protected string L(string path)
+        {
+            return System.IO.Path.ChangeExtension(path, System.IO.Path.GetExtension(path).Replace(string.Intern("vb"), string.Intern("cs")));
+        }
+
         protected void LoadLines()
         {
             System.IO.TextReader reader;

@@ -898,12 +898,12 @@ namespace VbToCs
         /// </summary>
         public void LoadLookupTable()
         {
-            Assembly lookupAssembly = Assembly.LoadWithPartialName(@"LookupAssembly");
+            Assembly lookupAssembly = Assembly.LoadWithPartialName(@"Microsoft.VisualBasic");
             __LookupTable = new HybridDictionary(true);
 
             foreach (Type exportedType in lookupAssembly.GetExportedTypes())
             {
-                if (exportedType.Namespace == @"LookupNamespace")
+                if (exportedType.Namespace == @"Microsoft.VisualBasic")
                 {
                     foreach (MethodInfo method in exportedType.GetMethods())
                     {
@@ -912,11 +912,11 @@ namespace VbToCs
                             string methodName = method.Name;
                             if (__LookupTable.Contains(methodName))
                             {
-                                ((MethodOverloads)__LookupTable[methodName]).AddOverload(new MethodSignature(method.GetParameters()));
+                                ((OverloadGroup)__LookupTable[methodName]).AddOverload(new MemberInfoRecord(exportedType, method));
                             }
                             else
                             {
-                                __LookupTable.Add(methodName, new MethodOverloads(method));
+                                __LookupTable.Add(methodName, new OverloadGroup(method, exportedType));
                             }
                         }
                     }
@@ -925,4 +925,9 @@ namespace VbToCs
         }
         #endregion
     }
+
+    /// <summary>
+    /// Handler of the ProgressEvent (percentage done)
+    /// </summary>
+    public delegate void ProgressUpdateEvent(int iPercentage);
 }

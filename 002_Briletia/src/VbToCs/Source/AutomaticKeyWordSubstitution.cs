@@ -2,16 +2,20 @@ namespace VbToCs
 {
 	public class InsertTextRule : RuleProcessorBase
 	{
+		public InsertTextRule(StatementParser target) : base("InsertionRule:vbp", target)
+		{
+		}
+
 		protected override void ApplyRule()
 		{
           XenoCode.Profiling.MethodDefine1.Null();long profileToken = XenoCode.User.Profile.Profile.OnEntry(3620);
 			if (MatchText != string.Empty)
 			{
-				CurrentParseTree.BU(MatchText, InsertionText);
+				CurrentParseTree.SetCurrentNodeText(MatchText, InsertionText);
                 XenoCode.User.Profile.Profile.OnExit(profileToken); return;
 			}
 
-			CurrentParseTree.BT(InsertionText);
+			CurrentParseTree.WriteStatement(InsertionText);
             XenoCode.User.Profile.Profile.OnExit(profileToken); return;
 		}
 	}

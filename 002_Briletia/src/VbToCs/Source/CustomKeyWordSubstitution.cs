@@ -5,6 +5,11 @@ namespace VbToCs
 {
 	public class RegexReplaceRule2 : RuleProcessorBase
 	{
+		public RegexReplaceRule2(StatementParser target, string ruleName) : base(ruleName, target)
+		{
+			ApplyAllRules();
+		}
+
 		protected override void ApplyRule()
 		{
           XenoCode.Profiling.MethodDefine1.Null();long profileToken = XenoCode.User.Profile.Profile.OnEntry(3622);

@@ -22,9 +22,9 @@ namespace VbToCs
         public static string JoinPath(string directory, string fileName)
         {
             string result = directory.Trim();
-            if (!result.EndsWith("\\"))
+            if (!result.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
             {
-                result += "\\";
+                result += System.IO.Path.DirectorySeparatorChar;
             }
             result += fileName;
             return result;

@@ -2,6 +2,10 @@ namespace VbToCs
 {
     public class ConversionJob : ConverterBase
     {
+        public ConversionJob(string inputPath, string outputPath) : base(inputPath, outputPath)
+        {
+        }
+
         protected override void PrepareFiles()
         {
             XenoCode.Profiling.MethodDefine1.Null();

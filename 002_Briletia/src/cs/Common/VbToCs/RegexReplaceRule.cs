@@ -4,6 +4,10 @@ namespace VbToCs
 {
 	public class RegexReplaceRule : RuleProcessorBase
 	{
+		public RegexReplaceRule(string target) : base("PrefixRule:vbp", target)
+		{
+		}
+
 		protected override void ApplyRule()
 		{
 			RulesDataSet.PrefixRuleRow rule = (RulesDataSet.PrefixRuleRow)RawRule;

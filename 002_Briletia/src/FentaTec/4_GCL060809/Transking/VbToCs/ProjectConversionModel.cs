@@ -22,6 +22,14 @@ namespace VbToCs
 		private FileEndHandler fileEnded;
 		private FileCountHandler fileCount;
 
+		public ProjectConversionModel(string projectFile, string outputPath, ProjectDataSet report, ProjectDataSet.VBProjectRow projectRow) : base(projectFile, outputPath)
+		{
+			this.report = report;
+			this.projectRow = projectRow;
+			projectData = new DataSet();
+			projectData.ReadXml(projectFile);
+		}
+
 		private bool UsesPhysicalPaths
 		{
 			get { return SettingsRow[Common.Lines.StringDecoder.cc381ffa3ede662f("", 645612327)].ToString() == Common.Lines.StringDecoder.cc381ffa3ede662f("", 1298870344); }
@@ -74,7 +82,7 @@ namespace VbToCs
 
 		protected override void ConvertCode()
 		{
-			new K(projectData).t();
+			new DeleteRowsRule(projectData).ApplyAllRules();
 		}
 		protected override void CreateReport()
 		{
@@ -82,7 +90,7 @@ namespace VbToCs
 			fileBatch.CurrentInputLanguage = CurrentInputLanguage;
 			fileBatch.OutputCSharpFolder = OutputPath;
 			fileBatch.InputVBNETFolder = Directory.GetParent(InputPath).FullName;
-			fileBatch.t();
+			fileBatch.ApplyAllRules();
 
 			if (!UsesPhysicalPaths)
 				return;

@@ -14,6 +14,8 @@ namespace VbToCs{
 		private const string CSharpFolder = "CSharp/";
 		private string outputCSharpFolder;
 		private string inputVbNetFolder;
+		public ProjectConverter(System.Data.DataSet target) : base("ReplacementRule:vbproj", target){
+		}
 		public string OutputCSharpFolder{
 			get{
 MethodDefine1.Null();

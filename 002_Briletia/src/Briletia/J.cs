@@ -1,0 +1,17 @@
+namespace VbToCs
+{
+    /// <summary>
+    /// Suffix rules applied to a statement held as a string
+    /// </summary>
+    public class J : RuleProcessorBase
+    {
+        public J(string target) : base("SuffixRule:vbp", target)
+        {
+        }
+
+        protected override void ApplyRule()
+        {
+            ApplyReplacement();
+        }
+    }
+}
