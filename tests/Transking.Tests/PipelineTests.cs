@@ -78,6 +78,17 @@ namespace Transking.Tests
         }
 
         [Fact]
+        public void LookupTableListsTheVisualBasicRuntimeMethodsWithTheirOverloads()
+        {
+            new ConversionJob("Demo.vbp", "Demo.vbp");
+            var overloads = (OverloadGroup)ConverterBase.LookupTable["ascw"];
+            Assert.Equal(2, overloads.Count);
+            Assert.Equal("Strings", overloads.GetOverload(0).get_ParentTypeName());
+            Assert.Equal("Microsoft.VisualBasic", overloads.GetOverload(1).get_ParentNameSpace());
+            Assert.Equal("Int32", overloads.GetOverload(1).get_TypeName());
+        }
+
+        [Fact]
         public void RuleSetsAreSelectedByTableAndFileExtensionAndApplied()
         {
             // DeletionRule:vbproj deletes the project-level Microsoft.VisualBasic import and keeps the others
