@@ -78,6 +78,22 @@ namespace Transking.Tests
         }
 
         [Fact]
+        public void ConversionJobRewritesTheVb6ProjectFileThroughItsParsedStatements()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "pipeline-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string vbp = Path.Combine(folder, "Demo.vbp");
+            File.WriteAllText(vbp, "Type=Exe \r\n   Module=Module1; Module1.bas\r\nName=\"Demo\"\r\n");
+
+            // each line is parsed into margins and tokens (CSharp mode) and written back from its tokens
+            new ConversionJob(vbp, vbp).RunToCompletion();
+
+            string[] lines = File.ReadAllLines(vbp);
+            Directory.Delete(folder, true);
+            Assert.Equal(new[] { "Type=Exe", "Module=Module1; Module1.bas", "Name=\"Demo\"" }, lines);
+        }
+
+        [Fact]
         public void LookupTableListsTheVisualBasicRuntimeMethodsWithTheirOverloads()
         {
             new ConversionJob("Demo.vbp", "Demo.vbp");
