@@ -24,7 +24,7 @@ namespace Transking.Tests
             { "Do", 91 }, { "While", 90 }, { "Loop", 92 }, { "On", 47 }, { "Error", 104 }, { "Resume", 105 },
             { "AndAlso", 161 }, { "Not", 188 }, { "Mod", 166 },
             { "(", 53 }, { ")", 54 }, { ",", 31 }, { ".", 56 }, { "=", 33 }, { "<", 4 }, { ">", 66 },
-            { "&", 163 }, { "+", 164 }, { "*", 168 },
+            { "&", 163 }, { "+", 164 }, { "*", 168 }, { "/", 169 }, { "-", 97 },
         };
 
         class TokenSource : IBoardSource
@@ -143,6 +143,7 @@ namespace Transking.Tests
             "total = total + Square(i)\n" +
             "Next\n" +
             "Console.WriteLine(\"Total: \" & total)\n" +
+            "Console.WriteLine(\"Average: \" & total / 4)\n" +
             "Dim k As Integer = 0\n" +
             "Do While k < 4\n" +
             "k = k + 1\n" +
@@ -197,7 +198,7 @@ namespace Transking.Tests
                 File.WriteAllText(Path.Combine(dir, "Program.cs"), code);
                 Run("mcs", "-nologo -out:Program.exe Program.cs", dir);
                 string printed = Run("mono", "Program.exe", dir);
-                Assert.Equal("Total: 30\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6\n", printed.Replace("\r\n", "\n"));
+                Assert.Equal("Total: 30\nAverage: 7.5\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6\n", printed.Replace("\r\n", "\n"));
             }
             finally
             {
@@ -220,6 +221,31 @@ namespace Transking.Tests
             Assert.Equal(new[] { "On Error Resume Next" }, emitter.ReportCollection.Cast<string>());
             Assert.Contains("// TODO: not converted: On Error Resume Next", code);
             Assert.Contains("int x = 1;", code);
+        }
+    
+
+        [Fact]
+        public void RuntimeFunctionCalledByItsBareNameIsQualifiedByItsType()
+        {
+            F.ImportLookupTable = new System.Collections.Specialized.HybridDictionary(true);
+            F.ImportLookupTable.Add("Abs", new OverloadGroup(typeof(Math).GetMethod("Abs", new[] { typeof(int) }), typeof(Math)));
+            try
+            {
+                F emitter;
+                string code = Convert(
+                    "Module Program\n" +
+                    "Sub Main()\n" +
+                    "Dim x As Integer = Abs(-2)\n" +
+                    "End Sub\n" +
+                    "End Module\n", out emitter);
+
+                Assert.Contains("int x = Math.Abs(-2);", code);
+                Assert.False(emitter.AddVBReference);
+            }
+            finally
+            {
+                F.ImportLookupTable = null;
+            }
         }
     }
 }

@@ -37,6 +37,7 @@ public class F
 	private string currentReturnType;
 	private Names locals;
 	private Names members;
+	private Names methods;
 	private int forEachCount;
 	private Stack withNames = new Stack();
 	private bool withMember;
@@ -47,6 +48,7 @@ public class F
 		imports = new StringCollection();
 		locals = new Names();
 		members = new Names();
+		methods = new Names();
 	}
 
 	/// <summary>setASTNodeClass: the node class of the trees walked.</summary>
@@ -238,6 +240,8 @@ public class F
 		string outerType = currentType;
 		bool outerModule = inModule;
 		Names outerMembers = members;
+		Names outerMethods = methods;
+		methods = new Names();
 		currentType = name;
 		inModule = kind == 6;
 		members = new Names();
@@ -278,6 +282,7 @@ public class F
 		currentType = outerType;
 		inModule = outerModule;
 		members = outerMembers;
+		methods = outerMethods;
 	}
 
 	// The startup form of a Windows application gets the entry point VB generates for it.
@@ -315,6 +320,8 @@ public class F
 		AST n = c.getNextSibling();
 		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
 		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : kind(m) == 41 ? "event" : "void";
+		if (kind(m) == 38 || kind(m) == 39)
+			methods[c.getText()] = c.getText();
 	}
 
 	// The type after the "As" that follows the node (at the same level, before the end of the statement).
@@ -1179,6 +1186,7 @@ public class F
 		}
 		if (c != null && isBinary(k))
 		{
+			bool integral = k == "/" && isIntegral(c);
 			string a = operand(ref c);
 			string b = operand(ref c);
 			_t = next;
@@ -1189,6 +1197,8 @@ public class F
 				case "\\":
 					return "(int)(" + a + " / " + b + ")";
 			}
+			if (integral)
+				a = "(double)" + a;
 			return a + " " + binaryOperator(text) + " " + b;
 		}
 		switch (kind(_t))
@@ -1302,7 +1312,7 @@ public class F
 			name = members.Spelling(name);
 			string type = members[name] as string;
 			if (args == null)
-				return type == "void" ? name + "()" : name;
+				return methods.Contains(name) ? name + "()" : name;
 			return type != null && type.EndsWith("]") ? name + "[" + args + "]" : name + "(" + args + ")";
 		}
 		string conversion = conversionFunction(key(_t));
@@ -1374,6 +1384,20 @@ public class F
 			}
 		}
 		return name;
+	}
+
+	// Whether an operand is an integer (a literal or a name declared so): VB's / divides it as a Double.
+	private bool isIntegral(AST _t)
+	{
+		string text = _t.getText();
+		string type = null;
+		if (_t.getFirstChild() == null && (_t.getNextSibling() == null || _t.getNextSibling().Type != 56))
+		{
+			if (text.Length > 0 && char.IsDigit(text[0]))
+				return text.IndexOf('.') < 0 && text.IndexOfAny(new char[] { 'R', 'r', 'F', 'f', 'D', 'd', '#', '!', '@' }) < 0;
+			type = typeOf(text);
+		}
+		return type == "int" || type == "long" || type == "short" || type == "byte";
 	}
 
 	// VB's conversion keywords
