@@ -28,8 +28,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 	public const int LongSuffix = 211;
 	public const int FloatLiteral = 212;
 	public const int IntegerLiteral = 213;
-	public const int KindJoin = 214;
-	public const int KindHashStart = 215;
+	public const int KindJoin = 73;
+	public const int KindHashStart = 214;
 	public const int TokenIndent = 234;
 	public const int CommentKind = 235;
 	public const int DirectiveKind = 236;
@@ -50,23 +50,23 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 	// Token types of the rules written from their callers (RedLexer.cs, DirectiveLexer.cs, Cscript.cs).
 	public const int CommaToken = 31;
 	public const int AssignToken = 33;
-	public const int SlashToken = 52;
+	public const int SlashToken = 242;
 	public const int LeftParenToken = 53;
 	public const int RightParenToken = 54;
-	public const int StarToken = 64;
+	public const int StarToken = 241;
 	public const int PlusToken = 96;
 	public const int MinusToken = 97;
-	public const int CaretToken = 122;
+	public const int CaretToken = 244;
 	public const int AtToken = 143;
 	public const int AmpersandToken = 144;
-	public const int BackslashToken = 171;
+	public const int BackslashToken = 243;
 	public const int WhitespaceToken = 232;
 	public const int CommentToken = 233;
-	public const int PercentToken = 241;
-	public const int QuestionToken = 242;
-	public const int LeftBraceToken = 243;
-	public const int PipeToken = 244;
-	public const int RightBraceToken = 245;
+	public const int PercentToken = 245;
+	public const int QuestionToken = 258;
+	public const int LeftBraceToken = 63;
+	public const int PipeToken = 259;
+	public const int RightBraceToken = 64;
 	public const int HexDigitToken = 252;
 	public const int ApostropheToken = 257;
 	// Keyword token types (the literals table, zh-cs.cs).

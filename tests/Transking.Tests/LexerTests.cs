@@ -55,8 +55,8 @@ namespace Transking.Tests
                 "36 #region \"Main\"\r\n", "34 \r\n",
                 "6 Module", "32 Program", "34 \r\n",
                 "38 Sub", "32 Main", "53 (", "54 )", "34 \r\n",
-                "29 Dim", "32 s", "33 =", "214 @\"say \"\"hi\"\"\"", "34 \r\n",
-                "32 d", "33 =", "215 #1/2/2003#", "35 :", "32 n", "33 =", "107 42", "96 +", "213 .5", "34 \r\n",
+                "29 Dim", "32 s", "33 =", "73 @\"say \"\"hi\"\"\"", "34 \r\n",
+                "32 d", "33 =", "214 #1/2/2003#", "35 :", "32 n", "33 =", "107 42", "164 +", "213 .5", "34 \r\n",
                 "152 End", "38 Sub", "34 \r\n",
                 "152 End", "6 Module", "34 \r\n",
                 "36 #endregion\r\n" }, seen);
@@ -77,12 +77,12 @@ namespace Transking.Tests
         {
             DirectiveLexer lexer;
             var tokens = new List<W>();
-            var seen = Visible(Filter("If a.End >= 1.5F Then x &= \"c\"c & [Class] <> 7L : Foo(n:=2)\r\n", out lexer), tokens);
+            var seen = Visible(Filter("If a.End >= 1.5F Then x &= \"c\"c & [Class] <> 7L : Foo(n:=2 - 3 * 4 Mod 5)\r\n", out lexer), tokens);
 
             Assert.Equal(new[] {
                 "78 If", "32 a", "56 .", "32 End", "86 >=", "212 1.5F", "79 Then",
-                "32 x", "121 &=", "214 'c'", "163 &", "32 @Class", "87 <>", "211 7L", "35 :",
-                "32 Foo", "53 (", "32 n", "68 :=", "107 2", "54 )", "34 \r\n" }, seen);
+                "32 x", "121 &=", "73 'c'", "163 &", "32 @Class", "87 <>", "211 7L", "35 :",
+                "32 Foo", "53 (", "32 n", "68 :=", "107 2", "97 -", "107 3", "168 *", "107 4", "166 Mod", "107 5", "54 )", "34 \r\n" }, seen);
         }
 
         [Fact]
