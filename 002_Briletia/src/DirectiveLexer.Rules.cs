@@ -221,7 +221,37 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource
         Token token = null;
         int start = base.Text.Length;
         int type = AmpersandToken;
+        bool number = false;
         base.match('&');
+        if ((base.LA(1) == 'H' || base.LA(1) == 'h') && HexDigitChars.member(base.LA(2)))
+        {
+            base.match(base.LA(1));
+            while (HexDigitChars.member(base.LA(1)))
+            {
+                ScanHexDigits(false);
+            }
+            number = true;
+        }
+        else if ((base.LA(1) == 'O' || base.LA(1) == 'o') && base.LA(2) >= '0' && base.LA(2) <= '7')
+        {
+            base.match(base.LA(1));
+            while (base.LA(1) >= '0' && base.LA(1) <= '7')
+            {
+                base.matchRange('0', '7');
+            }
+            number = true;
+        }
+        if (number)
+        {
+            if (base.LA(1) == '&')
+            {
+                base.match('&');
+            }
+            if (base.InputState.Guessing == 0)
+            {
+                type = LongSuffix;
+            }
+        }
         if (createToken && token == null && type != Token.InvalidType)
         {
             token = base.makeToken(type);

@@ -77,12 +77,12 @@ namespace Transking.Tests
         {
             DirectiveLexer lexer;
             var tokens = new List<W>();
-            var seen = Visible(Filter("If a.End >= 1.5F Then x &= \"c\"c & [Class] <> 7L : Foo(n:=2 - 3 * 4 Mod 5)\r\n", out lexer), tokens);
+            var seen = Visible(Filter("If a.End >= 1.5F Then x &= \"c\"c & [Class] <> 7L + &H1F& : Foo(n:=2 - 3 * 4 Mod 5)\r\n", out lexer), tokens);
 
             Assert.Equal(new[] {
                 "78 If", "32 a", "56 .", "32 End", "86 >=", "212 1.5F", "79 Then",
-                "32 x", "121 &=", "73 'c'", "163 &", "32 @Class", "87 <>", "211 7L", "35 :",
-                "32 Foo", "53 (", "32 n", "68 :=", "107 2", "97 -", "107 3", "168 *", "107 4", "166 Mod", "107 5", "54 )", "34 \r\n" }, seen);
+                "32 x", "121 &=", "73 'c'", "163 &", "32 @Class", "87 <>", "211 7L", "164 +", "211 &H1F&", "35 :",
+                "32 Foo", "53 (", "32 n", "68 :=", "107 2", "165 -", "107 3", "168 *", "107 4", "166 Mod", "107 5", "54 )", "34 \r\n" }, seen);
         }
 
         [Fact]
