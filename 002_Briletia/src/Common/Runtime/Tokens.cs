@@ -22,12 +22,6 @@ namespace Common
             type = 0;
         }
 
-        public Token(int t, string txt)
-        {
-            type = t;
-            text = txt;
-        }
-
         public int TokenType
         {
             get { return type; }
@@ -84,7 +78,6 @@ namespace Common
         protected TokenSet hideMask;
         protected W nextMonitoredToken;
         protected W lastHiddenToken;
-        protected W firstHidden;
 
         public q(IBoardSource input)
         {
@@ -124,10 +117,6 @@ namespace Common
                     p = LA(1);
                 }
                 lastHiddenToken = p;
-                if (firstHidden == null)
-                {
-                    firstHidden = p;
-                }
                 consume();
             }
         }
