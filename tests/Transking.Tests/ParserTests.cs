@@ -118,7 +118,8 @@ namespace Transking.Tests
             Assert.Equal(new[] { "Module1", "Form1" }, symbols.Classes.Rows.Cast<SignatureDataSet.ClassRow>().Select(c => c.ClassName));
             Assert.Equal(new[] { "Twice", "Main", "Total", "button1_Click" }, symbols.Methods.Rows.Cast<SignatureDataSet.MethodRow>().Select(m => m.MethodName));
             Assert.Contains(symbols.ClassVariables.Rows.Cast<SignatureDataSet.ClassVariableRow>(), v => v.ClassVariableName == "button1" && v.ClassVariableType == "Button");
-            Assert.Contains(symbols.MethodVariables.Rows.Cast<SignatureDataSet.MethodDetailRow>(), v => v.MethodVariableName == "i");
+            Assert.Contains(symbols.ClassVariables.Rows.Cast<SignatureDataSet.ClassVariableRow>(), v => v.ClassVariableName == "count" && v.ClassVariableType == "Integer");
+            Assert.Contains(symbols.MethodVariables.Rows.Cast<SignatureDataSet.MethodDetailRow>(), v => v.MethodVariableName == "i" && v.MethodVariableType == "Integer");
             SignatureDataSet.EventRow click = symbols.Classes[1].GetEventRows().Single();
             Assert.Equal("button1_Click", click.EventHandler);
         }
