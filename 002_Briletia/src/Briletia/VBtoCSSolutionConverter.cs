@@ -102,16 +102,16 @@ namespace VbToCs
 
         protected override void CreateReport()
         {
-            r converter;
+            UpgradeEngineConverter converter;
             if (this.CurrentInputLanguage != ConverterBase.InputLanguage.VisualBasic) {
                 return;
             }
 
-            converter = new r(this.InputPath, this.IntermediatePath);
-            converter.FileBegun += new r.R(OnFileBegun);
-            converter.FileEnded += new r.S(OnFileEnded);
-            converter.FileCount += new r.T(this.OnFileCount);
-            converter.UpdateSolutionProgress += new r.U(OnUpdateSolutionProgress);
+            converter = new UpgradeEngineConverter(this.InputPath, this.IntermediatePath);
+            converter.FileBegun += new UpgradeEngineConverter.FileBegunHandler(OnFileBegun);
+            converter.FileEnded += new UpgradeEngineConverter.FileEndedHandler(OnFileEnded);
+            converter.FileCount += new UpgradeEngineConverter.FileCountHandler(this.OnFileCount);
+            converter.UpdateSolutionProgress += new UpgradeEngineConverter.SolutionProgressHandler(OnUpdateSolutionProgress);
             converter.RunToCompletion();
             this.updateSolutionProcess(0);
             this.RaiseProgress(35);
