@@ -96,6 +96,9 @@ namespace VbToCs
                 return;
             }
 
+            ConverterBase.SetDirectories(new System.IO.FileInfo(this.InputPath).DirectoryName, Strings.JoinPath(new System.IO.DirectoryInfo(this.IntermediatePath).Parent.FullName, BackupDirName));
+            System.IO.Directory.CreateDirectory(ConverterBase.SymbolBase.BackupDirectory);
+            this.CopyBackupFiles(ConverterBase.SymbolBase.VBPDirectory, ConverterBase.SymbolBase.BackupDirectory);
             new ConversionJob(this.InputPath, this.InputPath).RunToCompletion();
             this.RaiseProgress(3);
         }

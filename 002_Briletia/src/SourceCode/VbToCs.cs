@@ -243,6 +243,7 @@ namespace VbToCs
 				UpgradeStatus status = new UpgradeStatus(this);
 				((IVBUpgradeEngine) engine).UpgradeProject(inputPath, upgradeDirectory, upgradeName, (IVBUpgradePropertyBag) properties, (IVBUpgradeStatus) status, string.Intern(StringDecoder.cc381ffa3ede662f("", 1339026692)));
 				((IVBUpgradeEngine) engine).Wait();
+				ConverterBase.SymbolBase.ProjectFileStem = Path.GetFileNameWithoutExtension(upgradeName);
 				result = true;
 			}
 			catch (Exception)

@@ -234,7 +234,7 @@ namespace VbToCs
                 case ConverterBase.InputLanguage.VisualBasic:
                     FileInfo outputInfo = new FileInfo(outputPath);
                     
-                    converter = new SolutionConverter(solutionPath, outputInfo.DirectoryName + @"\InVBNET\Trans_" + translationName + @"\GoldCopy\", outputPath);
+                    converter = new SolutionConverter(solutionPath, (outputInfo.DirectoryName + @"\InVBNET\Trans_" + translationName + @"\GoldCopy\").Replace('\\', Path.DirectorySeparatorChar), outputPath);
                     break;
                 case ConverterBase.InputLanguage.CSharp:
                     converter = new SolutionConverter(solutionPath, outputPath);

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using VbToCs;
+using Xunit;
+
+namespace Transking.Tests
+{
+    public class Vb6PathTests
+    {
+        const string Project = "Type=Exe\r\nModule=Module1; Module1.bas\r\nClass=Greeter; Greeter.cls\r\nStartup=\"Sub Main\"\r\nName=\"Hello\"\r\n";
+
+        [Fact]
+        public void TranslateUpgradesAVb6ProjectIntoGoldCopyThenToCSharpAndRestoresTheVbp()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "vb6path-" + Guid.NewGuid().ToString("N"));
+            string source = Path.Combine(root, "src"), output = Path.Combine(root, "out");
+            string vbp = Path.Combine(source, "Hello.vbp");
+            Directory.CreateDirectory(source);
+            File.WriteAllText(vbp, Project);
+            File.WriteAllText(Path.Combine(source, "Module1.bas"), "Attribute VB_Name = \"Module1\"\r\nOption Explicit\r\nSub Main()\r\n    Dim g As New Greeter\r\n    Console.WriteLine(g.Greet(\"World\"))\r\nEnd Sub\r\n");
+            File.WriteAllText(Path.Combine(source, "Greeter.cls"), "VERSION 1.0 CLASS\r\nBEGIN\r\n  MultiUse = -1\r\nEND\r\nAttribute VB_Name = \"Greeter\"\r\nPublic Function Greet(ByVal name As String) As String\r\n    Greet = \"Hello, \" & name\r\nEnd Function\r\n");
+            var events = new List<string>();
+            Exception error = new Exception("never completed");
+            var worker = new TranslationWorker();
+            worker.FileBegun += name => events.Add("begun " + name);
+            worker.FileEnded += () => events.Add("ended");
+            worker.FileCount += count => events.Add("count " + count);
+            worker.UpdateSolutionProcess += percent => events.Add("progress " + percent);
+            worker.UpdateFileProgress += percent => { };
+            worker.TranslationComplete += e => error = e;
+            try
+            {
+                worker.Translate(ConverterBase.InputLanguage.VisualBasic, vbp, "Hello", output);
+
+                Assert.Null(error);
+                Assert.Equal(Project, File.ReadAllText(vbp));
+                string gold = Path.Combine(root, "InVBNET", "Trans_Hello", "GoldCopy");
+                Assert.Contains("RelPath = \"Greeter.vb\"", File.ReadAllText(Path.Combine(gold, "Hello.vbproj")));
+                Assert.Contains("Module Module1", File.ReadAllText(Path.Combine(gold, "Module1.vb")));
+                Assert.Contains("Class Greeter", File.ReadAllText(Path.Combine(gold, "Greeter.vb")));
+                string csharp = File.ReadAllText(Path.Combine(output, "Hello.csproj"));
+                Assert.Contains("<CSHARP", csharp);
+                Assert.Contains("RootNamespace=\"Hello\"", csharp);
+                Assert.Contains("RelPath=\"Greeter.", csharp);
+                Assert.Equal(new[] { "begun Module1.bas", "progress 50", "begun Greeter.cls", "progress 100", "ended", "progress 0" }, events);
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
+    }
+}
