@@ -4,23 +4,30 @@ using System.IO;
 using VbToCs;
 using Xunit;
 
+// The converters share ConverterBase's static tables (database, LookupTable): test classes that run them must not run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Transking.Tests
 {
     public class Vb6PathTests
     {
         const string Project = "Type=Exe\r\nModule=Module1; Module1.bas\r\nClass=Greeter; Greeter.cls\r\nStartup=\"Sub Main\"\r\nName=\"Hello\"\r\n";
 
-        [Fact]
-        public void TranslateUpgradesAVb6ProjectIntoGoldCopyThenToCSharpAndRestoresTheVbp()
+        /// <summary>A VB6 project (Hello.vbp, Module1.bas and, if asked, Greeter.cls) in root/src; gives the .vbp's path.</summary>
+        static string WriteProject(string root, bool withClass)
         {
-            string root = Path.Combine(Path.GetTempPath(), "vb6path-" + Guid.NewGuid().ToString("N"));
-            string source = Path.Combine(root, "src"), output = Path.Combine(root, "out");
-            string vbp = Path.Combine(source, "Hello.vbp");
+            string source = Path.Combine(root, "src");
             Directory.CreateDirectory(source);
-            File.WriteAllText(vbp, Project);
+            File.WriteAllText(Path.Combine(source, "Hello.vbp"), Project);
             File.WriteAllText(Path.Combine(source, "Module1.bas"), "Attribute VB_Name = \"Module1\"\r\nOption Explicit\r\nSub Main()\r\n    Dim g As New Greeter\r\n    Console.WriteLine(g.Greet(\"World\"))\r\nEnd Sub\r\n");
-            File.WriteAllText(Path.Combine(source, "Greeter.cls"), "VERSION 1.0 CLASS\r\nBEGIN\r\n  MultiUse = -1\r\nEND\r\nAttribute VB_Name = \"Greeter\"\r\nPublic Function Greet(ByVal name As String) As String\r\n    Greet = \"Hello, \" & name\r\nEnd Function\r\n");
-            var events = new List<string>();
+            if (withClass)
+                File.WriteAllText(Path.Combine(source, "Greeter.cls"), "VERSION 1.0 CLASS\r\nBEGIN\r\n  MultiUse = -1\r\nEND\r\nAttribute VB_Name = \"Greeter\"\r\nPublic Function Greet(ByVal name As String) As String\r\n    Greet = \"Hello, \" & name\r\nEnd Function\r\n");
+            return Path.Combine(source, "Hello.vbp");
+        }
+
+        /// <summary>Runs TranslationWorker.Translate in VisualBasic mode, noting its events; gives what TranslationComplete got.</summary>
+        static Exception Translate(string vbp, string output, List<string> events)
+        {
             Exception error = new Exception("never completed");
             var worker = new TranslationWorker();
             worker.FileBegun += name => events.Add("begun " + name);
@@ -29,11 +36,21 @@ namespace Transking.Tests
             worker.UpdateSolutionProcess += percent => events.Add("progress " + percent);
             worker.UpdateFileProgress += percent => { };
             worker.TranslationComplete += e => error = e;
+            worker.Translate(ConverterBase.InputLanguage.VisualBasic, vbp, "Hello", output);
+            return error;
+        }
+
+        [Fact]
+        public void TranslateUpgradesAVb6ProjectIntoGoldCopyThenToCSharpAndRestoresTheVbp()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "vb6path-" + Guid.NewGuid().ToString("N"));
+            string vbp = WriteProject(root, true), output = Path.Combine(root, "out");
+            var events = new List<string>();
             try
             {
-                worker.Translate(ConverterBase.InputLanguage.VisualBasic, vbp, "Hello", output);
+                Assert.Null(Translate(vbp, output, events));
 
-                Assert.Null(error);
+                // ConversionJob rewrote the .vbp in place (its lines end as this platform's do); the backup put it back
                 Assert.Equal(Project, File.ReadAllText(vbp));
                 string gold = Path.Combine(root, "InVBNET", "Trans_Hello", "GoldCopy");
                 Assert.Contains("RelPath = \"Greeter.vb\"", File.ReadAllText(Path.Combine(gold, "Hello.vbproj")));
@@ -44,6 +61,25 @@ namespace Transking.Tests
                 Assert.Contains("RootNamespace=\"Hello\"", csharp);
                 Assert.Contains("RelPath=\"Greeter.", csharp);
                 Assert.Equal(new[] { "begun Module1.bas", "progress 50", "begun Greeter.cls", "progress 100", "ended", "progress 0" }, events);
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void AFailedUpgradeEndsInTranslationCompleteWithTheErrorAndStillRestoresTheVbp()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "vb6path-" + Guid.NewGuid().ToString("N"));
+            string vbp = WriteProject(root, false);
+            try
+            {
+                // UpgradeProject swallows the engine's fault (Greeter.cls is missing), so no .vbproj reaches GoldCopy
+                Exception error = Translate(vbp, Path.Combine(root, "out"), new List<string>());
+
+                Assert.IsType<FileNotFoundException>(error);
+                Assert.Equal(Project, File.ReadAllText(vbp));
             }
             finally
             {
