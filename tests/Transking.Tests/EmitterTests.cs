@@ -1,105 +1,127 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Text;
-using System.Text.RegularExpressions;
-using Common;
+using System.Xml;
 using VbToCs;
 using Xunit;
 
 namespace Transking.Tests
 {
+    // ConverterBase and the rule sets keep static state: the pipeline tests run one at a time
+    [Collection("Pipeline")]
     public class EmitterTests
     {
-        // Stands in for DirectiveLexer until it is in the build: VB words and operators with the token numbers
-        // SignalParser's rules read; other words are identifiers (32), numbers (107) or strings (73); each line ends with NEWLINE (34).
-        static readonly Dictionary<string, int> Tokens = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
+        const string VbProject =
+            "<VisualStudioProject>\r\n" +
+            "    <VisualBasic ProjectType = \"Local\" ProductVersion = \"7.10.3077\" SchemaVersion = \"2.0\" ProjectGuid = \"{11111111-2222-3333-4444-555555555555}\">\r\n" +
+            "        <Build>\r\n" +
+            "            <Settings AssemblyName = \"Demo\" OutputType = \"Exe\" RootNamespace = \"Demo\" StartupObject = \"Demo.Program\" />\r\n" +
+            "            <References>\r\n" +
+            "                <Reference Name = \"System\" AssemblyName = \"System\" />\r\n" +
+            "            </References>\r\n" +
+            "            <Imports>\r\n" +
+            "                <Import Namespace = \"Microsoft.VisualBasic\" />\r\n" +
+            "                <Import Namespace = \"System\" />\r\n" +
+            "                <Import Namespace = \"System.Collections\" />\r\n" +
+            "            </Imports>\r\n" +
+            "        </Build>\r\n" +
+            "        <Files>\r\n" +
+            "            <Include>\r\n" +
+            "                <File RelPath = \"Program.vb\" SubType = \"Code\" BuildAction = \"Compile\" />\r\n" +
+            "                <File RelPath = \"Counter.vb\" SubType = \"Code\" BuildAction = \"Compile\" />\r\n" +
+            "            </Include>\r\n" +
+            "        </Files>\r\n" +
+            "    </VisualBasic>\r\n" +
+            "</VisualStudioProject>\r\n";
+
+        const string Program =
+            "Module Program\r\n" +
+            "    Function Square(ByVal n As Integer) As Integer\r\n" +
+            "        Return n * n\r\n" +
+            "    End Function\r\n" +
+            "\r\n" +
+            "    Function Describe(ByVal n As Integer) As String\r\n" +
+            "        Select Case n\r\n" +
+            "            Case 1\r\n" +
+            "                Describe = \"one\"\r\n" +
+            "            Case 2, 3\r\n" +
+            "                Describe = \"few\"\r\n" +
+            "            Case Else\r\n" +
+            "                Describe = \"many\"\r\n" +
+            "        End Select\r\n" +
+            "    End Function\r\n" +
+            "\r\n" +
+            "    Sub Main()\r\n" +
+            "        Dim total As Integer = 0\r\n" +
+            "        Dim i As Integer\r\n" +
+            "        For i = 1 To 4\r\n" +
+            "            total = total + Square(i)\r\n" +
+            "        Next\r\n" +
+            "        Console.WriteLine(\"Total: \" & total)\r\n" +
+            "        Console.WriteLine(\"Average: \" & total / 4)\r\n" +
+            "        Dim k As Integer = 0\r\n" +
+            "        Do While k < 4\r\n" +
+            "            k = k + 1\r\n" +
+            "            Console.WriteLine(k & \" is \" & Describe(k))\r\n" +
+            "        Loop\r\n" +
+            "        Dim c As New Counter(\"clicks\")\r\n" +
+            "        While c.Count < 5\r\n" +
+            "            c.Count = c.Count + 2\r\n" +
+            "        End While\r\n" +
+            "        If c.Count > 6 AndAlso Not c.Count = 7 Then\r\n" +
+            "            Console.WriteLine(\"big\")\r\n" +
+            "        ElseIf c.Count Mod 2 = 0 Then\r\n" +
+            "            Console.WriteLine(c.Name & \"=\" & c.Count & \" \" & AscW(c.Name))\r\n" +
+            "        Else\r\n" +
+            "            Console.WriteLine(\"odd\")\r\n" +
+            "        End If\r\n" +
+            "    End Sub\r\n" +
+            "End Module\r\n";
+
+        const string Counter =
+            "Public Class Counter\r\n" +
+            "    Private _count As Integer\r\n" +
+            "    Private _name As String\r\n" +
+            "\r\n" +
+            "    Public Sub New(ByVal name As String)\r\n" +
+            "        _name = name\r\n" +
+            "    End Sub\r\n" +
+            "\r\n" +
+            "    Public Property Count() As Integer\r\n" +
+            "        Get\r\n" +
+            "            Return _count\r\n" +
+            "        End Get\r\n" +
+            "        Set(ByVal value As Integer)\r\n" +
+            "            _count = value\r\n" +
+            "        End Set\r\n" +
+            "    End Property\r\n" +
+            "\r\n" +
+            "    Public ReadOnly Property Name() As String\r\n" +
+            "        Get\r\n" +
+            "            Return _name\r\n" +
+            "        End Get\r\n" +
+            "    End Property\r\n" +
+            "End Class\r\n";
+
+        // The VB.NET project in a new folder, converted by the pipeline (ProjectConverter2 -> ProjectConversionModel ->
+        // FileConversionStep per source file) into the folder's CSharp subfolder.
+        static ProjectDataSet Convert(string counter, out string folder)
         {
-            { "Imports", 30 }, { "Module", 6 }, { "Class", 5 }, { "Public", 11 }, { "Private", 14 }, { "ReadOnly", 25 },
-            { "Sub", 38 }, { "Function", 39 }, { "Property", 43 }, { "Get", 75 }, { "Set", 76 }, { "ByVal", 77 },
-            { "Dim", 29 }, { "As", 62 }, { "New", 60 }, { "Return", 151 }, { "End", 152 }, { "If", 78 }, { "Then", 79 },
-            { "ElseIf", 80 }, { "Else", 37 }, { "For", 88 }, { "To", 84 }, { "Next", 95 }, { "Select", 81 }, { "Case", 82 },
-            { "Do", 91 }, { "While", 90 }, { "Loop", 92 }, { "On", 47 }, { "Error", 104 }, { "Resume", 105 },
-            { "AndAlso", 161 }, { "Not", 188 }, { "Mod", 166 },
-            { "(", 53 }, { ")", 54 }, { ",", 31 }, { ".", 56 }, { "=", 33 }, { "<", 4 }, { ">", 66 },
-            { "&", 163 }, { "+", 164 }, { "*", 168 }, { "/", 169 }, { "-", 97 },
-        };
+            folder = Path.Combine(Path.GetTempPath(), "emitter-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Program.vb"), Program);
+            File.WriteAllText(Path.Combine(folder, "Counter.vb"), counter);
+            string project = Path.Combine(folder, "Demo.vbproj");
+            File.WriteAllText(project, VbProject);
 
-        class TokenSource : IBoardSource
-        {
-            readonly Queue<Token> tokens = new Queue<Token>();
-
-            public TokenSource(string text)
-            {
-                string[] lines = text.Split('\n');
-                for (int line = 1; line <= lines.Length; line++)
-                {
-                    MatchCollection words = Regex.Matches(lines[line - 1], "\"([^\"]|\"\")*\"|\\w+|\\S");
-                    foreach (Match word in words)
-                    {
-                        int type;
-                        if (!Tokens.TryGetValue(word.Value, out type))
-                            type = char.IsDigit(word.Value[0]) ? 107 : word.Value[0] == '"' ? 73 : 32;
-                        Add(type, word.Value, line);
-                    }
-                    if (words.Count > 0)
-                        Add(34, "\n", line);
-                }
-                Add(1, "<EOF>", lines.Length);
-            }
-
-            void Add(int type, string text, int line)
-            {
-                var token = new W();
-                token.setType(type);
-                token.setText(text);
-                token.setLine(line);
-                tokens.Enqueue(token);
-            }
-
-            public Token nextToken()
-            {
-                return tokens.Count > 1 ? tokens.Dequeue() : tokens.Peek();
-            }
-        }
-
-        // As FileConversionStep joins them: token stream -> Common.q -> SignalParser -> CommonLinkMark tree -> F.
-        static string Convert(string source, out F emitter)
-        {
-            var parser = new SignalParser(new q(new TokenSource(source)));
-            var symbols = new SignatureDataSet();
-            symbols.Project.AddNewRow();
-            symbols.ProjectFiles.AddProjectFilesRow("Program.vb", false, symbols.Project[0]);
-            parser.SymbolTable = symbols;
-            parser.setASTNodeClass("VbToCs.CommonLinkMark");
-            parser.Output = new StreamWriter(new MemoryStream());
-            parser.CurrentFileName = "Program.vb";
-            TextWriter console = Console.Out;
-            Console.SetOut(TextWriter.Null);
-            try
-            {
-                parser.ParseStatements();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            Assert.Empty(parser.ReportCollection);
-            var clm = (CommonLinkMark)parser.GetResultNode();
-            CommonLinkMark.ReverseLinks(clm);
-
-            emitter = new F();
-            emitter.V("VbToCs.CommonLinkMark");
-            emitter.SymbolTable = symbols;
-            emitter.CurrentFileName = "Program.vb";
-            var output = new MemoryStream();
-            emitter.Output = new StreamWriter(output);
-            emitter.DefaultNamespace = "Sample";
-            emitter.Fa("System.Collections");
-            emitter.G1(clm);
-            return Encoding.UTF8.GetString(output.ToArray());
+            var report = new ProjectDataSet();
+            var projectRow = report.VBProject.AddVBProjectRow(project, report.VSSolution.AddNewVSSolutionRow());
+            var converter = new ProjectConverter2(project, Path.Combine(folder, "CSharp"), ConverterBase.InputLanguage.CSharp, report, projectRow);
+            converter.FileBegun += delegate { };
+            converter.FileEnded += delegate { };
+            converter.RunToCompletion();
+            return report;
         }
 
         static string Run(string file, string arguments, string directory)
@@ -120,131 +142,51 @@ namespace Transking.Tests
             }
         }
 
-        const string Program =
-            "Imports System.Text\n" +
-            "Module Program\n" +
-            "Function Square(ByVal n As Integer) As Integer\n" +
-            "Return n * n\n" +
-            "End Function\n" +
-            "Function Describe(ByVal n As Integer) As String\n" +
-            "Select Case n\n" +
-            "Case 1\n" +
-            "Describe = \"one\"\n" +
-            "Case 2, 3\n" +
-            "Describe = \"few\"\n" +
-            "Case Else\n" +
-            "Describe = \"many\"\n" +
-            "End Select\n" +
-            "End Function\n" +
-            "Sub Main()\n" +
-            "Dim total As Integer = 0\n" +
-            "Dim i As Integer\n" +
-            "For i = 1 To 4\n" +
-            "total = total + Square(i)\n" +
-            "Next\n" +
-            "Console.WriteLine(\"Total: \" & total)\n" +
-            "Console.WriteLine(\"Average: \" & total / 4)\n" +
-            "Dim k As Integer = 0\n" +
-            "Do While k < 4\n" +
-            "k = k + 1\n" +
-            "Console.WriteLine(k & \" is \" & Describe(k))\n" +
-            "Loop\n" +
-            "Dim c As New Counter(\"clicks\")\n" +
-            "While c.Count < 5\n" +
-            "c.Count = c.Count + 2\n" +
-            "End While\n" +
-            "If c.Count > 6 AndAlso Not c.Count = 7 Then\n" +
-            "Console.WriteLine(\"big\")\n" +
-            "ElseIf c.Count Mod 2 = 0 Then\n" +
-            "Console.WriteLine(c.Name & \"=\" & c.Count)\n" +
-            "Else\n" +
-            "Console.WriteLine(\"odd\")\n" +
-            "End If\n" +
-            "End Sub\n" +
-            "End Module\n" +
-            "Public Class Counter\n" +
-            "Private _count As Integer\n" +
-            "Private _name As String\n" +
-            "Public Sub New(ByVal name As String)\n" +
-            "_name = name\n" +
-            "_count = 0\n" +
-            "End Sub\n" +
-            "Public Property Count() As Integer\n" +
-            "Get\n" +
-            "Return _count\n" +
-            "End Get\n" +
-            "Set(ByVal value As Integer)\n" +
-            "_count = value\n" +
-            "End Set\n" +
-            "End Property\n" +
-            "Public ReadOnly Property Name() As String\n" +
-            "Get\n" +
-            "Return _name\n" +
-            "End Get\n" +
-            "End Property\n" +
-            "End Class\n";
-
         [Fact]
-        public void ConvertedProgramCompilesAndPrintsWhatTheVbProgramPrints()
+        public void ConvertedProjectCompilesAndPrintsWhatTheVbProgramPrints()
         {
-            F emitter;
-            string code = Convert(Program, out emitter);
-            Assert.Empty(emitter.ReportCollection);
-
-            string dir = Path.Combine(Path.GetTempPath(), "EmitterTests" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string folder;
+            ProjectDataSet report = Convert(Counter, out folder);
             try
             {
-                File.WriteAllText(Path.Combine(dir, "Program.cs"), code);
-                Run("mcs", "-nologo -out:Program.exe Program.cs", dir);
-                string printed = Run("mono", "Program.exe", dir);
-                Assert.Equal("Total: 30\nAverage: 7.5\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6\n", printed.Replace("\r\n", "\n"));
+                string output = Path.Combine(folder, "CSharp");
+                Assert.Empty(report.Statements);
+                var project = new XmlDocument();
+                project.Load(Path.Combine(output, "Demo.csproj"));
+                Assert.Equal(new[] { "Program.cs", "Counter.cs" }, project.SelectNodes("//File").Cast<XmlElement>().Select(f => f.GetAttribute("RelPath")));
+                Assert.NotNull(project.SelectSingleNode("//Reference[@Name='Microsoft.VisualBasic']"));
+
+                // the VB runtime the converted code calls (AscW) is the one beside the tests
+                string runtime = typeof(ConverterBase).Assembly.Location.Replace("Transking.dll", "Microsoft.VisualBasic.dll");
+                File.Copy(runtime, Path.Combine(output, "Microsoft.VisualBasic.dll"));
+                string facade = Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "Facades", "netstandard.dll");
+                Run("mcs", "-nologo -out:Demo.exe -r:Microsoft.VisualBasic.dll -r:\"" + facade + "\" Program.cs Counter.cs", output);
+                string printed = Run("mono", "Demo.exe", output);
+                Assert.Equal("Total: 30\nAverage: 7.5\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6 99\n", printed.Replace("\r\n", "\n"));
             }
             finally
             {
-                Directory.Delete(dir, true);
+                Directory.Delete(folder, true);
             }
         }
 
         [Fact]
-        public void ConstructWithoutTranslationIsReportedAndTheRestConverted()
+        public void ConstructWithoutTranslationLandsInTheReportStatementsAndTheRestIsConverted()
         {
-            F emitter;
-            string code = Convert(
-                "Module Program\n" +
-                "Sub Main()\n" +
-                "On Error Resume Next\n" +
-                "Dim x As Integer = 1\n" +
-                "End Sub\n" +
-                "End Module\n", out emitter);
-
-            Assert.Equal(new[] { "On Error Resume Next" }, emitter.ReportCollection.Cast<string>());
-            Assert.Contains("// TODO: not converted: On Error Resume Next", code);
-            Assert.Contains("int x = 1;", code);
-        }
-    
-
-        [Fact]
-        public void RuntimeFunctionCalledByItsBareNameIsQualifiedByItsType()
-        {
-            F.ImportLookupTable = new System.Collections.Specialized.HybridDictionary(true);
-            F.ImportLookupTable.Add("Abs", new OverloadGroup(typeof(Math).GetMethod("Abs", new[] { typeof(int) }), typeof(Math)));
+            string folder;
+            ProjectDataSet report = Convert(Counter.Replace("        _name = name\r\n", "        On Error Resume Next\r\n        _name = name\r\n"), out folder);
             try
             {
-                F emitter;
-                string code = Convert(
-                    "Module Program\n" +
-                    "Sub Main()\n" +
-                    "Dim x As Integer = Abs(-2)\n" +
-                    "End Sub\n" +
-                    "End Module\n", out emitter);
-
-                Assert.Contains("int x = Math.Abs(-2);", code);
-                Assert.False(emitter.AddVBReference);
+                ProjectDataSet.StatementsRow row = report.Statements.Cast<ProjectDataSet.StatementsRow>().Single();
+                Assert.Equal("On Error Resume Next", row.StatementText);
+                Assert.Same(report.VBModule[1], row.VBModuleRow);
+                string code = File.ReadAllText(Path.Combine(folder, "CSharp", "Counter.cs"));
+                Assert.Contains("// TODO: not converted: On Error Resume Next", code);
+                Assert.Contains("_name = name;", code);
             }
             finally
             {
-                F.ImportLookupTable = null;
+                Directory.Delete(folder, true);
             }
         }
     }

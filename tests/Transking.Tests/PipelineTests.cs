@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Transking.Tests
 {
+    [Collection("Pipeline")]
     public class PipelineTests
     {
         const string OriginalGuid = "{11111111-2222-3333-4444-555555555555}";
@@ -64,7 +65,10 @@ namespace Transking.Tests
             var report = new ProjectDataSet();
             var projectRow = report.VBProject.AddVBProjectRow(project, report.VSSolution.AddNewVSSolutionRow());
 
-            new ProjectConverter2(project, output, ConverterBase.InputLanguage.CSharp, report, projectRow).RunToCompletion();
+            var converter = new ProjectConverter2(project, output, ConverterBase.InputLanguage.CSharp, report, projectRow);
+            converter.FileBegun += delegate { };
+            converter.FileEnded += delegate { };
+            converter.RunToCompletion();
 
             var written = new XmlDocument();
             written.Load(Path.Combine(output, "Demo.csproj"));

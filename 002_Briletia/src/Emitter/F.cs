@@ -1355,33 +1355,39 @@ public class F
 		return s;
 	}
 
-	// A VB runtime function called by its bare name: qualified by the type that declares it.
+	// A VB runtime function called by its bare name: qualified by the type that declares it
+	// (ImportLookupTable: the members of the project's libraries; LookupTable: the VB runtime's methods).
 	private string runtimeName(string name)
 	{
-		if (ImportLookupTable != null && ImportLookupTable.Contains(name))
+		OverloadGroup group = ImportLookupTable != null ? ImportLookupTable[name] as OverloadGroup : null;
+		if (group == null && LookupTable != null)
+			group = LookupTable[name] as OverloadGroup;
+		if (group != null)
 		{
-			MemberInfoRecord r = ((OverloadGroup)ImportLookupTable[name]).GetOverload(0);
+			MemberInfoRecord r = group.GetOverload(0);
 			if (r.get_IsStatic())
 			{
 				if (r.get_ParentNameSpace() == "Microsoft.VisualBasic")
 					addVBReference = true;
-				return r.get_ParentTypeName() + "." + name;
+				return r.get_ParentTypeName() + "." + memberName(r.get_ParentNameSpace() + "." + r.get_ParentTypeName(), name);
 			}
 		}
-		if (LookupTable != null && LookupTable.Contains(name) && Ev != null)
+		return name;
+	}
+
+	// The member's name as its type declares it (VB names ignore case), from the project's libraries (Ev)
+	// or the other assemblies loaded (the VB runtime).
+	private static string memberName(string typeName, string name)
+	{
+		ArrayList assemblies = new ArrayList(AppDomain.CurrentDomain.GetAssemblies());
+		if (Ev != null)
+			assemblies.InsertRange(0, Ev);
+		foreach (Assembly assembly in assemblies)
 		{
-			foreach (Assembly assembly in Ev)
-			{
-				foreach (Type type in assembly.GetExportedTypes())
-				{
-					MethodInfo method = type.Namespace == "Microsoft.VisualBasic" ? type.GetMethod(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) : null;
-					if (method != null)
-					{
-						addVBReference = true;
-						return type.Name + "." + method.Name;
-					}
-				}
-			}
+			Type type = assembly.GetType(typeName);
+			MemberInfo[] found = type != null ? type.GetMember(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) : new MemberInfo[0];
+			if (found.Length > 0)
+				return found[0].Name;
 		}
 		return name;
 	}

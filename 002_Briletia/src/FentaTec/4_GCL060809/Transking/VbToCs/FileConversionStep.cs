@@ -69,7 +69,6 @@ namespace VbToCs
 		public FileConversionStep(string inputPath, string outputPath) : base(inputPath, outputPath)
 		{
 			InFile = inputPath;
-			OutFile = Path.ChangeExtension(OutFile, ".cs");
 		}
 
 		public delegate void FileStartHandler(string fileName);

@@ -91,6 +91,7 @@ namespace VbToCs
 			fileBatch.OutputCSharpFolder = OutputPath;
 			fileBatch.InputVBNETFolder = Directory.GetParent(InputPath).FullName;
 			fileBatch.ApplyAllRules();
+			ConvertFiles(fileBatch.InputVBNETFolder);
 
 			if (!UsesPhysicalPaths)
 				return;
@@ -117,6 +118,53 @@ namespace VbToCs
 				}
 			}
 		}
+		/// <summary>
+		/// Converts each VB source file of the project to C# in the output folder and lists it as .cs in the project
+		/// </summary>
+		/// <param name="folder">Folder of the VB project</param>
+		private void ConvertFiles(string folder)
+		{
+			StringCollection includes = new StringCollection();
+			foreach (DataRow import in projectData.Tables["Import"].Rows)
+				includes.Add(import["Namespace"].ToString());
+			string rootNamespace = HasColumn(SettingsRow, "RootNamespace") ? SettingsRow["RootNamespace"].ToString() : string.Empty;
+			string startupObject = HasColumn(SettingsRow, "StartupObject") ? SettingsRow["StartupObject"].ToString() : string.Empty;
+			bool addVBReference = false;
+
+			foreach (DataRow file in projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 595019254)].Rows)
+			{
+				string relPath = file["RelPath"].ToString();
+				if (HasColumn(file, "DependentUpon") && file["DependentUpon"].ToString().EndsWith(".vb"))
+					file["DependentUpon"] = L(file["DependentUpon"].ToString());
+				if (!relPath.EndsWith(".vb") || file["BuildAction"].ToString() != "Compile")
+					continue;
+
+				FileConversionStep step = new FileConversionStep(Strings.JoinPath(folder, relPath), OutputPath);
+				step.Includes = includes;
+				step.DefaultNamespace = rootNamespace;
+				step.StartupFormName = startupObject;
+				step.IsAssembly = new FileInfo(relPath).Name == "AssemblyInfo.vb";
+				step.Report = report;
+				step.ModuleRow = report.VBModule.AddVBModuleRow(projectRow);
+				step.FileBegun += new FileConversionStep.FileStartHandler(RaiseFileBegun);
+				step.FileEnded += new FileConversionStep.FileFinishHandler(RaiseFileEnded);
+				step.RunToCompletion();
+				addVBReference = addVBReference || step.AddVBReference;
+				file["RelPath"] = L(relPath);
+			}
+
+			if (!addVBReference)
+				return;
+			// the converted code calls the VB runtime
+			DataTable references = projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 1470754663)];
+			DataRow reference = references.NewRow();
+			reference["Name"] = "Microsoft.VisualBasic";
+			reference["AssemblyName"] = "Microsoft.VisualBasic";
+			if (references.Rows.Count > 0 && HasColumn(reference, "References_Id"))
+				reference["References_Id"] = references.Rows[0]["References_Id"];
+			references.Rows.Add(reference);
+		}
+
 		protected override void ApplyChanges()
 		{
 			projectData.WriteXml(OutFile);
