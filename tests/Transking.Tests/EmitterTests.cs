@@ -30,6 +30,7 @@ namespace Transking.Tests
             "            <Include>\r\n" +
             "                <File RelPath = \"Program.vb\" SubType = \"Code\" BuildAction = \"Compile\" />\r\n" +
             "                <File RelPath = \"Counter.vb\" SubType = \"Code\" BuildAction = \"Compile\" />\r\n" +
+            "                <File RelPath = \"Clock.vb\" SubType = \"Code\" BuildAction = \"Compile\" />\r\n" +
             "            </Include>\r\n" +
             "        </Files>\r\n" +
             "    </VisualBasic>\r\n" +
@@ -76,6 +77,8 @@ namespace Transking.Tests
             "        Else\r\n" +
             "            Console.WriteLine(\"odd\")\r\n" +
             "        End If\r\n" +
+            "        Dim w As New Watcher()\r\n" +
+            "        w.Run()\r\n" +
             "    End Sub\r\n" +
             "End Module\r\n";
 
@@ -104,6 +107,28 @@ namespace Transking.Tests
             "    End Property\r\n" +
             "End Class\r\n";
 
+        // an event raised by one class and handled through a WithEvents field by another
+        const string Clock =
+            "Public Class Clock\r\n" +
+            "    Public Event Tick(ByVal n As Integer)\r\n" +
+            "    Public Sub Fire(ByVal n As Integer)\r\n" +
+            "        RaiseEvent Tick(n)\r\n" +
+            "    End Sub\r\n" +
+            "End Class\r\n" +
+            "\r\n" +
+            "Public Class Watcher\r\n" +
+            "    Private WithEvents clock As Clock\r\n" +
+            "    Public Sub New()\r\n" +
+            "        clock = New Clock()\r\n" +
+            "    End Sub\r\n" +
+            "    Private Sub OnTick(ByVal n As Integer) Handles clock.Tick\r\n" +
+            "        Console.WriteLine(\"tick \" & n)\r\n" +
+            "    End Sub\r\n" +
+            "    Public Sub Run()\r\n" +
+            "        clock.Fire(3)\r\n" +
+            "    End Sub\r\n" +
+            "End Class\r\n";
+
         // The VB.NET project in a new folder, converted by the pipeline (ProjectConverter2 -> ProjectConversionModel ->
         // FileConversionStep per source file) into the folder's CSharp subfolder.
         static ProjectDataSet Convert(string counter, out string folder)
@@ -112,6 +137,7 @@ namespace Transking.Tests
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "Program.vb"), Program);
             File.WriteAllText(Path.Combine(folder, "Counter.vb"), counter);
+            File.WriteAllText(Path.Combine(folder, "Clock.vb"), Clock);
             string project = Path.Combine(folder, "Demo.vbproj");
             File.WriteAllText(project, VbProject);
 
@@ -153,16 +179,16 @@ namespace Transking.Tests
                 Assert.Empty(report.Statements);
                 var project = new XmlDocument();
                 project.Load(Path.Combine(output, "Demo.csproj"));
-                Assert.Equal(new[] { "Program.cs", "Counter.cs" }, project.SelectNodes("//File").Cast<XmlElement>().Select(f => f.GetAttribute("RelPath")));
+                Assert.Equal(new[] { "Program.cs", "Counter.cs", "Clock.cs" }, project.SelectNodes("//File").Cast<XmlElement>().Select(f => f.GetAttribute("RelPath")));
                 Assert.NotNull(project.SelectSingleNode("//Reference[@Name='Microsoft.VisualBasic']"));
 
                 // the VB runtime the converted code calls (AscW) is the one beside the tests
                 string runtime = typeof(ConverterBase).Assembly.Location.Replace("Transking.dll", "Microsoft.VisualBasic.dll");
                 File.Copy(runtime, Path.Combine(output, "Microsoft.VisualBasic.dll"));
                 string facade = Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "Facades", "netstandard.dll");
-                Run("mcs", "-nologo -out:Demo.exe -r:Microsoft.VisualBasic.dll -r:\"" + facade + "\" Program.cs Counter.cs", output);
+                Run("mcs", "-nologo -out:Demo.exe -r:Microsoft.VisualBasic.dll -r:\"" + facade + "\" Program.cs Counter.cs Clock.cs", output);
                 string printed = Run("mono", "Demo.exe", output);
-                Assert.Equal("Total: 30\nAverage: 7.5\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6 99\n", printed.Replace("\r\n", "\n"));
+                Assert.Equal("Total: 30\nAverage: 7.5\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6 99\ntick 3\n", printed.Replace("\r\n", "\n"));
             }
             finally
             {

@@ -38,6 +38,7 @@ public class F
 	private Names locals;
 	private Names members;
 	private Names methods;
+	private Hashtable handlers = new Hashtable();
 	private int forEachCount;
 	private Stack withNames = new Stack();
 	private bool withMember;
@@ -190,6 +191,8 @@ public class F
 		}
 		if (!isEnd(_t))
 			unsupported(_t);
+		else
+			directive(_t);
 	}
 
 	private void namespaceDeclaration(AST _t)
@@ -234,7 +237,7 @@ public class F
 				if (c.getFirstChild() == null)
 					c = b != null ? b : c;
 			}
-			else if (!isEnd(c) && c.Type != 263)
+			else if (!isEnd(c) && c.Type != 263 || c.getText() != null && c.getText().StartsWith("#"))
 				body.Add(c);
 		}
 		string outerType = currentType;
@@ -245,8 +248,18 @@ public class F
 		currentType = name;
 		inModule = kind == 6;
 		members = new Names();
+		Hashtable outerHandlers = handlers;
+		handlers = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		bool hasConstructor = false;
 		foreach (AST m in body)
+		{
 			collectMembers(m);
+			collectHandles(m);
+			AST n = m.getFirstChild();
+			while (n != null && n.Type == 217)
+				n = n.getNextSibling();
+			hasConstructor = hasConstructor || F.kind(m) == 38 && n != null && key(n) == "new";
+		}
 		if (kind == 9)
 		{
 			line(access(mods, "public ") + "enum " + name);
@@ -274,6 +287,16 @@ public class F
 			depth++;
 			foreach (AST m in body)
 				member(m);
+			if (!hasConstructor && handlers.Contains("me"))
+			{
+				// the handlers of the object's own events are attached when it is made
+				line("public " + name + "()");
+				line("{");
+				depth++;
+				selfHandlers();
+				depth--;
+				line("}");
+			}
 			if (isStartupForm && kind == 5)
 				startupMain(name);
 			depth--;
@@ -283,6 +306,74 @@ public class F
 		inModule = outerModule;
 		members = outerMembers;
 		methods = outerMethods;
+		handlers = outerHandlers;
+	}
+
+	// Handles target.Event ("," ...)*  after a Sub's parameters: the handlers by the field whose events they handle
+	// (Me, MyBase and MyClass are the object itself, "me").
+	private void collectHandles(AST m)
+	{
+		AST c = m.getFirstChild();
+		while (c != null && !isEnd(c) && key(c) != "handles")
+			c = c.getNextSibling();
+		if (c == null || isEnd(c))
+			return;
+		AST n = m.getFirstChild();
+		while (n.Type == 217)
+			n = n.getNextSibling();
+		for (c = c.getNextSibling(); c != null && !isEnd(c); )
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			string name = dottedName(ref c);
+			int dot = name.LastIndexOf('.');
+			string target = dot > 0 ? name.Substring(0, dot) : "me";
+			string k = target.ToLower();
+			if (k == "mybase" || k == "myclass")
+				target = "me";
+			ArrayList list = (ArrayList)handlers[target];
+			if (list == null)
+				handlers[target] = list = new ArrayList();
+			list.Add(new string[] { name.Substring(dot + 1), n.getText() });
+		}
+	}
+
+	private void selfHandlers()
+	{
+		foreach (string[] h in (ArrayList)handlers["me"])
+			line("this." + h[0] + " += " + h[1] + ";");
+	}
+
+	// A WithEvents field whose events are handled: a property that moves the handlers to the object assigned, as VB does.
+	private void withEventsField(string prefix, string type, string name, string value)
+	{
+		line(prefix.Replace("public ", "private ").Replace("internal ", "private ").Replace("protected ", "private ") + type + " _" + name + (value != null ? " = " + value : "") + ";");
+		line(prefix + type + " " + name);
+		line("{");
+		depth++;
+		line("get { return _" + name + "; }");
+		line("set");
+		line("{");
+		depth++;
+		foreach (string sign in new string[] { " -= ", " += " })
+		{
+			line("if (_" + name + " != null)");
+			line("{");
+			depth++;
+			foreach (string[] h in (ArrayList)handlers[name])
+				line("_" + name + "." + h[0] + sign + h[1] + ";");
+			depth--;
+			line("}");
+			if (sign == " -= ")
+				line("_" + name + " = value;");
+		}
+		depth--;
+		line("}");
+		depth--;
+		line("}");
 	}
 
 	// The startup form of a Windows application gets the entry point VB generates for it.
@@ -357,6 +448,11 @@ public class F
 
 	private void member(AST _t)
 	{
+		if (isEnd(_t))
+		{
+			directive(_t);
+			return;
+		}
 		switch (kind(_t))
 		{
 			case 38: case 39: // Sub Function
@@ -444,7 +540,10 @@ public class F
 						members[n[0]] = t;
 					else
 						locals[n[0]] = t;
-					line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
+					if (isField && handlers.Contains(n[0]))
+						withEventsField(prefix, t, n[0], value);
+					else
+						line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
 				}
 				names.Clear();
 				continue;
@@ -513,22 +612,43 @@ public class F
 				ret = typeName(ref c);
 			}
 		}
-		string handles = null;
+		string implements = null;
 		for (; c != null && !isEnd(c); c = c.getNextSibling())
 		{
-			if (handles != null || key(c) == "handles" || key(c) == "implements")
-				handles = handles == null ? flatText(c) : handles + " " + flatText(c);
+			if (implements != null || key(c) == "implements")
+				implements = implements == null ? flatText(c) : implements + " " + flatText(c);
+			else if (key(c) == "handles")
+			{
+				while (c.getNextSibling() != null && !isEnd(c.getNextSibling()))
+					c = c.getNextSibling();
+			}
 		}
-		if (handles != null)
+		if (implements != null)
 		{
-			// the event wiring of Handles/Implements is not written
-			reportCollection.Add(name + " " + handles);
-			line("// TODO: not converted: " + handles);
+			reportCollection.Add(name + " " + implements);
+			line("// TODO: not converted: " + implements);
 		}
 		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
 		currentMethod = isFunction ? name : null;
-		if (string.Compare(name, "New", true) == 0)
-			line(access(mods, "public ") + stat + currentType + "(" + parms + ")");
+		bool constructor = string.Compare(name, "New", true) == 0;
+		if (constructor)
+		{
+			// MyBase.New(...) / Me.New(...) first in the body: the base or this constructor called
+			string initializer = "";
+			AST first = c;
+			while (first != null && isEnd(first))
+				first = first.getNextSibling();
+			AST target = first != null && first.Type == 228 ? first.getNextSibling() : null;
+			AST dot = target != null ? target.getNextSibling() : null;
+			AST callee = dot != null && dot.Type == 56 ? dot.getNextSibling() : null;
+			if (callee != null && key(callee) == "new" && (key(target) == "mybase" || key(target) == "me"))
+			{
+				AST a = callee.getFirstChild();
+				initializer = (key(target) == "mybase" ? " : base(" : " : this(") + (a != null && a.Type == 53 ? arguments(ref a) : "") + ")";
+				c = endOfStatement(callee.getNextSibling());
+			}
+			line(access(mods, "public ") + stat + currentType + "(" + parms + ")" + initializer);
+		}
 		else
 		{
 			if (inModule && string.Compare(name, "Main", true) == 0)
@@ -543,6 +663,8 @@ public class F
 			line(ret + " " + name + "_Result = " + defaultValue(ret) + ";");
 			locals[name] = ret;
 		}
+		if (constructor && handlers.Contains("me"))
+			selfHandlers();
 		block(c, 263);
 		if (isFunction && !lastLineIsReturn())
 			line("return " + name + "_Result;");
@@ -717,6 +839,7 @@ public class F
 		switch (kind(_t))
 		{
 			case 34: case 35: case 36:
+				directive(_t);
 				return next;
 			case 229: // Dim
 				localDeclaration(c);
@@ -796,6 +919,19 @@ public class F
 				return next;
 		}
 		return unsupported(_t);
+	}
+
+	// #region / #endregion, which the lexer writes as C# and gives as a end-of-statement node
+	private void directive(AST _t)
+	{
+		string text = _t.getText();
+		if (text != null && text.StartsWith("#"))
+		{
+			int d = depth;
+			depth = 0;
+			line(text.Trim());
+			depth = d;
+		}
 	}
 
 	private AST endOfStatement(AST _t)
