@@ -226,6 +226,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 	public const int Bq = 210;
 
 	private int lastTokenType;
+	private int lastOperandType;
 
 	public static readonly TokenSet DirectiveFirstSet;
 	public static readonly TokenSet DirectiveSecondSet;
@@ -261,4 +262,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 	public static readonly TokenSet IdentifierStartSet2;
 	public static readonly TokenSet IdentifierPartSet;
 	public static readonly TokenSet LeadingSet;
+
+	// Tokens that end an operand (names, literals, ')', '}', Me, MyBase, MyClass, True, False, Nothing): a + or - after
+	// one of them (hidden tokens aside) is the binary operator (164, 165); anywhere else it is the parser's unary plus or minus (96, 97).
+	private static readonly TokenSet OperandEndSet = new TokenSet(new long[] { 18014402804449280L, 8796093022721L, 35184372097024L, 7880928L });
 }

@@ -153,6 +153,30 @@ namespace Transking.Tests
         }
 
         [Fact]
+        public void MinusIsBinaryAfterAnOperandAndUnaryElsewhere()
+        {
+            SignatureDataSet symbols;
+            SignalParser parser = Parse(
+                "Module Module1\n" +
+                "    Function F(ByVal a As Integer, ByVal b As Integer) As Integer\n" +
+                "        a = a - b * -2\n" +
+                "        For b = 10 To 1 Step -1\n" +
+                "        Next\n" +
+                "        Return -a\n" +
+                "    End Function\n" +
+                "End Module\n", out symbols);
+
+            Assert.Empty(parser.ReportCollection);
+            TokenSets.SyntaxNode module = Siblings(parser.GetResultNode()).Single(n => n.Type == 6);
+            TokenSets.SyntaxNode function = Siblings(module.getFirstChild()).Single(n => n.Type == 39);
+            TokenSets.SyntaxNode value = Siblings(function.getFirstChild()).First(n => n.Type == 33).getFirstChild().getNextSibling();
+            // a - (b * (-2)): the binary minus is the root, the unary minus sits under the multiplication
+            Assert.Equal(165, value.Type);
+            Assert.Equal(new List<int> { 32, 168 }, ChildTypes(value));
+            Assert.Equal(225, value.getFirstChild().getNextSibling().getFirstChild().getNextSibling().Type);
+        }
+
+        [Fact]
         public void TypeDeclarationsAndDeclaratorsGiveTheirTreesAndRows()
         {
             SignatureDataSet symbols;

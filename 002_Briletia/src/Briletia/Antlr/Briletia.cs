@@ -241,6 +241,10 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
 
     private int NormalizeToken(int tokenType) {
         int result = tokenType;
+        if ((tokenType == 164 || tokenType == 165) && !OperandEndSet.member(lastOperandType)) {
+            lastOperandType = tokenType - 68;
+            return lastOperandType;
+        }
         switch (tokenType) {
         case 141:  case 173:
         {
@@ -307,6 +311,9 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             }
             break;
         }
+        }
+        if (result < 232) {
+            lastOperandType = result;
         }
         return result;
     }
