@@ -38,6 +38,7 @@ public class F
 	private Names locals;
 	private Names members;
 	private Names methods;
+	private Hashtable byRef = new Hashtable(StringComparer.OrdinalIgnoreCase);
 	private Hashtable handlers = new Hashtable();
 	private int forEachCount;
 	private Stack withNames = new Stack();
@@ -412,7 +413,21 @@ public class F
 		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
 		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : kind(m) == 41 ? "event" : "void";
 		if (kind(m) == 38 || kind(m) == 39)
+		{
 			methods[c.getText()] = c.getText();
+			// the positions of its ByRef parameters, which C# passes with ref
+			ArrayList refs = new ArrayList();
+			int position = 0;
+			AST a = c.getNextSibling();
+			for (a = a != null && a.Type == 53 ? a.getNextSibling() : null; a != null && a.Type != 54; a = a.getNextSibling())
+			{
+				if (a.Type == 31)
+					position++;
+				else if (key(a) == "byref")
+					refs.Add(position);
+			}
+			byRef[c.getText()] = refs;
+		}
 	}
 
 	// The type after the "As" that follows the node (at the same level, before the end of the statement).
@@ -465,6 +480,7 @@ public class F
 				eventDeclaration(_t);
 				return;
 			case 229: // field
+			case 40: // Const
 				fieldDeclaration(_t);
 				return;
 			case 5: case 6: case 7: case 8: case 9:
@@ -480,7 +496,7 @@ public class F
 		AST c = _t.getFirstChild();
 		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
 			mods = mods + modifier(c);
-		bool isConst = mods.IndexOf("const ") >= 0;
+		bool isConst = mods.IndexOf("const ") >= 0 || kind(_t) == 40;
 		string prefix = access(mods, "private ") + (isConst ? "const " : (inModule || mods.IndexOf("static ") >= 0 ? "static " : "") + (mods.IndexOf("readonly ") >= 0 ? "readonly " : ""));
 		declarators(c, prefix, true);
 	}
@@ -842,7 +858,10 @@ public class F
 				directive(_t);
 				return next;
 			case 229: // Dim
-				localDeclaration(c);
+				localDeclaration(c, "");
+				return next;
+			case 40: // Const
+				localDeclaration(c, "const ");
 				return next;
 			case 33: // assignment: target = value
 				assignment(_t, "=");
@@ -934,6 +953,14 @@ public class F
 		}
 	}
 
+	private static bool endsLine(AST _t)
+	{
+		AST c = _t.getFirstChild();
+		while (c != null && c.getNextSibling() != null)
+			c = c.getNextSibling();
+		return c != null && isEnd(c);
+	}
+
 	private AST endOfStatement(AST _t)
 	{
 		while (_t != null && !isEnd(_t) && kind(_t) != 37)
@@ -956,9 +983,8 @@ public class F
 		return next;
 	}
 
-	private void localDeclaration(AST c)
+	private void localDeclaration(AST c, string prefix)
 	{
-		string prefix = "";
 		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
 		{
 			if (key(c) == "const")
@@ -1010,10 +1036,14 @@ public class F
 		depth++;
 		if (c != null && !isEnd(c))
 		{
-			// single-line If
-			while (c != null && !isEnd(c) && kind(c) != 37)
+			// single-line If: up to the end of the line (which may be the last child of its last statement)
+			bool ended = false;
+			while (c != null && !isEnd(c) && kind(c) != 37 && !ended)
+			{
+				ended = endsLine(c);
 				c = statement(c);
-			if (c != null && kind(c) == 37)
+			}
+			if (c != null && kind(c) == 37 && !ended)
 			{
 				depth--;
 				line("}");
@@ -1021,8 +1051,11 @@ public class F
 				line("{");
 				depth++;
 				c = c.getNextSibling();
-				while (c != null && !isEnd(c))
+				while (c != null && !isEnd(c) && !ended)
+				{
+					ended = endsLine(c);
 					c = statement(c);
+				}
 			}
 			depth--;
 			line("}");
@@ -1366,7 +1399,23 @@ public class F
 				next = _t;
 				break;
 			default:
-				s = primary(_t);
+				if (conversionFunction(k) != null || k == "ctype" || k == "directcast" || k == "trycast")
+				{
+					// the arguments of a conversion keyword: its children, or the siblings after it
+					AST a = c;
+					if (a == null && next != null && next.Type == 53)
+					{
+						a = next;
+						s = conversion(k, ref a);
+						next = a;
+					}
+					else if (a != null && a.Type == 53)
+						s = conversion(k, ref a);
+					else
+						s = primary(_t);
+				}
+				else
+					s = primary(_t);
 				break;
 		}
 		_t = next;
@@ -1430,7 +1479,7 @@ public class F
 		if (text.StartsWith("#"))
 			return "DateTime.Parse(\"" + text.Trim('#') + "\")";
 		AST c = _t.getFirstChild();
-		string args = c != null && c.Type == 53 ? arguments(ref c) : null;
+		string args = c != null && c.Type == 53 ? arguments(ref c, methods.Contains(text) ? (ArrayList)byRef[text] : null) : null;
 		string name = text;
 		if (currentMethod != null && string.Compare(name, currentMethod, true) == 0)
 		{
@@ -1451,9 +1500,6 @@ public class F
 				return methods.Contains(name) ? name + "()" : name;
 			return type != null && type.EndsWith("]") ? name + "[" + args + "]" : name + "(" + args + ")";
 		}
-		string conversion = conversionFunction(key(_t));
-		if (conversion != null && args != null)
-			return conversion + "(" + args + ")";
 		name = runtimeName(name);
 		if (args == null)
 			return name;
@@ -1475,16 +1521,25 @@ public class F
 	// ( [expr ("," expr)*] )
 	private string arguments(ref AST c)
 	{
+		return arguments(ref c, null);
+	}
+
+	// the arguments at the positions in refs are passed with ref
+	private string arguments(ref AST c, ArrayList refs)
+	{
 		string s = "";
+		int position = 0;
 		c = c.getNextSibling();
 		while (c != null && c.Type != 54)
 		{
 			if (c.Type == 31)
 			{
+				position++;
+				s = s + ", ";
 				c = c.getNextSibling();
 				continue;
 			}
-			s = s + (s.Length > 0 ? ", " : "") + expression(ref c);
+			s = s + (refs != null && refs.Contains(position) ? "ref " : "") + expression(ref c);
 		}
 		if (c != null)
 			c = c.getNextSibling();
@@ -1540,6 +1595,28 @@ public class F
 			type = typeOf(text);
 		}
 		return type == "int" || type == "long" || type == "short" || type == "byte";
+	}
+
+	// ( expr ) of CInt, CStr, ...;  ( expr , type ) of CType, DirectCast, TryCast
+	private string conversion(string k, ref AST c)
+	{
+		c = c.getNextSibling();
+		string value = expression(ref c);
+		string s;
+		if (conversionFunction(k) != null)
+			s = conversionFunction(k) + "(" + value + ")";
+		else
+		{
+			if (c != null && c.Type == 31)
+				c = c.getNextSibling();
+			string type = typeName(ref c);
+			s = k == "trycast" ? "(" + value + " as " + type + ")" : "((" + type + ")(" + value + "))";
+		}
+		while (c != null && c.Type != 54)
+			c = c.getNextSibling();
+		if (c != null)
+			c = c.getNextSibling();
+		return s;
 	}
 
 	// VB's conversion keywords
@@ -1692,8 +1769,11 @@ public class F
 				return "'\\0'";
 			case "DateTime":
 				return "DateTime.MinValue";
+			case "object":
+			case "string":
+				return "null";
 		}
-		return "null";
+		return type.EndsWith("]") ? "null" : "default(" + type + ")";
 	}
 
 	// ---------------------------------------------------------------- modifiers
@@ -1773,6 +1853,7 @@ public class F
 				{ "namespace", 44 },
 				{ "option", 45 },
 				{ "raiseevent", 57 },
+				{ "const", 40 },
 				{ "new", 60 },
 				{ "as", 62 },
 				{ "get", 75 },
