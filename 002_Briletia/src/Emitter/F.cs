@@ -38,6 +38,8 @@ public class F
 	private Names locals;
 	private Names members;
 	private Names methods;
+	private Hashtable byRef = new Hashtable(StringComparer.OrdinalIgnoreCase);
+	private Hashtable handlers = new Hashtable();
 	private int forEachCount;
 	private Stack withNames = new Stack();
 	private bool withMember;
@@ -190,6 +192,8 @@ public class F
 		}
 		if (!isEnd(_t))
 			unsupported(_t);
+		else
+			directive(_t);
 	}
 
 	private void namespaceDeclaration(AST _t)
@@ -234,7 +238,7 @@ public class F
 				if (c.getFirstChild() == null)
 					c = b != null ? b : c;
 			}
-			else if (!isEnd(c) && c.Type != 263)
+			else if (!isEnd(c) && c.Type != 263 || c.getText() != null && c.getText().StartsWith("#"))
 				body.Add(c);
 		}
 		string outerType = currentType;
@@ -245,8 +249,18 @@ public class F
 		currentType = name;
 		inModule = kind == 6;
 		members = new Names();
+		Hashtable outerHandlers = handlers;
+		handlers = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		bool hasConstructor = false;
 		foreach (AST m in body)
+		{
 			collectMembers(m);
+			collectHandles(m);
+			AST n = m.getFirstChild();
+			while (n != null && n.Type == 217)
+				n = n.getNextSibling();
+			hasConstructor = hasConstructor || F.kind(m) == 38 && n != null && key(n) == "new";
+		}
 		if (kind == 9)
 		{
 			line(access(mods, "public ") + "enum " + name);
@@ -274,6 +288,16 @@ public class F
 			depth++;
 			foreach (AST m in body)
 				member(m);
+			if (!hasConstructor && handlers.Contains("me"))
+			{
+				// the handlers of the object's own events are attached when it is made
+				line("public " + name + "()");
+				line("{");
+				depth++;
+				selfHandlers();
+				depth--;
+				line("}");
+			}
 			if (isStartupForm && kind == 5)
 				startupMain(name);
 			depth--;
@@ -283,6 +307,74 @@ public class F
 		inModule = outerModule;
 		members = outerMembers;
 		methods = outerMethods;
+		handlers = outerHandlers;
+	}
+
+	// Handles target.Event ("," ...)*  after a Sub's parameters: the handlers by the field whose events they handle
+	// (Me, MyBase and MyClass are the object itself, "me").
+	private void collectHandles(AST m)
+	{
+		AST c = m.getFirstChild();
+		while (c != null && !isEnd(c) && key(c) != "handles")
+			c = c.getNextSibling();
+		if (c == null || isEnd(c))
+			return;
+		AST n = m.getFirstChild();
+		while (n.Type == 217)
+			n = n.getNextSibling();
+		for (c = c.getNextSibling(); c != null && !isEnd(c); )
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			string name = dottedName(ref c);
+			int dot = name.LastIndexOf('.');
+			string target = dot > 0 ? name.Substring(0, dot) : "me";
+			string k = target.ToLower();
+			if (k == "mybase" || k == "myclass")
+				target = "me";
+			ArrayList list = (ArrayList)handlers[target];
+			if (list == null)
+				handlers[target] = list = new ArrayList();
+			list.Add(new string[] { name.Substring(dot + 1), n.getText() });
+		}
+	}
+
+	private void selfHandlers()
+	{
+		foreach (string[] h in (ArrayList)handlers["me"])
+			line("this." + h[0] + " += " + h[1] + ";");
+	}
+
+	// A WithEvents field whose events are handled: a property that moves the handlers to the object assigned, as VB does.
+	private void withEventsField(string prefix, string type, string name, string value)
+	{
+		line(prefix.Replace("public ", "private ").Replace("internal ", "private ").Replace("protected ", "private ") + type + " _" + name + (value != null ? " = " + value : "") + ";");
+		line(prefix + type + " " + name);
+		line("{");
+		depth++;
+		line("get { return _" + name + "; }");
+		line("set");
+		line("{");
+		depth++;
+		foreach (string sign in new string[] { " -= ", " += " })
+		{
+			line("if (_" + name + " != null)");
+			line("{");
+			depth++;
+			foreach (string[] h in (ArrayList)handlers[name])
+				line("_" + name + "." + h[0] + sign + h[1] + ";");
+			depth--;
+			line("}");
+			if (sign == " -= ")
+				line("_" + name + " = value;");
+		}
+		depth--;
+		line("}");
+		depth--;
+		line("}");
 	}
 
 	// The startup form of a Windows application gets the entry point VB generates for it.
@@ -321,7 +413,21 @@ public class F
 		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
 		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : kind(m) == 41 ? "event" : "void";
 		if (kind(m) == 38 || kind(m) == 39)
+		{
 			methods[c.getText()] = c.getText();
+			// the positions of its ByRef parameters, which C# passes with ref
+			ArrayList refs = new ArrayList();
+			int position = 0;
+			AST a = c.getNextSibling();
+			for (a = a != null && a.Type == 53 ? a.getNextSibling() : null; a != null && a.Type != 54; a = a.getNextSibling())
+			{
+				if (a.Type == 31)
+					position++;
+				else if (key(a) == "byref")
+					refs.Add(position);
+			}
+			byRef[c.getText()] = refs;
+		}
 	}
 
 	// The type after the "As" that follows the node (at the same level, before the end of the statement).
@@ -357,6 +463,11 @@ public class F
 
 	private void member(AST _t)
 	{
+		if (isEnd(_t))
+		{
+			directive(_t);
+			return;
+		}
 		switch (kind(_t))
 		{
 			case 38: case 39: // Sub Function
@@ -369,6 +480,7 @@ public class F
 				eventDeclaration(_t);
 				return;
 			case 229: // field
+			case 40: // Const
 				fieldDeclaration(_t);
 				return;
 			case 5: case 6: case 7: case 8: case 9:
@@ -384,7 +496,7 @@ public class F
 		AST c = _t.getFirstChild();
 		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
 			mods = mods + modifier(c);
-		bool isConst = mods.IndexOf("const ") >= 0;
+		bool isConst = mods.IndexOf("const ") >= 0 || kind(_t) == 40;
 		string prefix = access(mods, "private ") + (isConst ? "const " : (inModule || mods.IndexOf("static ") >= 0 ? "static " : "") + (mods.IndexOf("readonly ") >= 0 ? "readonly " : ""));
 		declarators(c, prefix, true);
 	}
@@ -444,7 +556,10 @@ public class F
 						members[n[0]] = t;
 					else
 						locals[n[0]] = t;
-					line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
+					if (isField && handlers.Contains(n[0]))
+						withEventsField(prefix, t, n[0], value);
+					else
+						line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
 				}
 				names.Clear();
 				continue;
@@ -513,22 +628,43 @@ public class F
 				ret = typeName(ref c);
 			}
 		}
-		string handles = null;
+		string implements = null;
 		for (; c != null && !isEnd(c); c = c.getNextSibling())
 		{
-			if (handles != null || key(c) == "handles" || key(c) == "implements")
-				handles = handles == null ? flatText(c) : handles + " " + flatText(c);
+			if (implements != null || key(c) == "implements")
+				implements = implements == null ? flatText(c) : implements + " " + flatText(c);
+			else if (key(c) == "handles")
+			{
+				while (c.getNextSibling() != null && !isEnd(c.getNextSibling()))
+					c = c.getNextSibling();
+			}
 		}
-		if (handles != null)
+		if (implements != null)
 		{
-			// the event wiring of Handles/Implements is not written
-			reportCollection.Add(name + " " + handles);
-			line("// TODO: not converted: " + handles);
+			reportCollection.Add(name + " " + implements);
+			line("// TODO: not converted: " + implements);
 		}
 		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
 		currentMethod = isFunction ? name : null;
-		if (string.Compare(name, "New", true) == 0)
-			line(access(mods, "public ") + stat + currentType + "(" + parms + ")");
+		bool constructor = string.Compare(name, "New", true) == 0;
+		if (constructor)
+		{
+			// MyBase.New(...) / Me.New(...) first in the body: the base or this constructor called
+			string initializer = "";
+			AST first = c;
+			while (first != null && isEnd(first))
+				first = first.getNextSibling();
+			AST target = first != null && first.Type == 228 ? first.getNextSibling() : null;
+			AST dot = target != null ? target.getNextSibling() : null;
+			AST callee = dot != null && dot.Type == 56 ? dot.getNextSibling() : null;
+			if (callee != null && key(callee) == "new" && (key(target) == "mybase" || key(target) == "me"))
+			{
+				AST a = callee.getFirstChild();
+				initializer = (key(target) == "mybase" ? " : base(" : " : this(") + (a != null && a.Type == 53 ? arguments(ref a) : "") + ")";
+				c = endOfStatement(callee.getNextSibling());
+			}
+			line(access(mods, "public ") + stat + currentType + "(" + parms + ")" + initializer);
+		}
 		else
 		{
 			if (inModule && string.Compare(name, "Main", true) == 0)
@@ -543,6 +679,8 @@ public class F
 			line(ret + " " + name + "_Result = " + defaultValue(ret) + ";");
 			locals[name] = ret;
 		}
+		if (constructor && handlers.Contains("me"))
+			selfHandlers();
 		block(c, 263);
 		if (isFunction && !lastLineIsReturn())
 			line("return " + name + "_Result;");
@@ -717,9 +855,13 @@ public class F
 		switch (kind(_t))
 		{
 			case 34: case 35: case 36:
+				directive(_t);
 				return next;
 			case 229: // Dim
-				localDeclaration(c);
+				localDeclaration(c, "");
+				return next;
+			case 40: // Const
+				localDeclaration(c, "const ");
 				return next;
 			case 33: // assignment: target = value
 				assignment(_t, "=");
@@ -798,6 +940,27 @@ public class F
 		return unsupported(_t);
 	}
 
+	// #region / #endregion, which the lexer writes as C# and gives as a end-of-statement node
+	private void directive(AST _t)
+	{
+		string text = _t.getText();
+		if (text != null && text.StartsWith("#"))
+		{
+			int d = depth;
+			depth = 0;
+			line(text.Trim());
+			depth = d;
+		}
+	}
+
+	private static bool endsLine(AST _t)
+	{
+		AST c = _t.getFirstChild();
+		while (c != null && c.getNextSibling() != null)
+			c = c.getNextSibling();
+		return c != null && isEnd(c);
+	}
+
 	private AST endOfStatement(AST _t)
 	{
 		while (_t != null && !isEnd(_t) && kind(_t) != 37)
@@ -820,9 +983,8 @@ public class F
 		return next;
 	}
 
-	private void localDeclaration(AST c)
+	private void localDeclaration(AST c, string prefix)
 	{
-		string prefix = "";
 		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
 		{
 			if (key(c) == "const")
@@ -874,10 +1036,14 @@ public class F
 		depth++;
 		if (c != null && !isEnd(c))
 		{
-			// single-line If
-			while (c != null && !isEnd(c) && kind(c) != 37)
+			// single-line If: up to the end of the line (which may be the last child of its last statement)
+			bool ended = false;
+			while (c != null && !isEnd(c) && kind(c) != 37 && !ended)
+			{
+				ended = endsLine(c);
 				c = statement(c);
-			if (c != null && kind(c) == 37)
+			}
+			if (c != null && kind(c) == 37 && !ended)
 			{
 				depth--;
 				line("}");
@@ -885,8 +1051,11 @@ public class F
 				line("{");
 				depth++;
 				c = c.getNextSibling();
-				while (c != null && !isEnd(c))
+				while (c != null && !isEnd(c) && !ended)
+				{
+					ended = endsLine(c);
 					c = statement(c);
+				}
 			}
 			depth--;
 			line("}");
@@ -1230,7 +1399,23 @@ public class F
 				next = _t;
 				break;
 			default:
-				s = primary(_t);
+				if (conversionFunction(k) != null || k == "ctype" || k == "directcast" || k == "trycast")
+				{
+					// the arguments of a conversion keyword: its children, or the siblings after it
+					AST a = c;
+					if (a == null && next != null && next.Type == 53)
+					{
+						a = next;
+						s = conversion(k, ref a);
+						next = a;
+					}
+					else if (a != null && a.Type == 53)
+						s = conversion(k, ref a);
+					else
+						s = primary(_t);
+				}
+				else
+					s = primary(_t);
 				break;
 		}
 		_t = next;
@@ -1294,7 +1479,7 @@ public class F
 		if (text.StartsWith("#"))
 			return "DateTime.Parse(\"" + text.Trim('#') + "\")";
 		AST c = _t.getFirstChild();
-		string args = c != null && c.Type == 53 ? arguments(ref c) : null;
+		string args = c != null && c.Type == 53 ? arguments(ref c, methods.Contains(text) ? (ArrayList)byRef[text] : null) : null;
 		string name = text;
 		if (currentMethod != null && string.Compare(name, currentMethod, true) == 0)
 		{
@@ -1315,9 +1500,6 @@ public class F
 				return methods.Contains(name) ? name + "()" : name;
 			return type != null && type.EndsWith("]") ? name + "[" + args + "]" : name + "(" + args + ")";
 		}
-		string conversion = conversionFunction(key(_t));
-		if (conversion != null && args != null)
-			return conversion + "(" + args + ")";
 		name = runtimeName(name);
 		if (args == null)
 			return name;
@@ -1339,49 +1521,64 @@ public class F
 	// ( [expr ("," expr)*] )
 	private string arguments(ref AST c)
 	{
+		return arguments(ref c, null);
+	}
+
+	// the arguments at the positions in refs are passed with ref
+	private string arguments(ref AST c, ArrayList refs)
+	{
 		string s = "";
+		int position = 0;
 		c = c.getNextSibling();
 		while (c != null && c.Type != 54)
 		{
 			if (c.Type == 31)
 			{
+				position++;
+				s = s + ", ";
 				c = c.getNextSibling();
 				continue;
 			}
-			s = s + (s.Length > 0 ? ", " : "") + expression(ref c);
+			s = s + (refs != null && refs.Contains(position) ? "ref " : "") + expression(ref c);
 		}
 		if (c != null)
 			c = c.getNextSibling();
 		return s;
 	}
 
-	// A VB runtime function called by its bare name: qualified by the type that declares it.
+	// A VB runtime function called by its bare name: qualified by the type that declares it
+	// (ImportLookupTable: the members of the project's libraries; LookupTable: the VB runtime's methods).
 	private string runtimeName(string name)
 	{
-		if (ImportLookupTable != null && ImportLookupTable.Contains(name))
+		OverloadGroup group = ImportLookupTable != null ? ImportLookupTable[name] as OverloadGroup : null;
+		if (group == null && LookupTable != null)
+			group = LookupTable[name] as OverloadGroup;
+		if (group != null)
 		{
-			MemberInfoRecord r = ((OverloadGroup)ImportLookupTable[name]).GetOverload(0);
+			MemberInfoRecord r = group.GetOverload(0);
 			if (r.get_IsStatic())
 			{
 				if (r.get_ParentNameSpace() == "Microsoft.VisualBasic")
 					addVBReference = true;
-				return r.get_ParentTypeName() + "." + name;
+				return r.get_ParentTypeName() + "." + memberName(r.get_ParentNameSpace() + "." + r.get_ParentTypeName(), name);
 			}
 		}
-		if (LookupTable != null && LookupTable.Contains(name) && Ev != null)
+		return name;
+	}
+
+	// The member's name as its type declares it (VB names ignore case), from the project's libraries (Ev)
+	// or the other assemblies loaded (the VB runtime).
+	private static string memberName(string typeName, string name)
+	{
+		ArrayList assemblies = new ArrayList(AppDomain.CurrentDomain.GetAssemblies());
+		if (Ev != null)
+			assemblies.InsertRange(0, Ev);
+		foreach (Assembly assembly in assemblies)
 		{
-			foreach (Assembly assembly in Ev)
-			{
-				foreach (Type type in assembly.GetExportedTypes())
-				{
-					MethodInfo method = type.Namespace == "Microsoft.VisualBasic" ? type.GetMethod(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) : null;
-					if (method != null)
-					{
-						addVBReference = true;
-						return type.Name + "." + method.Name;
-					}
-				}
-			}
+			Type type = assembly.GetType(typeName);
+			MemberInfo[] found = type != null ? type.GetMember(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) : new MemberInfo[0];
+			if (found.Length > 0)
+				return found[0].Name;
 		}
 		return name;
 	}
@@ -1398,6 +1595,28 @@ public class F
 			type = typeOf(text);
 		}
 		return type == "int" || type == "long" || type == "short" || type == "byte";
+	}
+
+	// ( expr ) of CInt, CStr, ...;  ( expr , type ) of CType, DirectCast, TryCast
+	private string conversion(string k, ref AST c)
+	{
+		c = c.getNextSibling();
+		string value = expression(ref c);
+		string s;
+		if (conversionFunction(k) != null)
+			s = conversionFunction(k) + "(" + value + ")";
+		else
+		{
+			if (c != null && c.Type == 31)
+				c = c.getNextSibling();
+			string type = typeName(ref c);
+			s = k == "trycast" ? "(" + value + " as " + type + ")" : "((" + type + ")(" + value + "))";
+		}
+		while (c != null && c.Type != 54)
+			c = c.getNextSibling();
+		if (c != null)
+			c = c.getNextSibling();
+		return s;
 	}
 
 	// VB's conversion keywords
@@ -1550,8 +1769,11 @@ public class F
 				return "'\\0'";
 			case "DateTime":
 				return "DateTime.MinValue";
+			case "object":
+			case "string":
+				return "null";
 		}
-		return "null";
+		return type.EndsWith("]") ? "null" : "default(" + type + ")";
 	}
 
 	// ---------------------------------------------------------------- modifiers
@@ -1631,6 +1853,7 @@ public class F
 				{ "namespace", 44 },
 				{ "option", 45 },
 				{ "raiseevent", 57 },
+				{ "const", 40 },
 				{ "new", 60 },
 				{ "as", 62 },
 				{ "get", 75 },
