@@ -2,7 +2,8 @@
 // Upgrade Wizard that shipped with Visual Studio 2002-2008 (a host program that no package registry serves).
 // It does a plain upgrade: it reads the .vbp, writes a VS2003-format VB.NET project (.vbproj) into the upgrade
 // folder listing the project's modules, classes and forms as .vb files, and carries each file's code over,
-// wrapped as a VB.NET Module or Class in place of the VB6 header lines. It reports through IVBUpgradeStatus
+// wrapped as a VB.NET Module or Class in place of the VB6 header lines, after Option Strict Off and its Option lines in
+// VB.NET form (Option Explicit On), in CRLF lines as Visual Studio writes them. It reports through IVBUpgradeStatus
 // as the engine does: UpdateStatus per file, UpdateTotalProgress, then UpgradeComplete.
 using System;
 using System.Collections.Generic;
@@ -84,7 +85,8 @@ namespace Microsoft.VisualBasic.UpgradeEngineInterface
         }
 
         /// <summary>The code of a VB6 module, class or form, wrapped as a VB.NET Module or Class in place of its header lines
-        /// (its Option lines go before the wrapper, where VB.NET wants them).</summary>
+        /// (Option Strict Off and its Option lines in VB.NET form go before the wrapper, as the engine writes them;
+        /// Option Base and Option Private Module have no VB.NET form).</summary>
         static string UpgradeFile(string source)
         {
             string kind = Path.GetExtension(source).ToLowerInvariant() == ".bas" ? "Module" : "Class";
@@ -103,11 +105,12 @@ namespace Microsoft.VisualBasic.UpgradeEngineInterface
                     if (trimmed.StartsWith("Attribute VB_Name = ")) name = trimmed.Substring(20).Trim('"');
                     continue;
                 }
-                if (trimmed.StartsWith("Option ")) options.AppendLine(trimmed);
-                else body.AppendLine(line);
+                if (trimmed == "Option Explicit") options.Append("Option Explicit On\r\n");
+                else if (trimmed.StartsWith("Option Compare ")) options.Append(trimmed + "\r\n");
+                else if (!trimmed.StartsWith("Option ")) body.Append(line + "\r\n");
             }
             string inherits = Path.GetExtension(source).ToLowerInvariant() == ".frm" ? "    Inherits System.Windows.Forms.Form\r\n" : "";
-            return options + kind + " " + name + "\r\n" + inherits + body + "End " + kind + "\r\n";
+            return "Option Strict Off\r\n" + options + kind + " " + name + "\r\n" + inherits + body + "End " + kind + "\r\n";
         }
 
         const string ProjectTemplate =

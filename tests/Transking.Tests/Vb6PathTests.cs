@@ -59,8 +59,11 @@ namespace Transking.Tests
                 string csharp = File.ReadAllText(Path.Combine(output, "Hello.csproj"));
                 Assert.Contains("<CSHARP", csharp);
                 Assert.Contains("RootNamespace=\"Hello\"", csharp);
-                Assert.Contains("RelPath=\"Greeter.", csharp);
-                Assert.Equal(new[] { "begun Module1.bas", "progress 50", "begun Greeter.cls", "progress 100", "ended", "progress 0" }, events);
+                Assert.Contains("RelPath=\"Greeter.cs\"", csharp);
+                Assert.Contains("public static void Main()", File.ReadAllText(Path.Combine(output, "Module1.cs")));
+                Assert.Contains("= \"Hello, \" + name;", File.ReadAllText(Path.Combine(output, "Greeter.cs")));
+                Assert.Equal(new[] { "begun Module1.bas", "progress 50", "begun Greeter.cls", "progress 100", "ended", "progress 0",
+                    "begun Converting Module1.vb", "ended", "begun Converting Greeter.vb", "ended" }, events);
             }
             finally
             {
