@@ -33,6 +33,7 @@ public class F
 	private int depth;
 	private string currentType;
 	private bool inModule;
+	private bool inInterface;
 	private string currentMethod;
 	private string currentReturnType;
 	private Names locals;
@@ -243,6 +244,8 @@ public class F
 		}
 		string outerType = currentType;
 		bool outerModule = inModule;
+		bool outerInterface = inInterface;
+		inInterface = kind == 8;
 		Names outerMembers = members;
 		Names outerMethods = methods;
 		methods = new Names();
@@ -307,6 +310,7 @@ public class F
 		inModule = outerModule;
 		members = outerMembers;
 		methods = outerMethods;
+		inInterface = outerInterface;
 		handlers = outerHandlers;
 	}
 
@@ -631,8 +635,17 @@ public class F
 		string implements = null;
 		for (; c != null && !isEnd(c); c = c.getNextSibling())
 		{
-			if (implements != null || key(c) == "implements")
-				implements = implements == null ? flatText(c) : implements + " " + flatText(c);
+			if (key(c) == "implements")
+			{
+				// C# implements an interface member by a public member of the same name
+				for (AST n = c.getNextSibling(); n != null && !isEnd(n); n = n.getNextSibling())
+				{
+					if (n.Type != 31 && n.Type != 56 && (n.getNextSibling() == null || n.getNextSibling().Type != 56) && string.Compare(n.getText(), name, true) != 0)
+						implements = "Implements " + n.getText();
+				}
+				while (c.getNextSibling() != null && !isEnd(c.getNextSibling()))
+					c = c.getNextSibling();
+			}
 			else if (key(c) == "handles")
 			{
 				while (c.getNextSibling() != null && !isEnd(c.getNextSibling()))
@@ -669,6 +682,13 @@ public class F
 		{
 			if (inModule && string.Compare(name, "Main", true) == 0)
 				name = "Main";
+			if (inInterface || mods.IndexOf("abstract ") >= 0)
+			{
+				// no body
+				line((inInterface ? "" : access(mods, "public ") + other(mods)) + ret + " " + name + "(" + parms + ");");
+				currentMethod = null;
+				return;
+			}
 			line(access(mods, "public ") + stat + other(mods) + ret + " " + name + "(" + parms + ")");
 		}
 		line("{");
@@ -765,6 +785,12 @@ public class F
 			type = typeName(ref c);
 		}
 		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
+		if (inInterface || mods.IndexOf("abstract ") >= 0)
+		{
+			string accessors = mods.IndexOf("readonly ") >= 0 ? "get; " : mods.IndexOf("writeonly ") >= 0 ? "set; " : "get; set; ";
+			line((inInterface ? "" : access(mods, "public ") + other(mods)) + type + " " + name + " { " + accessors + "}");
+			return;
+		}
 		line(access(mods, "public ") + stat + other(mods) + type + " " + name);
 		line("{");
 		depth++;
@@ -862,6 +888,32 @@ public class F
 				return next;
 			case 40: // Const
 				localDeclaration(c, "const ");
+				return next;
+			case 154: // ReDim [Preserve] name(bounds)
+				{
+					bool preserve = c != null && key(c) == "preserve";
+					if (preserve)
+						c = c.getNextSibling();
+					AST b = c != null ? c.getFirstChild() : null;
+					if (b == null || b.Type != 53)
+						return unsupported(_t);
+					string name = expression(ref c);
+					string type = typeOf(name.Substring(0, name.IndexOf('[') < 0 ? name.Length : name.IndexOf('[')));
+					string bounds = arrayBounds(ref b);
+					name = name.Substring(0, name.IndexOf('[') < 0 ? name.Length : name.IndexOf('['));
+					if (bounds.IndexOf(',') >= 0 || type == null || !type.EndsWith("[]"))
+						return unsupported(_t);
+					line(preserve ? "Array.Resize(ref " + name + ", " + bounds + ");" : name + " = new " + type.Substring(0, type.Length - 2) + "[" + bounds + "];");
+				}
+				return next;
+			case 58: // AddHandler event, AddressOf handler
+			case 61: // RemoveHandler
+				{
+					string e = expression(ref c);
+					if (c != null && c.Type == 31)
+						c = c.getNextSibling();
+					line(e + (kind(_t) == 58 ? " += " : " -= ") + expression(ref c) + ";");
+				}
 				return next;
 			case 33: // assignment: target = value
 				assignment(_t, "=");
@@ -1375,6 +1427,24 @@ public class F
 			case 188: // Not
 				s = "!" + operand(ref c);
 				break;
+			case 63: // { elements }
+				{
+					string elements = "";
+					for (AST e = c; e != null && e.Type != 64; )
+					{
+						if (e.Type == 31)
+						{
+							e = e.getNextSibling();
+							continue;
+						}
+						elements = elements + (elements.Length > 0 ? ", " : "") + expression(ref e);
+					}
+					s = "new[] { " + elements + " }";
+				}
+				break;
+			case 59: // AddressOf method: the method group
+				_t = next;
+				return dottedName(ref _t).Replace("Me.", "this.").Replace("MyBase.", "base.");
 			case 53: // ( expr )
 				_t = next;
 				s = "(" + expression(ref _t) + ")";
@@ -1436,6 +1506,8 @@ public class F
 	// An operand of an operator: parenthesized when it is itself an operation.
 	private string operand(ref AST _t)
 	{
+		if (_t == null)
+			return "";
 		bool op = _t != null && _t.getFirstChild() != null && isBinary(key(_t));
 		string s = expression(ref _t);
 		return op ? "(" + s + ")" : s;
@@ -1444,6 +1516,8 @@ public class F
 	// The operands of & are converted to strings, as VB does, unless they are strings already.
 	private string concatOperand(ref AST _t)
 	{
+		if (_t == null)
+			return "";
 		AST n = _t;
 		bool isString = isStringLiteral(n) || key(n) == "&" || n.Type == 32 && n.getFirstChild() == null && (n.getNextSibling() == null || n.getNextSibling().Type != 56) && typeOf(n.getText()) == "string";
 		string s = expression(ref _t);
@@ -1798,6 +1872,7 @@ public class F
 			case "mustoverride": return "abstract ";
 			case "notinheritable": return "sealed ";
 			case "readonly": return "readonly ";
+			case "writeonly": return "writeonly ";
 			case "shadows": return "new ";
 			case "const": return "const ";
 		}
@@ -1854,6 +1929,10 @@ public class F
 				{ "option", 45 },
 				{ "raiseevent", 57 },
 				{ "const", 40 },
+				{ "redim", 154 },
+				{ "addhandler", 58 },
+				{ "removehandler", 61 },
+				{ "addressof", 59 },
 				{ "new", 60 },
 				{ "as", 62 },
 				{ "get", 75 },
