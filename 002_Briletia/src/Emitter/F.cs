@@ -239,7 +239,7 @@ public class F
 				if (c.getFirstChild() == null)
 					c = b != null ? b : c;
 			}
-			else if (!isEnd(c) && c.Type != 263 || c.getText() != null && c.getText().StartsWith("#"))
+			else if (!isEnd(c) && c.Type != 263 || isEnd(c))
 				body.Add(c);
 		}
 		string outerType = currentType;
@@ -271,6 +271,11 @@ public class F
 			depth++;
 			foreach (AST m in body)
 			{
+				if (isEnd(m))
+				{
+					directive(m);
+					continue;
+				}
 				string s = m.getText();
 				AST e = m.getFirstChild();
 				if (e != null && e.Type == 33)
@@ -466,6 +471,22 @@ public class F
 	}
 
 	private void member(AST _t)
+	{
+		int length = code.Length;
+		int level = depth;
+		try
+		{
+			memberRule(_t);
+		}
+		catch (Exception)
+		{
+			code.Length = length;
+			depth = level;
+			unsupported(_t);
+		}
+	}
+
+	private void memberRule(AST _t)
 	{
 		if (isEnd(_t))
 		{
@@ -873,8 +894,36 @@ public class F
 		return _t;
 	}
 
-	// One statement; returns the node after it.
+	// One statement; returns the node after it. A statement the walker fails on is reported like one it cannot translate.
 	private AST statement(AST _t)
+	{
+		int length = code.Length;
+		int level = depth;
+		try
+		{
+			AST next = statementRule(_t);
+			// the comments at the end of a statement that holds its ends of line
+			AST trailing = null;
+			for (AST e = _t.getFirstChild(); e != null; e = e.getNextSibling())
+			{
+				if (!isEnd(e))
+					trailing = null;
+				else if (trailing == null)
+					trailing = e;
+			}
+			for (; trailing != null; trailing = trailing.getNextSibling())
+				directive(trailing);
+			return next;
+		}
+		catch (Exception)
+		{
+			code.Length = length;
+			depth = level;
+			return unsupported(_t);
+		}
+	}
+
+	private AST statementRule(AST _t)
 	{
 		AST next = _t.getNextSibling();
 		AST c = _t.getFirstChild();
@@ -992,9 +1041,18 @@ public class F
 		return unsupported(_t);
 	}
 
-	// #region / #endregion, which the lexer writes as C# and gives as a end-of-statement node
+	// The comments before an end of line (the hidden tokens the node keeps), and #region / #endregion,
+	// which the lexer writes as C# and gives as an end-of-statement node.
 	private void directive(AST _t)
 	{
+		ArrayList comments = new ArrayList();
+		for (W h = _t is Common.T ? ((Common.T)_t).getHiddenBefore() : null; h != null; h = h.getHiddenBefore())
+		{
+			if (h.TokenType == 233 || h.TokenType == 234)
+				comments.Insert(0, "//" + h.getText().Substring(h.TokenType == 233 ? 1 : 3));
+		}
+		foreach (string comment in comments)
+			line(comment);
 		string text = _t.getText();
 		if (text != null && text.StartsWith("#"))
 		{
