@@ -35,7 +35,6 @@ public class F
 	private bool inModule;
 	private bool inInterface;
 	private string currentMethod;
-	private string currentReturnType;
 	private Names locals;
 	private Names members;
 	private Names methods;
@@ -119,11 +118,8 @@ public class F
 	public void G1(CommonLinkMark _t)
 	{
 		code = new StringBuilder();
-		depth = 0;
-		if (defaultNamespace != null && defaultNamespace.Length > 0)
-		{
-			depth = 1;
-		}
+		bool inNamespace = defaultNamespace != null && defaultNamespace.Length > 0;
+		depth = inNamespace ? 1 : 0;
 		for (AST t = _t; t != null; t = t.getNextSibling())
 		{
 			topLevel(t);
@@ -141,7 +137,7 @@ public class F
 			output.WriteLine("using Microsoft.VisualBasic;");
 		}
 		output.WriteLine();
-		if (depth == 1)
+		if (inNamespace)
 		{
 			output.WriteLine("namespace " + defaultNamespace);
 			output.WriteLine("{");
@@ -215,7 +211,7 @@ public class F
 	// (modifier)* Class|Module|Structure|Interface|Enum name EOL (Inherits type EOL)* members End
 	private void typeDeclaration(AST _t)
 	{
-		int kind = _t.Type;
+		int kind = F.kind(_t);
 		string mods = "";
 		string name = null;
 		string baseType = null;
@@ -239,7 +235,7 @@ public class F
 				if (c.getFirstChild() == null)
 					c = b != null ? b : c;
 			}
-			else if (!isEnd(c) && c.Type != 263 || isEnd(c))
+			else if (c.Type != 263)
 				body.Add(c);
 		}
 		string outerType = currentType;
@@ -406,21 +402,26 @@ public class F
 			c = c.getNextSibling();
 		if (c == null)
 			return;
-		if (m.Type == 229)
+		if (m.Type == 229 || kind(m) == 40)
 		{
+			bool initializer = false;
 			for (; c != null; c = c.getNextSibling())
 			{
-				if (c.Type == 32)
-				{
-					string type = declaredType(c);
-					members[c.getText()] = type;
-				}
+				if (c.Type == 33 || c.Type == 31)
+					initializer = c.Type == 33;
+				else if (c.Type == 32 && !initializer)
+					members[c.getText()] = declaredType(c);
 			}
 			return;
 		}
 		AST n = c.getNextSibling();
-		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
-		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : kind(m) == 41 ? "event" : "void";
+		if (n != null && n.Type == 53)
+		{
+			while (n != null && n.Type != 54)
+				n = n.getNextSibling();
+			n = n != null ? n.getNextSibling() : null;
+		}
+		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(n) : "object") : kind(m) == 41 ? "event" : "void";
 		if (kind(m) == 38 || kind(m) == 39)
 		{
 			methods[c.getText()] = c.getText();
@@ -477,6 +478,8 @@ public class F
 		try
 		{
 			memberRule(_t);
+			if (kind(_t) == 229 || kind(_t) == 40 || kind(_t) == 41)
+				trailingComments(_t);
 		}
 		catch (Exception)
 		{
@@ -902,17 +905,7 @@ public class F
 		try
 		{
 			AST next = statementRule(_t);
-			// the comments at the end of a statement that holds its ends of line
-			AST trailing = null;
-			for (AST e = _t.getFirstChild(); e != null; e = e.getNextSibling())
-			{
-				if (!isEnd(e))
-					trailing = null;
-				else if (trailing == null)
-					trailing = e;
-			}
-			for (; trailing != null; trailing = trailing.getNextSibling())
-				directive(trailing);
+			trailingComments(_t);
 			return next;
 		}
 		catch (Exception)
@@ -1061,6 +1054,21 @@ public class F
 			line(text.Trim());
 			depth = d;
 		}
+	}
+
+	// the comments at the end of a statement or declaration that holds its ends of line
+	private void trailingComments(AST _t)
+	{
+		AST trailing = null;
+		for (AST e = _t.getFirstChild(); e != null; e = e.getNextSibling())
+		{
+			if (!isEnd(e))
+				trailing = null;
+			else if (trailing == null)
+				trailing = e;
+		}
+		for (; trailing != null; trailing = trailing.getNextSibling())
+			directive(trailing);
 	}
 
 	private static bool endsLine(AST _t)
