@@ -961,6 +961,8 @@ public class F
 				assignment(_t, "=");
 				return next;
 			case 228: // call statement
+				if (next == null || isEnd(next) || isStringLiteral(next) || next.getText().Length > 0 && char.IsDigit(next.getText(), 0))
+					return unsupported(next != null && !isEnd(next) ? next : _t);
 				line(callStatement(ref next) + ";");
 				return endOfStatement(next);
 			case 151: // Return
