@@ -84,6 +84,7 @@ namespace Transking.Tests
 
         const string Counter =
             "Public Class Counter\r\n" +
+            "    ' clicks so far\r\n" +
             "    Private _count As Integer\r\n" +
             "    Private _name As String\r\n" +
             "\r\n" +
@@ -181,6 +182,7 @@ namespace Transking.Tests
                 project.Load(Path.Combine(output, "Demo.csproj"));
                 Assert.Equal(new[] { "Program.cs", "Counter.cs", "Clock.cs" }, project.SelectNodes("//File").Cast<XmlElement>().Select(f => f.GetAttribute("RelPath")));
                 Assert.NotNull(project.SelectSingleNode("//Reference[@Name='Microsoft.VisualBasic']"));
+                Assert.Contains("// clicks so far", File.ReadAllText(Path.Combine(output, "Counter.cs")));
 
                 // the VB runtime the converted code calls (AscW) is the one beside the tests
                 string runtime = typeof(ConverterBase).Assembly.Location.Replace("Transking.dll", "Microsoft.VisualBasic.dll");
