@@ -1485,6 +1485,9 @@ public class F
 					return "Math.Pow(" + a + ", " + b + ")";
 				case "\\":
 					return "(int)(" + a + " / " + b + ")";
+				case "like":
+					addVBReference = true;
+					return "Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(" + a + ", " + b + ", CompareMethod.Binary)";
 			}
 			if (integral)
 				a = "(double)" + a;
@@ -1492,8 +1495,8 @@ public class F
 		}
 		switch (kind(_t))
 		{
-			case 188: // Not
-				s = "!" + operand(ref c);
+			case 188: // Not: logical, or bitwise on an integer
+				s = (c != null && isIntegral(c) ? "~" : "!") + operand(ref c);
 				break;
 			case 63: // { elements }
 				{
@@ -1619,7 +1622,7 @@ public class F
 		if (text.Length > 0 && (char.IsDigit(text[0]) || text[0] == '&' || text[0] == '.'))
 			return number(text);
 		if (text.StartsWith("#"))
-			return "DateTime.Parse(\"" + text.Trim('#') + "\")";
+			return "DateTime.Parse(\"" + text.Trim('#') + "\", System.Globalization.CultureInfo.InvariantCulture)";
 		AST c = _t.getFirstChild();
 		string args = c != null && c.Type == 53 ? arguments(ref c, methods.Contains(text) ? (ArrayList)byRef[text] : null) : null;
 		string name = text;
