@@ -28,6 +28,7 @@ public class F
 	private bool addVBReference;
 	private StringCollection reportCollection;
 	private StringCollection imports;
+	private StringCollection assemblyAttributes = new StringCollection();
 
 	private StringBuilder code;
 	private int depth;
@@ -137,6 +138,14 @@ public class F
 			output.WriteLine("using Microsoft.VisualBasic;");
 		}
 		output.WriteLine();
+		foreach (string s in assemblyAttributes)
+		{
+			output.WriteLine(s);
+		}
+		if (assemblyAttributes.Count > 0)
+		{
+			output.WriteLine();
+		}
 		if (inNamespace)
 		{
 			output.WriteLine("namespace " + defaultNamespace);
@@ -185,6 +194,15 @@ public class F
 				typeDeclaration(_t);
 				return;
 			case 45: case 218: // Option
+				return;
+			case 4: // < attributes >: those of the assembly go before the namespace
+				{
+					string attribute = attributes(_t);
+					if (attribute.StartsWith("[assembly:") || attribute.StartsWith("[module:"))
+						assemblyAttributes.Add(attribute);
+					else
+						line(attribute);
+				}
 				return;
 		}
 		if (!isEnd(_t))
@@ -382,6 +400,32 @@ public class F
 		line("}");
 	}
 
+	// < [Assembly|Module :] name [(args)] ("," ...)* >  ->  [assembly: name(args), ...]
+	private string attributes(AST _t)
+	{
+		string target = "";
+		string list = "";
+		AST c = _t.getFirstChild();
+		if (c != null && c.getNextSibling() != null && c.getNextSibling().Type == 35)
+		{
+			target = key(c) + ": ";
+			c = c.getNextSibling().getNextSibling();
+		}
+		while (c != null && c.Type != 66)
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			string name = dottedName(ref c);
+			if (c != null && c.Type == 53)
+				name = name + "(" + arguments(ref c) + ")";
+			list = list + (list.Length > 0 ? ", " : "") + name;
+		}
+		return "[" + target + list + "]";
+	}
+
 	// The startup form of a Windows application gets the entry point VB generates for it.
 	private void startupMain(string name)
 	{
@@ -513,6 +557,9 @@ public class F
 				return;
 			case 5: case 6: case 7: case 8: case 9:
 				typeDeclaration(_t);
+				return;
+			case 4: // < attributes >
+				line(attributes(_t));
 				return;
 		}
 		unsupported(_t);
