@@ -28,6 +28,7 @@ public class F
 	private bool addVBReference;
 	private StringCollection reportCollection;
 	private StringCollection imports;
+	private StringCollection assemblyAttributes = new StringCollection();
 
 	private StringBuilder code;
 	private int depth;
@@ -35,7 +36,6 @@ public class F
 	private bool inModule;
 	private bool inInterface;
 	private string currentMethod;
-	private string currentReturnType;
 	private Names locals;
 	private Names members;
 	private Names methods;
@@ -119,11 +119,8 @@ public class F
 	public void G1(CommonLinkMark _t)
 	{
 		code = new StringBuilder();
-		depth = 0;
-		if (defaultNamespace != null && defaultNamespace.Length > 0)
-		{
-			depth = 1;
-		}
+		bool inNamespace = defaultNamespace != null && defaultNamespace.Length > 0;
+		depth = inNamespace ? 1 : 0;
 		for (AST t = _t; t != null; t = t.getNextSibling())
 		{
 			topLevel(t);
@@ -141,7 +138,15 @@ public class F
 			output.WriteLine("using Microsoft.VisualBasic;");
 		}
 		output.WriteLine();
-		if (depth == 1)
+		foreach (string s in assemblyAttributes)
+		{
+			output.WriteLine(s);
+		}
+		if (assemblyAttributes.Count > 0)
+		{
+			output.WriteLine();
+		}
+		if (inNamespace)
 		{
 			output.WriteLine("namespace " + defaultNamespace);
 			output.WriteLine("{");
@@ -190,6 +195,15 @@ public class F
 				return;
 			case 45: case 218: // Option
 				return;
+			case 4: // < attributes >: those of the assembly go before the namespace
+				{
+					string attribute = attributes(_t);
+					if (attribute.StartsWith("[assembly:") || attribute.StartsWith("[module:"))
+						assemblyAttributes.Add(attribute);
+					else
+						line(attribute);
+				}
+				return;
 		}
 		if (!isEnd(_t))
 			unsupported(_t);
@@ -215,7 +229,7 @@ public class F
 	// (modifier)* Class|Module|Structure|Interface|Enum name EOL (Inherits type EOL)* members End
 	private void typeDeclaration(AST _t)
 	{
-		int kind = _t.Type;
+		int kind = F.kind(_t);
 		string mods = "";
 		string name = null;
 		string baseType = null;
@@ -239,7 +253,7 @@ public class F
 				if (c.getFirstChild() == null)
 					c = b != null ? b : c;
 			}
-			else if (!isEnd(c) && c.Type != 263 || isEnd(c))
+			else if (c.Type != 263)
 				body.Add(c);
 		}
 		string outerType = currentType;
@@ -386,6 +400,32 @@ public class F
 		line("}");
 	}
 
+	// < [Assembly|Module :] name [(args)] ("," ...)* >  ->  [assembly: name(args), ...]
+	private string attributes(AST _t)
+	{
+		string target = "";
+		string list = "";
+		AST c = _t.getFirstChild();
+		if (c != null && c.getNextSibling() != null && c.getNextSibling().Type == 35)
+		{
+			target = key(c) + ": ";
+			c = c.getNextSibling().getNextSibling();
+		}
+		while (c != null && c.Type != 66)
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			string name = dottedName(ref c);
+			if (c != null && c.Type == 53)
+				name = name + "(" + arguments(ref c) + ")";
+			list = list + (list.Length > 0 ? ", " : "") + name;
+		}
+		return "[" + target + list + "]";
+	}
+
 	// The startup form of a Windows application gets the entry point VB generates for it.
 	private void startupMain(string name)
 	{
@@ -406,21 +446,26 @@ public class F
 			c = c.getNextSibling();
 		if (c == null)
 			return;
-		if (m.Type == 229)
+		if (m.Type == 229 || kind(m) == 40)
 		{
+			bool initializer = false;
 			for (; c != null; c = c.getNextSibling())
 			{
-				if (c.Type == 32)
-				{
-					string type = declaredType(c);
-					members[c.getText()] = type;
-				}
+				if (c.Type == 33 || c.Type == 31)
+					initializer = c.Type == 33;
+				else if (c.Type == 32 && !initializer)
+					members[c.getText()] = declaredType(c);
 			}
 			return;
 		}
 		AST n = c.getNextSibling();
-		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
-		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : kind(m) == 41 ? "event" : "void";
+		if (n != null && n.Type == 53)
+		{
+			while (n != null && n.Type != 54)
+				n = n.getNextSibling();
+			n = n != null ? n.getNextSibling() : null;
+		}
+		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(n) : "object") : kind(m) == 41 ? "event" : "void";
 		if (kind(m) == 38 || kind(m) == 39)
 		{
 			methods[c.getText()] = c.getText();
@@ -477,6 +522,8 @@ public class F
 		try
 		{
 			memberRule(_t);
+			if (kind(_t) == 229 || kind(_t) == 40 || kind(_t) == 41)
+				trailingComments(_t);
 		}
 		catch (Exception)
 		{
@@ -510,6 +557,9 @@ public class F
 				return;
 			case 5: case 6: case 7: case 8: case 9:
 				typeDeclaration(_t);
+				return;
+			case 4: // < attributes >
+				line(attributes(_t));
 				return;
 		}
 		unsupported(_t);
@@ -902,17 +952,7 @@ public class F
 		try
 		{
 			AST next = statementRule(_t);
-			// the comments at the end of a statement that holds its ends of line
-			AST trailing = null;
-			for (AST e = _t.getFirstChild(); e != null; e = e.getNextSibling())
-			{
-				if (!isEnd(e))
-					trailing = null;
-				else if (trailing == null)
-					trailing = e;
-			}
-			for (; trailing != null; trailing = trailing.getNextSibling())
-				directive(trailing);
+			trailingComments(_t);
 			return next;
 		}
 		catch (Exception)
@@ -968,6 +1008,8 @@ public class F
 				assignment(_t, "=");
 				return next;
 			case 228: // call statement
+				if (next == null || isEnd(next) || isStringLiteral(next) || next.getText().Length > 0 && char.IsDigit(next.getText(), 0))
+					return unsupported(next != null && !isEnd(next) ? next : _t);
 				line(callStatement(ref next) + ";");
 				return endOfStatement(next);
 			case 151: // Return
@@ -1061,6 +1103,21 @@ public class F
 			line(text.Trim());
 			depth = d;
 		}
+	}
+
+	// the comments at the end of a statement or declaration that holds its ends of line
+	private void trailingComments(AST _t)
+	{
+		AST trailing = null;
+		for (AST e = _t.getFirstChild(); e != null; e = e.getNextSibling())
+		{
+			if (!isEnd(e))
+				trailing = null;
+			else if (trailing == null)
+				trailing = e;
+		}
+		for (; trailing != null; trailing = trailing.getNextSibling())
+			directive(trailing);
 	}
 
 	private static bool endsLine(AST _t)
@@ -1475,6 +1532,9 @@ public class F
 					return "Math.Pow(" + a + ", " + b + ")";
 				case "\\":
 					return "(int)(" + a + " / " + b + ")";
+				case "like":
+					addVBReference = true;
+					return "Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(" + a + ", " + b + ", CompareMethod.Binary)";
 			}
 			if (integral)
 				a = "(double)" + a;
@@ -1482,8 +1542,8 @@ public class F
 		}
 		switch (kind(_t))
 		{
-			case 188: // Not
-				s = "!" + operand(ref c);
+			case 188: // Not: logical, or bitwise on an integer
+				s = (c != null && isIntegral(c) ? "~" : "!") + operand(ref c);
 				break;
 			case 63: // { elements }
 				{
@@ -1609,7 +1669,7 @@ public class F
 		if (text.Length > 0 && (char.IsDigit(text[0]) || text[0] == '&' || text[0] == '.'))
 			return number(text);
 		if (text.StartsWith("#"))
-			return "DateTime.Parse(\"" + text.Trim('#') + "\")";
+			return "DateTime.Parse(\"" + text.Trim('#') + "\", System.Globalization.CultureInfo.InvariantCulture)";
 		AST c = _t.getFirstChild();
 		string args = c != null && c.Type == 53 ? arguments(ref c, methods.Contains(text) ? (ArrayList)byRef[text] : null) : null;
 		string name = text;
