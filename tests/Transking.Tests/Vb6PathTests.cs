@@ -4,11 +4,9 @@ using System.IO;
 using VbToCs;
 using Xunit;
 
-// The converters share ConverterBase's static tables (database, LookupTable): test classes that run them must not run at once.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Transking.Tests
 {
+    [Collection("Pipeline")]
     public class Vb6PathTests
     {
         const string Project = "Type=Exe\r\nModule=Module1; Module1.bas\r\nClass=Greeter; Greeter.cls\r\nStartup=\"Sub Main\"\r\nName=\"Hello\"\r\n";
