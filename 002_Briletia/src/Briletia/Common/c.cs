@@ -342,7 +342,7 @@ namespace VbToCs
             if (database == null)
             {
                 database = new FormsDataSet();
-                database.Symbols.AddSymbolsRow(string.Empty,
+                database.Symbols.AddSymbolsRowWithValues(string.Empty,
                                                            string.Empty,
                                                            string.Empty,
                                                            string.Empty,
@@ -364,7 +364,7 @@ namespace VbToCs
             string eventName = symbols.TableName;
             if (eventName == @"Symbols")
             {
-                database.Forms.AddFormsRow((string)val, SymbolBase);
+                database.Forms.AddNewFormRow((string)val, SymbolBase);
             }
             else
             {
@@ -466,7 +466,7 @@ namespace VbToCs
         {
             if (database.Import.Select(@"Namespace='" + Namespace + @"'").Length == 0)
             {
-                database.Import.AddImportRow(Namespace, SymbolBase);
+                database.Import.AddNamespaceRow(Namespace, SymbolBase);
             }
         }
 
@@ -898,12 +898,12 @@ namespace VbToCs
         /// </summary>
         public void LoadLookupTable()
         {
-            Assembly lookupAssembly = Assembly.LoadWithPartialName(@"LookupAssembly");
+            Assembly lookupAssembly = Assembly.LoadWithPartialName(@"Microsoft.VisualBasic");
             __LookupTable = new HybridDictionary(true);
 
             foreach (Type exportedType in lookupAssembly.GetExportedTypes())
             {
-                if (exportedType.Namespace == @"LookupNamespace")
+                if (exportedType.Namespace == @"Microsoft.VisualBasic")
                 {
                     foreach (MethodInfo method in exportedType.GetMethods())
                     {
@@ -912,11 +912,11 @@ namespace VbToCs
                             string methodName = method.Name;
                             if (__LookupTable.Contains(methodName))
                             {
-                                ((MethodOverloads)__LookupTable[methodName]).AddOverload(new MethodSignature(method.GetParameters()));
+                                ((OverloadGroup)__LookupTable[methodName]).AddOverload(new MemberInfoRecord(exportedType, method));
                             }
                             else
                             {
-                                __LookupTable.Add(methodName, new MethodOverloads(method));
+                                __LookupTable.Add(methodName, new OverloadGroup(method, exportedType));
                             }
                         }
                     }
@@ -925,4 +925,9 @@ namespace VbToCs
         }
         #endregion
     }
+
+    /// <summary>
+    /// Handler of the ProgressEvent (percentage done)
+    /// </summary>
+    public delegate void ProgressUpdateEvent(int iPercentage);
 }
