@@ -99,6 +99,7 @@ namespace Spire.Bas.Wizards
             step.Dock = DockStyle.Fill;
             steps[name] = step;
             if (currentName == null) ShowStepNamed(name);
+            else UpdateButtons();
         }
 
         public BaseStep GetStep(string name)

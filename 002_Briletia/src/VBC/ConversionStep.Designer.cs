@@ -158,6 +158,11 @@ return false;
 }
 OutputBaseName = Path.GetFileNameWithoutExtension(path);
 StartTranslation(newFileExt, path, toConvertExt, solution, vbproj);
+if (!conversionFailed && ApplicationObject != null)
+{
+AddProjectToSolution(Path.Combine(toConvertExt, OutputBaseName + ".csproj"));
+FormatProjectFiles();
+}
 return !conversionFailed;
 }
 }

@@ -166,6 +166,8 @@ namespace VbToCs
                 case ".CLS":
                     return ConverterBase.InputLanguage.VisualBasic;
                 case ".CS":
+                case ".VBPROJ":
+                case ".SLN":
                     return ConverterBase.InputLanguage.CSharp;
                 default:
                     return ConverterBase.InputLanguage.VisualBasic;
@@ -179,7 +181,7 @@ namespace VbToCs
             edtProjectFile.Text = filename;
             langInput = GetLanguageFromFileName(fi.Extension);
             string file = fi.Name.Replace(fi.Extension, string.Empty);
-            edtOutputDir.Text = path + "\\" + file + "\\CSharp";
+            edtOutputDir.Text = System.IO.Path.Combine(System.IO.Path.Combine(path, file), "CSharp");
         }
         void btnExplore_Click(object sender, EventArgs e)
         {
