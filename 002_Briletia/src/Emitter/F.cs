@@ -28,16 +28,19 @@ public class F
 	private bool addVBReference;
 	private StringCollection reportCollection;
 	private StringCollection imports;
+	private StringCollection assemblyAttributes = new StringCollection();
 
 	private StringBuilder code;
 	private int depth;
 	private string currentType;
 	private bool inModule;
+	private bool inInterface;
 	private string currentMethod;
-	private string currentReturnType;
 	private Names locals;
 	private Names members;
 	private Names methods;
+	private Hashtable byRef = new Hashtable(StringComparer.OrdinalIgnoreCase);
+	private Hashtable handlers = new Hashtable();
 	private int forEachCount;
 	private Stack withNames = new Stack();
 	private bool withMember;
@@ -116,11 +119,8 @@ public class F
 	public void G1(CommonLinkMark _t)
 	{
 		code = new StringBuilder();
-		depth = 0;
-		if (defaultNamespace != null && defaultNamespace.Length > 0)
-		{
-			depth = 1;
-		}
+		bool inNamespace = defaultNamespace != null && defaultNamespace.Length > 0;
+		depth = inNamespace ? 1 : 0;
 		for (AST t = _t; t != null; t = t.getNextSibling())
 		{
 			topLevel(t);
@@ -138,7 +138,15 @@ public class F
 			output.WriteLine("using Microsoft.VisualBasic;");
 		}
 		output.WriteLine();
-		if (depth == 1)
+		foreach (string s in assemblyAttributes)
+		{
+			output.WriteLine(s);
+		}
+		if (assemblyAttributes.Count > 0)
+		{
+			output.WriteLine();
+		}
+		if (inNamespace)
 		{
 			output.WriteLine("namespace " + defaultNamespace);
 			output.WriteLine("{");
@@ -187,9 +195,20 @@ public class F
 				return;
 			case 45: case 218: // Option
 				return;
+			case 4: // < attributes >: those of the assembly go before the namespace
+				{
+					string attribute = attributes(_t);
+					if (attribute.StartsWith("[assembly:") || attribute.StartsWith("[module:"))
+						assemblyAttributes.Add(attribute);
+					else
+						line(attribute);
+				}
+				return;
 		}
 		if (!isEnd(_t))
 			unsupported(_t);
+		else
+			directive(_t);
 	}
 
 	private void namespaceDeclaration(AST _t)
@@ -210,7 +229,7 @@ public class F
 	// (modifier)* Class|Module|Structure|Interface|Enum name EOL (Inherits type EOL)* members End
 	private void typeDeclaration(AST _t)
 	{
-		int kind = _t.Type;
+		int kind = F.kind(_t);
 		string mods = "";
 		string name = null;
 		string baseType = null;
@@ -234,19 +253,31 @@ public class F
 				if (c.getFirstChild() == null)
 					c = b != null ? b : c;
 			}
-			else if (!isEnd(c) && c.Type != 263)
+			else if (c.Type != 263)
 				body.Add(c);
 		}
 		string outerType = currentType;
 		bool outerModule = inModule;
+		bool outerInterface = inInterface;
+		inInterface = kind == 8;
 		Names outerMembers = members;
 		Names outerMethods = methods;
 		methods = new Names();
 		currentType = name;
 		inModule = kind == 6;
 		members = new Names();
+		Hashtable outerHandlers = handlers;
+		handlers = new Hashtable(StringComparer.OrdinalIgnoreCase);
+		bool hasConstructor = false;
 		foreach (AST m in body)
+		{
 			collectMembers(m);
+			collectHandles(m);
+			AST n = m.getFirstChild();
+			while (n != null && n.Type == 217)
+				n = n.getNextSibling();
+			hasConstructor = hasConstructor || F.kind(m) == 38 && n != null && key(n) == "new";
+		}
 		if (kind == 9)
 		{
 			line(access(mods, "public ") + "enum " + name);
@@ -254,6 +285,11 @@ public class F
 			depth++;
 			foreach (AST m in body)
 			{
+				if (isEnd(m))
+				{
+					directive(m);
+					continue;
+				}
 				string s = m.getText();
 				AST e = m.getFirstChild();
 				if (e != null && e.Type == 33)
@@ -274,6 +310,16 @@ public class F
 			depth++;
 			foreach (AST m in body)
 				member(m);
+			if (!hasConstructor && handlers.Contains("me"))
+			{
+				// the handlers of the object's own events are attached when it is made
+				line("public " + name + "()");
+				line("{");
+				depth++;
+				selfHandlers();
+				depth--;
+				line("}");
+			}
 			if (isStartupForm && kind == 5)
 				startupMain(name);
 			depth--;
@@ -283,6 +329,101 @@ public class F
 		inModule = outerModule;
 		members = outerMembers;
 		methods = outerMethods;
+		inInterface = outerInterface;
+		handlers = outerHandlers;
+	}
+
+	// Handles target.Event ("," ...)*  after a Sub's parameters: the handlers by the field whose events they handle
+	// (Me, MyBase and MyClass are the object itself, "me").
+	private void collectHandles(AST m)
+	{
+		AST c = m.getFirstChild();
+		while (c != null && !isEnd(c) && key(c) != "handles")
+			c = c.getNextSibling();
+		if (c == null || isEnd(c))
+			return;
+		AST n = m.getFirstChild();
+		while (n.Type == 217)
+			n = n.getNextSibling();
+		for (c = c.getNextSibling(); c != null && !isEnd(c); )
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			string name = dottedName(ref c);
+			int dot = name.LastIndexOf('.');
+			string target = dot > 0 ? name.Substring(0, dot) : "me";
+			string k = target.ToLower();
+			if (k == "mybase" || k == "myclass")
+				target = "me";
+			ArrayList list = (ArrayList)handlers[target];
+			if (list == null)
+				handlers[target] = list = new ArrayList();
+			list.Add(new string[] { name.Substring(dot + 1), n.getText() });
+		}
+	}
+
+	private void selfHandlers()
+	{
+		foreach (string[] h in (ArrayList)handlers["me"])
+			line("this." + h[0] + " += " + h[1] + ";");
+	}
+
+	// A WithEvents field whose events are handled: a property that moves the handlers to the object assigned, as VB does.
+	private void withEventsField(string prefix, string type, string name, string value)
+	{
+		line(prefix.Replace("public ", "private ").Replace("internal ", "private ").Replace("protected ", "private ") + type + " _" + name + (value != null ? " = " + value : "") + ";");
+		line(prefix + type + " " + name);
+		line("{");
+		depth++;
+		line("get { return _" + name + "; }");
+		line("set");
+		line("{");
+		depth++;
+		foreach (string sign in new string[] { " -= ", " += " })
+		{
+			line("if (_" + name + " != null)");
+			line("{");
+			depth++;
+			foreach (string[] h in (ArrayList)handlers[name])
+				line("_" + name + "." + h[0] + sign + h[1] + ";");
+			depth--;
+			line("}");
+			if (sign == " -= ")
+				line("_" + name + " = value;");
+		}
+		depth--;
+		line("}");
+		depth--;
+		line("}");
+	}
+
+	// < [Assembly|Module :] name [(args)] ("," ...)* >  ->  [assembly: name(args), ...]
+	private string attributes(AST _t)
+	{
+		string target = "";
+		string list = "";
+		AST c = _t.getFirstChild();
+		if (c != null && c.getNextSibling() != null && c.getNextSibling().Type == 35)
+		{
+			target = key(c) + ": ";
+			c = c.getNextSibling().getNextSibling();
+		}
+		while (c != null && c.Type != 66)
+		{
+			if (c.Type == 31)
+			{
+				c = c.getNextSibling();
+				continue;
+			}
+			string name = dottedName(ref c);
+			if (c != null && c.Type == 53)
+				name = name + "(" + arguments(ref c) + ")";
+			list = list + (list.Length > 0 ? ", " : "") + name;
+		}
+		return "[" + target + list + "]";
 	}
 
 	// The startup form of a Windows application gets the entry point VB generates for it.
@@ -305,23 +446,42 @@ public class F
 			c = c.getNextSibling();
 		if (c == null)
 			return;
-		if (m.Type == 229)
+		if (m.Type == 229 || kind(m) == 40)
 		{
+			bool initializer = false;
 			for (; c != null; c = c.getNextSibling())
 			{
-				if (c.Type == 32)
-				{
-					string type = declaredType(c);
-					members[c.getText()] = type;
-				}
+				if (c.Type == 33 || c.Type == 31)
+					initializer = c.Type == 33;
+				else if (c.Type == 32 && !initializer)
+					members[c.getText()] = declaredType(c);
 			}
 			return;
 		}
 		AST n = c.getNextSibling();
-		string parms = n != null && n.Type == 53 ? parameterList(ref n) : null;
-		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(c.getNextSibling() == n ? c : n) : "object") : kind(m) == 41 ? "event" : "void";
+		if (n != null && n.Type == 53)
+		{
+			while (n != null && n.Type != 54)
+				n = n.getNextSibling();
+			n = n != null ? n.getNextSibling() : null;
+		}
+		members[c.getText()] = kind(m) == 39 || kind(m) == 43 ? (n != null && kind(n) == 62 ? declaredType(n) : "object") : kind(m) == 41 ? "event" : "void";
 		if (kind(m) == 38 || kind(m) == 39)
+		{
 			methods[c.getText()] = c.getText();
+			// the positions of its ByRef parameters, which C# passes with ref
+			ArrayList refs = new ArrayList();
+			int position = 0;
+			AST a = c.getNextSibling();
+			for (a = a != null && a.Type == 53 ? a.getNextSibling() : null; a != null && a.Type != 54; a = a.getNextSibling())
+			{
+				if (a.Type == 31)
+					position++;
+				else if (key(a) == "byref")
+					refs.Add(position);
+			}
+			byRef[c.getText()] = refs;
+		}
 	}
 
 	// The type after the "As" that follows the node (at the same level, before the end of the statement).
@@ -357,6 +517,29 @@ public class F
 
 	private void member(AST _t)
 	{
+		int length = code.Length;
+		int level = depth;
+		try
+		{
+			memberRule(_t);
+			if (kind(_t) == 229 || kind(_t) == 40 || kind(_t) == 41)
+				trailingComments(_t);
+		}
+		catch (Exception)
+		{
+			code.Length = length;
+			depth = level;
+			unsupported(_t);
+		}
+	}
+
+	private void memberRule(AST _t)
+	{
+		if (isEnd(_t))
+		{
+			directive(_t);
+			return;
+		}
 		switch (kind(_t))
 		{
 			case 38: case 39: // Sub Function
@@ -369,10 +552,14 @@ public class F
 				eventDeclaration(_t);
 				return;
 			case 229: // field
+			case 40: // Const
 				fieldDeclaration(_t);
 				return;
 			case 5: case 6: case 7: case 8: case 9:
 				typeDeclaration(_t);
+				return;
+			case 4: // < attributes >
+				line(attributes(_t));
 				return;
 		}
 		unsupported(_t);
@@ -384,7 +571,7 @@ public class F
 		AST c = _t.getFirstChild();
 		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
 			mods = mods + modifier(c);
-		bool isConst = mods.IndexOf("const ") >= 0;
+		bool isConst = mods.IndexOf("const ") >= 0 || kind(_t) == 40;
 		string prefix = access(mods, "private ") + (isConst ? "const " : (inModule || mods.IndexOf("static ") >= 0 ? "static " : "") + (mods.IndexOf("readonly ") >= 0 ? "readonly " : ""));
 		declarators(c, prefix, true);
 	}
@@ -444,7 +631,10 @@ public class F
 						members[n[0]] = t;
 					else
 						locals[n[0]] = t;
-					line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
+					if (isField && handlers.Contains(n[0]))
+						withEventsField(prefix, t, n[0], value);
+					else
+						line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
 				}
 				names.Clear();
 				continue;
@@ -513,26 +703,63 @@ public class F
 				ret = typeName(ref c);
 			}
 		}
-		string handles = null;
+		string implements = null;
 		for (; c != null && !isEnd(c); c = c.getNextSibling())
 		{
-			if (handles != null || key(c) == "handles" || key(c) == "implements")
-				handles = handles == null ? flatText(c) : handles + " " + flatText(c);
+			if (key(c) == "implements")
+			{
+				// C# implements an interface member by a public member of the same name
+				for (AST n = c.getNextSibling(); n != null && !isEnd(n); n = n.getNextSibling())
+				{
+					if (n.Type != 31 && n.Type != 56 && (n.getNextSibling() == null || n.getNextSibling().Type != 56) && string.Compare(n.getText(), name, true) != 0)
+						implements = "Implements " + n.getText();
+				}
+				while (c.getNextSibling() != null && !isEnd(c.getNextSibling()))
+					c = c.getNextSibling();
+			}
+			else if (key(c) == "handles")
+			{
+				while (c.getNextSibling() != null && !isEnd(c.getNextSibling()))
+					c = c.getNextSibling();
+			}
 		}
-		if (handles != null)
+		if (implements != null)
 		{
-			// the event wiring of Handles/Implements is not written
-			reportCollection.Add(name + " " + handles);
-			line("// TODO: not converted: " + handles);
+			reportCollection.Add(name + " " + implements);
+			line("// TODO: not converted: " + implements);
 		}
 		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
 		currentMethod = isFunction ? name : null;
-		if (string.Compare(name, "New", true) == 0)
-			line(access(mods, "public ") + stat + currentType + "(" + parms + ")");
+		bool constructor = string.Compare(name, "New", true) == 0;
+		if (constructor)
+		{
+			// MyBase.New(...) / Me.New(...) first in the body: the base or this constructor called
+			string initializer = "";
+			AST first = c;
+			while (first != null && isEnd(first))
+				first = first.getNextSibling();
+			AST target = first != null && first.Type == 228 ? first.getNextSibling() : null;
+			AST dot = target != null ? target.getNextSibling() : null;
+			AST callee = dot != null && dot.Type == 56 ? dot.getNextSibling() : null;
+			if (callee != null && key(callee) == "new" && (key(target) == "mybase" || key(target) == "me"))
+			{
+				AST a = callee.getFirstChild();
+				initializer = (key(target) == "mybase" ? " : base(" : " : this(") + (a != null && a.Type == 53 ? arguments(ref a) : "") + ")";
+				c = endOfStatement(callee.getNextSibling());
+			}
+			line(access(mods, "public ") + stat + currentType + "(" + parms + ")" + initializer);
+		}
 		else
 		{
 			if (inModule && string.Compare(name, "Main", true) == 0)
 				name = "Main";
+			if (inInterface || mods.IndexOf("abstract ") >= 0)
+			{
+				// no body
+				line((inInterface ? "" : access(mods, "public ") + other(mods)) + ret + " " + name + "(" + parms + ");");
+				currentMethod = null;
+				return;
+			}
 			line(access(mods, "public ") + stat + other(mods) + ret + " " + name + "(" + parms + ")");
 		}
 		line("{");
@@ -543,6 +770,8 @@ public class F
 			line(ret + " " + name + "_Result = " + defaultValue(ret) + ";");
 			locals[name] = ret;
 		}
+		if (constructor && handlers.Contains("me"))
+			selfHandlers();
 		block(c, 263);
 		if (isFunction && !lastLineIsReturn())
 			line("return " + name + "_Result;");
@@ -627,6 +856,12 @@ public class F
 			type = typeName(ref c);
 		}
 		string stat = inModule || mods.IndexOf("static ") >= 0 ? "static " : "";
+		if (inInterface || mods.IndexOf("abstract ") >= 0)
+		{
+			string accessors = mods.IndexOf("readonly ") >= 0 ? "get; " : mods.IndexOf("writeonly ") >= 0 ? "set; " : "get; set; ";
+			line((inInterface ? "" : access(mods, "public ") + other(mods)) + type + " " + name + " { " + accessors + "}");
+			return;
+		}
 		line(access(mods, "public ") + stat + other(mods) + type + " " + name);
 		line("{");
 		depth++;
@@ -709,22 +944,72 @@ public class F
 		return _t;
 	}
 
-	// One statement; returns the node after it.
+	// One statement; returns the node after it. A statement the walker fails on is reported like one it cannot translate.
 	private AST statement(AST _t)
+	{
+		int length = code.Length;
+		int level = depth;
+		try
+		{
+			AST next = statementRule(_t);
+			trailingComments(_t);
+			return next;
+		}
+		catch (Exception)
+		{
+			code.Length = length;
+			depth = level;
+			return unsupported(_t);
+		}
+	}
+
+	private AST statementRule(AST _t)
 	{
 		AST next = _t.getNextSibling();
 		AST c = _t.getFirstChild();
 		switch (kind(_t))
 		{
 			case 34: case 35: case 36:
+				directive(_t);
 				return next;
 			case 229: // Dim
-				localDeclaration(c);
+				localDeclaration(c, "");
+				return next;
+			case 40: // Const
+				localDeclaration(c, "const ");
+				return next;
+			case 154: // ReDim [Preserve] name(bounds)
+				{
+					bool preserve = c != null && key(c) == "preserve";
+					if (preserve)
+						c = c.getNextSibling();
+					AST b = c != null ? c.getFirstChild() : null;
+					if (b == null || b.Type != 53)
+						return unsupported(_t);
+					string name = expression(ref c);
+					string type = typeOf(name.Substring(0, name.IndexOf('[') < 0 ? name.Length : name.IndexOf('[')));
+					string bounds = arrayBounds(ref b);
+					name = name.Substring(0, name.IndexOf('[') < 0 ? name.Length : name.IndexOf('['));
+					if (bounds.IndexOf(',') >= 0 || type == null || !type.EndsWith("[]"))
+						return unsupported(_t);
+					line(preserve ? "Array.Resize(ref " + name + ", " + bounds + ");" : name + " = new " + type.Substring(0, type.Length - 2) + "[" + bounds + "];");
+				}
+				return next;
+			case 58: // AddHandler event, AddressOf handler
+			case 61: // RemoveHandler
+				{
+					string e = expression(ref c);
+					if (c != null && c.Type == 31)
+						c = c.getNextSibling();
+					line(e + (kind(_t) == 58 ? " += " : " -= ") + expression(ref c) + ";");
+				}
 				return next;
 			case 33: // assignment: target = value
 				assignment(_t, "=");
 				return next;
 			case 228: // call statement
+				if (next == null || isEnd(next) || isStringLiteral(next) || next.getText().Length > 0 && char.IsDigit(next.getText(), 0))
+					return unsupported(next != null && !isEnd(next) ? next : _t);
 				line(callStatement(ref next) + ";");
 				return endOfStatement(next);
 			case 151: // Return
@@ -798,6 +1083,51 @@ public class F
 		return unsupported(_t);
 	}
 
+	// The comments before an end of line (the hidden tokens the node keeps), and #region / #endregion,
+	// which the lexer writes as C# and gives as an end-of-statement node.
+	private void directive(AST _t)
+	{
+		ArrayList comments = new ArrayList();
+		for (W h = _t is Common.T ? ((Common.T)_t).getHiddenBefore() : null; h != null; h = h.getHiddenBefore())
+		{
+			if (h.TokenType == 233 || h.TokenType == 234)
+				comments.Insert(0, "//" + h.getText().Substring(h.TokenType == 233 ? 1 : 3));
+		}
+		foreach (string comment in comments)
+			line(comment);
+		string text = _t.getText();
+		if (text != null && text.StartsWith("#"))
+		{
+			int d = depth;
+			depth = 0;
+			line(text.Trim());
+			depth = d;
+		}
+	}
+
+	// the comments at the end of a statement or declaration that holds its ends of line
+	private void trailingComments(AST _t)
+	{
+		AST trailing = null;
+		for (AST e = _t.getFirstChild(); e != null; e = e.getNextSibling())
+		{
+			if (!isEnd(e))
+				trailing = null;
+			else if (trailing == null)
+				trailing = e;
+		}
+		for (; trailing != null; trailing = trailing.getNextSibling())
+			directive(trailing);
+	}
+
+	private static bool endsLine(AST _t)
+	{
+		AST c = _t.getFirstChild();
+		while (c != null && c.getNextSibling() != null)
+			c = c.getNextSibling();
+		return c != null && isEnd(c);
+	}
+
 	private AST endOfStatement(AST _t)
 	{
 		while (_t != null && !isEnd(_t) && kind(_t) != 37)
@@ -820,9 +1150,8 @@ public class F
 		return next;
 	}
 
-	private void localDeclaration(AST c)
+	private void localDeclaration(AST c, string prefix)
 	{
-		string prefix = "";
 		for (; c != null && (c.Type == 217 || isModifier(c)); c = c.getNextSibling())
 		{
 			if (key(c) == "const")
@@ -874,10 +1203,14 @@ public class F
 		depth++;
 		if (c != null && !isEnd(c))
 		{
-			// single-line If
-			while (c != null && !isEnd(c) && kind(c) != 37)
+			// single-line If: up to the end of the line (which may be the last child of its last statement)
+			bool ended = false;
+			while (c != null && !isEnd(c) && kind(c) != 37 && !ended)
+			{
+				ended = endsLine(c);
 				c = statement(c);
-			if (c != null && kind(c) == 37)
+			}
+			if (c != null && kind(c) == 37 && !ended)
 			{
 				depth--;
 				line("}");
@@ -885,8 +1218,11 @@ public class F
 				line("{");
 				depth++;
 				c = c.getNextSibling();
-				while (c != null && !isEnd(c))
+				while (c != null && !isEnd(c) && !ended)
+				{
+					ended = endsLine(c);
 					c = statement(c);
+				}
 			}
 			depth--;
 			line("}");
@@ -1196,6 +1532,9 @@ public class F
 					return "Math.Pow(" + a + ", " + b + ")";
 				case "\\":
 					return "(int)(" + a + " / " + b + ")";
+				case "like":
+					addVBReference = true;
+					return "Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(" + a + ", " + b + ", CompareMethod.Binary)";
 			}
 			if (integral)
 				a = "(double)" + a;
@@ -1203,9 +1542,27 @@ public class F
 		}
 		switch (kind(_t))
 		{
-			case 188: // Not
-				s = "!" + operand(ref c);
+			case 188: // Not: logical, or bitwise on an integer
+				s = (c != null && isIntegral(c) ? "~" : "!") + operand(ref c);
 				break;
+			case 63: // { elements }
+				{
+					string elements = "";
+					for (AST e = c; e != null && e.Type != 64; )
+					{
+						if (e.Type == 31)
+						{
+							e = e.getNextSibling();
+							continue;
+						}
+						elements = elements + (elements.Length > 0 ? ", " : "") + expression(ref e);
+					}
+					s = "new[] { " + elements + " }";
+				}
+				break;
+			case 59: // AddressOf method: the method group
+				_t = next;
+				return dottedName(ref _t).Replace("Me.", "this.").Replace("MyBase.", "base.");
 			case 53: // ( expr )
 				_t = next;
 				s = "(" + expression(ref _t) + ")";
@@ -1230,7 +1587,23 @@ public class F
 				next = _t;
 				break;
 			default:
-				s = primary(_t);
+				if (conversionFunction(k) != null || k == "ctype" || k == "directcast" || k == "trycast")
+				{
+					// the arguments of a conversion keyword: its children, or the siblings after it
+					AST a = c;
+					if (a == null && next != null && next.Type == 53)
+					{
+						a = next;
+						s = conversion(k, ref a);
+						next = a;
+					}
+					else if (a != null && a.Type == 53)
+						s = conversion(k, ref a);
+					else
+						s = primary(_t);
+				}
+				else
+					s = primary(_t);
 				break;
 		}
 		_t = next;
@@ -1251,6 +1624,8 @@ public class F
 	// An operand of an operator: parenthesized when it is itself an operation.
 	private string operand(ref AST _t)
 	{
+		if (_t == null)
+			return "";
 		bool op = _t != null && _t.getFirstChild() != null && isBinary(key(_t));
 		string s = expression(ref _t);
 		return op ? "(" + s + ")" : s;
@@ -1259,6 +1634,8 @@ public class F
 	// The operands of & are converted to strings, as VB does, unless they are strings already.
 	private string concatOperand(ref AST _t)
 	{
+		if (_t == null)
+			return "";
 		AST n = _t;
 		bool isString = isStringLiteral(n) || key(n) == "&" || n.Type == 32 && n.getFirstChild() == null && (n.getNextSibling() == null || n.getNextSibling().Type != 56) && typeOf(n.getText()) == "string";
 		string s = expression(ref _t);
@@ -1292,9 +1669,9 @@ public class F
 		if (text.Length > 0 && (char.IsDigit(text[0]) || text[0] == '&' || text[0] == '.'))
 			return number(text);
 		if (text.StartsWith("#"))
-			return "DateTime.Parse(\"" + text.Trim('#') + "\")";
+			return "DateTime.Parse(\"" + text.Trim('#') + "\", System.Globalization.CultureInfo.InvariantCulture)";
 		AST c = _t.getFirstChild();
-		string args = c != null && c.Type == 53 ? arguments(ref c) : null;
+		string args = c != null && c.Type == 53 ? arguments(ref c, methods.Contains(text) ? (ArrayList)byRef[text] : null) : null;
 		string name = text;
 		if (currentMethod != null && string.Compare(name, currentMethod, true) == 0)
 		{
@@ -1315,9 +1692,6 @@ public class F
 				return methods.Contains(name) ? name + "()" : name;
 			return type != null && type.EndsWith("]") ? name + "[" + args + "]" : name + "(" + args + ")";
 		}
-		string conversion = conversionFunction(key(_t));
-		if (conversion != null && args != null)
-			return conversion + "(" + args + ")";
 		name = runtimeName(name);
 		if (args == null)
 			return name;
@@ -1339,49 +1713,64 @@ public class F
 	// ( [expr ("," expr)*] )
 	private string arguments(ref AST c)
 	{
+		return arguments(ref c, null);
+	}
+
+	// the arguments at the positions in refs are passed with ref
+	private string arguments(ref AST c, ArrayList refs)
+	{
 		string s = "";
+		int position = 0;
 		c = c.getNextSibling();
 		while (c != null && c.Type != 54)
 		{
 			if (c.Type == 31)
 			{
+				position++;
+				s = s + ", ";
 				c = c.getNextSibling();
 				continue;
 			}
-			s = s + (s.Length > 0 ? ", " : "") + expression(ref c);
+			s = s + (refs != null && refs.Contains(position) ? "ref " : "") + expression(ref c);
 		}
 		if (c != null)
 			c = c.getNextSibling();
 		return s;
 	}
 
-	// A VB runtime function called by its bare name: qualified by the type that declares it.
+	// A VB runtime function called by its bare name: qualified by the type that declares it
+	// (ImportLookupTable: the members of the project's libraries; LookupTable: the VB runtime's methods).
 	private string runtimeName(string name)
 	{
-		if (ImportLookupTable != null && ImportLookupTable.Contains(name))
+		OverloadGroup group = ImportLookupTable != null ? ImportLookupTable[name] as OverloadGroup : null;
+		if (group == null && LookupTable != null)
+			group = LookupTable[name] as OverloadGroup;
+		if (group != null)
 		{
-			MemberInfoRecord r = ((OverloadGroup)ImportLookupTable[name]).GetOverload(0);
+			MemberInfoRecord r = group.GetOverload(0);
 			if (r.get_IsStatic())
 			{
 				if (r.get_ParentNameSpace() == "Microsoft.VisualBasic")
 					addVBReference = true;
-				return r.get_ParentTypeName() + "." + name;
+				return r.get_ParentTypeName() + "." + memberName(r.get_ParentNameSpace() + "." + r.get_ParentTypeName(), name);
 			}
 		}
-		if (LookupTable != null && LookupTable.Contains(name) && Ev != null)
+		return name;
+	}
+
+	// The member's name as its type declares it (VB names ignore case), from the project's libraries (Ev)
+	// or the other assemblies loaded (the VB runtime).
+	private static string memberName(string typeName, string name)
+	{
+		ArrayList assemblies = new ArrayList(AppDomain.CurrentDomain.GetAssemblies());
+		if (Ev != null)
+			assemblies.InsertRange(0, Ev);
+		foreach (Assembly assembly in assemblies)
 		{
-			foreach (Assembly assembly in Ev)
-			{
-				foreach (Type type in assembly.GetExportedTypes())
-				{
-					MethodInfo method = type.Namespace == "Microsoft.VisualBasic" ? type.GetMethod(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) : null;
-					if (method != null)
-					{
-						addVBReference = true;
-						return type.Name + "." + method.Name;
-					}
-				}
-			}
+			Type type = assembly.GetType(typeName);
+			MemberInfo[] found = type != null ? type.GetMember(name, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) : new MemberInfo[0];
+			if (found.Length > 0)
+				return found[0].Name;
 		}
 		return name;
 	}
@@ -1398,6 +1787,28 @@ public class F
 			type = typeOf(text);
 		}
 		return type == "int" || type == "long" || type == "short" || type == "byte";
+	}
+
+	// ( expr ) of CInt, CStr, ...;  ( expr , type ) of CType, DirectCast, TryCast
+	private string conversion(string k, ref AST c)
+	{
+		c = c.getNextSibling();
+		string value = expression(ref c);
+		string s;
+		if (conversionFunction(k) != null)
+			s = conversionFunction(k) + "(" + value + ")";
+		else
+		{
+			if (c != null && c.Type == 31)
+				c = c.getNextSibling();
+			string type = typeName(ref c);
+			s = k == "trycast" ? "(" + value + " as " + type + ")" : "((" + type + ")(" + value + "))";
+		}
+		while (c != null && c.Type != 54)
+			c = c.getNextSibling();
+		if (c != null)
+			c = c.getNextSibling();
+		return s;
 	}
 
 	// VB's conversion keywords
@@ -1550,8 +1961,11 @@ public class F
 				return "'\\0'";
 			case "DateTime":
 				return "DateTime.MinValue";
+			case "object":
+			case "string":
+				return "null";
 		}
-		return "null";
+		return type.EndsWith("]") ? "null" : "default(" + type + ")";
 	}
 
 	// ---------------------------------------------------------------- modifiers
@@ -1576,6 +1990,7 @@ public class F
 			case "mustoverride": return "abstract ";
 			case "notinheritable": return "sealed ";
 			case "readonly": return "readonly ";
+			case "writeonly": return "writeonly ";
 			case "shadows": return "new ";
 			case "const": return "const ";
 		}
@@ -1631,6 +2046,11 @@ public class F
 				{ "namespace", 44 },
 				{ "option", 45 },
 				{ "raiseevent", 57 },
+				{ "const", 40 },
+				{ "redim", 154 },
+				{ "addhandler", 58 },
+				{ "removehandler", 61 },
+				{ "addressof", 59 },
 				{ "new", 60 },
 				{ "as", 62 },
 				{ "get", 75 },
