@@ -44,8 +44,8 @@ namespace Transking.Tests
             var answer = new Timer { Interval = 100 };
             answer.Tick += delegate
             {
-                Form box = Form.ActiveForm;
-                if (box != null && box != wizard) { caption = box.Text; box.Close(); }
+                foreach (Form box in Application.OpenForms)
+                    if (box != wizard) { caption = box.Text; box.Close(); break; }
             };
             answer.Start();
             input.Text = Path.Combine(folder, "Missing.vbproj");
