@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Transking.Tests
 {
+    [Collection("Pipeline")]
     public class WizardTests
     {
         const string Project =
