@@ -5,51 +5,50 @@ using Xunit;
 
 namespace Transking.Tests
 {
+    [Collection("Pipeline")]
     public class DataSetTests
     {
         [Fact]
-        public void FormsDataSetServesWhatConverterBaseDoesWithIt()
+        public void FormsDataSetServesConverterBasesHelpers()
         {
-            // InitSymbols, then ConverterBase's helpers through the same DataSet calls (c.cs is not in the build yet)
-            var database = new FormsDataSet();
-            database.Symbols.AddSymbolsRowWithValues("", "", "", "", "", "", "", "");
-            var symbolBase = database.Symbols[0];
-            database.Symbols[0].CurrentProcedure = "Form_Load";
-            database.Symbols[0].VBPDirectory = "C:\\vb";
-            database.Symbols[0].BackupDirectory = "C:\\backup";
+            // ConverterBase makes its FormsDataSet and Symbols row, then keeps the converters' state in it
+            new ConversionJob("Project1.vbp", "Project1.vbp");
+            ConverterBase.ClearAllTables();
+            FormsDataSet.SymbolsRow symbols = ConverterBase.SymbolBase;
+            var database = (FormsDataSet)symbols.Table.DataSet;
+            string procedure = "Load" + System.Guid.NewGuid().ToString("N");
+            symbols.CurrentProcedure = procedure;
+            database.Procedures.AddProceduresRow("Form1", procedure, "()", "P1", false, symbols);
 
-            var sub = database.Procedures.AddProceduresRow("Form1", "Form_Load", "()", "P1", false, symbolBase);
-            var found = database.Procedures.Select("Name='" + database.Symbols[0].CurrentProcedure + "'");
-            Assert.Same(sub, (FormsDataSet.ProceduresRow)found[0]);
-            Assert.Same(symbolBase, sub.SymbolsRow);
+            ConverterBase.CurrentLine = 12;
+            ConverterBase.AddLocalDeclaration("i", "Integer");
+            Assert.Equal("Integer", ConverterBase.FindLocalSymbol("i").localSymbolType);
+            Assert.Null(ConverterBase.FindLocalSymbol("j"));
 
-            database.localDeclarations.AddLocalDeclaration("i", "Integer", "int", 12, sub);
-            Assert.Equal("int", ((FormsDataSet.LocalDeclarationRow)database.localDeclarations.Select("StartLine=12")[0]).localReplacementSymbolType);
-            Assert.Equal("i", sub.GetProcedureParameterRows().Single().localSymbolName);
+            ConverterBase.CurrentLine = 19;
+            ConverterBase.AddWithStatement("txt");
+            ConverterBase.CurrentLine = 31;
+            ConverterBase.SetProcedureEndLine();
+            Assert.Equal("txt", ConverterBase.GetWithVariable(25));
+            Assert.Equal("", ConverterBase.GetWithVariable(35));
 
-            database.With_Statements.NewStatementRowWith("txt", 20, 0, sub);
-            var with = sub.GetProcedureCallRows().Last();
-            with.EndLine = 30;
-            Assert.Equal("txt", ((FormsDataSet.ProcedureCallRow)database.With_Statements.Select("25>StartLine and 25<EndLine", "StartLine DESC")[0]).WithVariable);
+            ConverterBase.AddImport("System.IO");
+            ConverterBase.AddImport("System.IO");
+            Assert.Equal("System.IO", symbols.GetNamespaceRows().Single().Namespace);
 
-            if (database.Import.Select("Namespace='System.IO'").Length == 0)
-                database.Import.AddNamespaceRow("System.IO", symbolBase);
-            Assert.Equal("System.IO", symbolBase.GetNamespaceRows().Single().Namespace);
+            ConverterBase.CurrentLine = 6;
+            ConverterBase.InsertLineAfterCurrent("first");
+            ConverterBase.InsertLineAfterCurrent("second");
+            ConverterBase.InsertLineAtCurrent("before");
+            Assert.Equal(new[] { "before", "first", "second" },
+                symbols.GetProcedureRows().OrderBy(r => r.LineNumber).ThenBy(r => r.LineOffset).Select(r => r.LineText));
 
-            foreach (string text in new[] { "first", "second" })
-            {
-                int count = database.InsertionLines.Select("LineNumber=" + 7).Length;
-                database.InsertionLines.Rows.Add(new object[] { 7, count, text, symbolBase["UniqueId"] });
-            }
-            database.DeletionLines.Rows.Add(new object[] { 8, symbolBase["UniqueId"] });
-            database.AcceptChanges();
-            var inserted = symbolBase.GetProcedureRows();
-            Assert.Equal(new[] { "first", "second" }, inserted.OrderBy(r => r.LineOffset).Select(r => r.LineText));
-            Assert.Equal(new[] { 0, 1 }, inserted.Select(r => r.LineOffset));
-            Assert.Equal(8, symbolBase.GetVariableRows().Single().DeleteLineNumbers);
+            ConverterBase.CurrentLine = 4711;
+            ConverterBase.AddDeletionLine();
+            Assert.Contains(symbols.GetVariableRows(), r => r.DeleteLineNumbers == 4711);
 
-            var form = database.Forms.AddNewFormRow("Form1", symbolBase);
-            Assert.Same(form, symbolBase.GetScopeRows().Single());
+            ConverterBase.AppendTableRow(database.Symbols, "Form1");
+            Assert.Equal("Form1", symbols.GetScopeRows().Single().FormName);
         }
 
         [Fact]

@@ -147,6 +147,7 @@ namespace Transking.Tests
             var converter = new ProjectConverter2(project, Path.Combine(folder, "CSharp"), ConverterBase.InputLanguage.CSharp, report, projectRow);
             converter.FileBegun += delegate { };
             converter.FileEnded += delegate { };
+            converter.FileCount += delegate { };
             converter.RunToCompletion();
             return report;
         }

@@ -32,7 +32,7 @@ namespace Transking.Tests
             "        <Files>\r\n" +
             "            <Include>\r\n" +
             "                <File RelPath = \"Form1.vb\" SubType = \"Form\" BuildAction = \"Compile\" />\r\n" +
-            "                <File RelPath = \"Module1.vb\" SubType = \"Code\" BuildAction = \"Compile\" />\r\n" +
+            "                <File RelPath = \"Code\\Module1.vb\" SubType = \"Code\" BuildAction = \"Compile\" />\r\n" +
             "            </Include>\r\n" +
             "        </Files>\r\n" +
             "    </VisualBasic>\r\n" +
@@ -43,7 +43,8 @@ namespace Transking.Tests
             folder = Path.Combine(Path.GetTempPath(), "pipeline-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "Form1.vb"), "Public Class Form1\r\n    Inherits System.Windows.Forms.Form\r\nEnd Class\r\n");
-            File.WriteAllText(Path.Combine(folder, "Module1.vb"), "Module Module1\r\n    Sub Main()\r\n        Dim count As Integer = 1\r\n    End Sub\r\nEnd Module\r\n");
+            Directory.CreateDirectory(Path.Combine(folder, "Code"));
+            File.WriteAllText(Path.Combine(folder, "Code", "Module1.vb"), "Module Module1\r\n    Sub Main()\r\n        Dim count As Integer = 1\r\n    End Sub\r\nEnd Module\r\n");
             string project = Path.Combine(folder, "Demo.vbproj");
             File.WriteAllText(project, VbProject);
             return project;
@@ -62,16 +63,22 @@ namespace Transking.Tests
             string folder;
             string project = NewProject(out folder);
             string output = Path.Combine(folder, "CSharp");
-            var report = new ProjectDataSet();
-            var projectRow = report.VBProject.AddVBProjectRow(project, report.VSSolution.AddNewVSSolutionRow());
+            var worker = new TranslationWorker();
+            worker.FileBegun += delegate { };
+            worker.FileEnded += delegate { };
+            worker.FileCount += delegate { };
+            worker.UpdateSolutionProcess += delegate { };
+            Exception error = new Exception("never completed");
+            worker.TranslationComplete += e => error = e;
 
-            var converter = new ProjectConverter2(project, output, ConverterBase.InputLanguage.CSharp, report, projectRow);
-            converter.FileBegun += delegate { };
-            converter.FileEnded += delegate { };
-            converter.RunToCompletion();
+            worker.Translate(ConverterBase.InputLanguage.CSharp, project, "Demo", output);
 
+            Assert.Null(error);
             var written = new XmlDocument();
             written.Load(Path.Combine(output, "Demo.csproj"));
+            // a file below the project folder (RelPath with Windows separators) is converted to the same place below the output
+            Assert.True(File.Exists(Path.Combine(output, "Code", "Module1.cs")));
+            worker.Translate(ConverterBase.InputLanguage.CSharp, Path.Combine(folder, "Missing.vbproj"), "Missing", output);
             Directory.Delete(folder, true);
             XmlElement main = (XmlElement)written.DocumentElement.FirstChild;
             Assert.Equal("CSHARP", main.Name);
@@ -79,6 +86,7 @@ namespace Transking.Tests
             Assert.NotEqual(new Guid(OriginalGuid), guid);
             Assert.Equal("Demo", ((XmlElement)written.SelectSingleNode("//Settings")).GetAttribute("RootNamespace"));
             Assert.Equal(2, written.SelectNodes("//File").Count);
+            Assert.IsType<FileNotFoundException>(error);
         }
 
         [Fact]

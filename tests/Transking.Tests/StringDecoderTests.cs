@@ -32,7 +32,7 @@ namespace Transking.Tests
         [Fact]
         public void EveryKeyUsedByTheBuildResolves()
         {
-            var call = new Regex(@"StringDecoder\.(?:Decode|cc381ffa3ede662f)\(\s*""[^""]*""\s*,\s*(-?\d+)\s*\)");
+            var call = new Regex(@"StringDecoder\.(?:Decode|cc381ffa3ede662f)\(\s*@?""[^""]*""\s*,\s*(-?\d+)\s*\)");
             var missing = new List<string>();
             int count = 0;
             foreach (string file in FilesInBuild())

@@ -9,7 +9,7 @@ namespace Transking.Tests
     [Collection("Pipeline")]
     public class Vb6PathTests
     {
-        const string Project = "Type=Exe\r\nModule=Module1; Module1.bas\r\nClass=Greeter; Greeter.cls\r\nStartup=\"Sub Main\"\r\nName=\"Hello\"\r\n";
+        const string Project = "Type=Exe  \r\nModule=Module1; Module1.bas\r\nClass=Greeter; Greeter.cls\r\nStartup=\"Sub Main\"\r\nName=\"Hello\"\r\n";
 
         /// <summary>A VB6 project (Hello.vbp, Module1.bas and, if asked, Greeter.cls) in root/src; gives the .vbp's path.</summary>
         static string WriteProject(string root, bool withClass)
@@ -48,7 +48,7 @@ namespace Transking.Tests
             {
                 Assert.Null(Translate(vbp, output, events));
 
-                // ConversionJob rewrote the .vbp in place (its lines end as this platform's do); the backup put it back
+                // ConversionJob rewrote the .vbp in place (trailing blanks dropped); the backup put it back
                 Assert.Equal(Project, File.ReadAllText(vbp));
                 string gold = Path.Combine(root, "InVBNET", "Trans_Hello", "GoldCopy");
                 Assert.Contains("RelPath = \"Greeter.vb\"", File.ReadAllText(Path.Combine(gold, "Hello.vbproj")));
@@ -60,7 +60,7 @@ namespace Transking.Tests
                 Assert.Contains("RelPath=\"Greeter.cs\"", csharp);
                 Assert.Contains("public static void Main()", File.ReadAllText(Path.Combine(output, "Module1.cs")));
                 Assert.Contains("= \"Hello, \" + name;", File.ReadAllText(Path.Combine(output, "Greeter.cs")));
-                Assert.Equal(new[] { "begun Module1.bas", "progress 50", "begun Greeter.cls", "progress 100", "ended", "progress 0",
+                Assert.Equal(new[] { "begun Module1.bas", "progress 50", "begun Greeter.cls", "progress 100", "ended", "progress 0", "count 2",
                     "begun Converting Module1.vb", "ended", "begun Converting Greeter.vb", "ended" }, events);
             }
             finally

@@ -1,8 +1,11 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using EnvDTE;
+using Extensibility;
 using Spire.Bas.Wizards;
 using VbToCs;
+using VisualStudio;
 using Xunit;
 
 namespace Transking.Tests
@@ -35,14 +38,18 @@ namespace Transking.Tests
             File.WriteAllText(Path.Combine(folder, "Hello.vbproj"), Project);
             File.WriteAllText(Path.Combine(folder, "Module1.vb"), "Module Module1\r\n    Sub Main()\r\n        Console.WriteLine(\"Hello\")\r\n    End Sub\r\nEnd Module\r\n");
 
-            BaseWizard wizard = new Connect().CreateWizard();
+            // the add-in as Visual Studio connects it (here to a stand-in of its application object)
+            var connect = new Connect();
+            Array custom = new object[0];
+            connect.OnConnection(HostObject.Create<_DTE>("DTE"), ext_ConnectMode.ext_cm_AfterStartup, null, ref custom);
+            BaseWizard wizard = connect.CreateWizard();
             wizard.Show();
             var input = Find<TextBox>(wizard, "edtProjectFile");
             var output = Find<TextBox>(wizard, "edtOutputDir");
 
             // VbFileStep's message box is answered as a user would; the test must not hang on it
             string caption = null;
-            var answer = new Timer { Interval = 100 };
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
             answer.Tick += delegate
             {
                 foreach (Form box in Application.OpenForms)
@@ -73,7 +80,9 @@ namespace Transking.Tests
             Assert.Equal(100, Find<ProgressBar>(wizard, "totalProgressBar").Value);
             Assert.Equal(100, Find<ProgressBar>(wizard, "fileProgressBar").Value);
             Assert.Equal(BaseStep.FinishStep, wizard.CurrentStep.NextStep);
-            Assert.True(File.Exists(Path.Combine(folder, "Hello", "CSharp", "Hello.csproj")));
+            string csharpProject = Path.Combine(folder, "Hello", "CSharp", "Hello.csproj");
+            Assert.True(File.Exists(csharpProject));
+            Assert.Contains("DTE.Solution.AddFromFile(" + csharpProject + ", False)", HostObject.Calls);
             wizard.Close();
             Directory.Delete(folder, true);
         }

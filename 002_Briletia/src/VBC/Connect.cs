@@ -12,11 +12,20 @@ namespace VbToCs
     /// </summary>
     public class Connect : IDTExtensibility2, IDTCommandTarget
     {
+        /// <summary>The full name Visual Studio gives the add-in's command: the add-in's ProgID and the command's name.</summary>
+        public const string CommandName = "VbToCs.Connect.Convert";
+
         private _DTE applicationObject;
 
         public void OnConnection(object application, ext_ConnectMode connectMode, object addInInst, ref Array custom)
         {
             applicationObject = (_DTE)application;
+            if (connectMode == ext_ConnectMode.ext_cm_UISetup)
+            {
+                object[] contextGuids = new object[0];
+                applicationObject.Commands.AddNamedCommand((AddIn)addInInst, "Convert", "Briletia", "Converts a Visual Basic project to C#", true, 59, ref contextGuids,
+                    (int)(vsCommandStatus.vsCommandStatusSupported | vsCommandStatus.vsCommandStatusEnabled));
+            }
         }
 
         public void OnDisconnection(ext_DisconnectMode disconnectMode, ref Array custom)
@@ -38,12 +47,15 @@ namespace VbToCs
 
         public void QueryStatus(string CmdName, vsCommandStatusTextWanted NeededText, ref vsCommandStatus StatusOption, ref object CommandText)
         {
-            StatusOption = vsCommandStatus.vsCommandStatusSupported | vsCommandStatus.vsCommandStatusEnabled;
+            if (CmdName == CommandName)
+            {
+                StatusOption = vsCommandStatus.vsCommandStatusSupported | vsCommandStatus.vsCommandStatusEnabled;
+            }
         }
 
         public void Exec(string CmdName, vsCommandExecOption ExecuteOption, ref object VariantIn, ref object VariantOut, ref bool Handled)
         {
-            Handled = ExecuteOption == vsCommandExecOption.vsCommandExecOptionDoDefault;
+            Handled = ExecuteOption == vsCommandExecOption.vsCommandExecOptionDoDefault && CmdName == CommandName;
             if (Handled)
             {
                 CreateWizard().ShowDialog();

@@ -158,7 +158,7 @@ return false;
 }
 OutputBaseName = Path.GetFileNameWithoutExtension(path);
 StartTranslation(newFileExt, path, toConvertExt, solution, vbproj);
-if (!conversionFailed && ApplicationObject != null)
+if (!conversionFailed)
 {
 AddProjectToSolution(Path.Combine(toConvertExt, OutputBaseName + ".csproj"));
 FormatProjectFiles();

@@ -679,7 +679,7 @@ statusLabel.Text = CurrentFileText + ProgressIndicator;
 }
 private void OnFileCount(int count)
 {
-progressStep = 60 / count;
+progressStep = count > 0 ? 60 / count : 0;
 }
 private void OnStopClick(Object sender, System.EventArgs e)
 {

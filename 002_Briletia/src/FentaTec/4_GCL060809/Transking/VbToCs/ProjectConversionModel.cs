@@ -125,21 +125,28 @@ namespace VbToCs
 		private void ConvertFiles(string folder)
 		{
 			StringCollection includes = new StringCollection();
-			foreach (DataRow import in projectData.Tables["Import"].Rows)
-				includes.Add(import["Namespace"].ToString());
+			if (projectData.Tables["Import"] != null)
+				foreach (DataRow import in projectData.Tables["Import"].Rows)
+					includes.Add(import["Namespace"].ToString());
 			string rootNamespace = HasColumn(SettingsRow, "RootNamespace") ? SettingsRow["RootNamespace"].ToString() : string.Empty;
 			string startupObject = HasColumn(SettingsRow, "StartupObject") ? SettingsRow["StartupObject"].ToString() : string.Empty;
 			bool addVBReference = false;
+			DataRow[] files = projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 595019254)].Select("RelPath LIKE '*.vb' AND BuildAction = 'Compile'");
+			fileCount(files.Length);
 
 			foreach (DataRow file in projectData.Tables[Common.Lines.StringDecoder.cc381ffa3ede662f("", 595019254)].Rows)
 			{
 				string relPath = file["RelPath"].ToString();
 				if (HasColumn(file, "DependentUpon") && file["DependentUpon"].ToString().EndsWith(".vb"))
 					file["DependentUpon"] = L(file["DependentUpon"].ToString());
-				if (!relPath.EndsWith(".vb") || file["BuildAction"].ToString() != "Compile")
+				if (Array.IndexOf(files, file) < 0)
 					continue;
 
-				FileConversionStep step = new FileConversionStep(Strings.JoinPath(folder, relPath), OutputPath);
+				// RelPath names a file below the project folder with Windows separators; its .cs goes to the same place below the output folder
+				string source = relPath.Replace('\\', Path.DirectorySeparatorChar);
+				string outputFolder = Path.Combine(OutputPath, Path.GetDirectoryName(source));
+				Directory.CreateDirectory(outputFolder);
+				FileConversionStep step = new FileConversionStep(Path.Combine(folder, source), outputFolder);
 				step.Includes = includes;
 				step.DefaultNamespace = rootNamespace;
 				step.StartupFormName = startupObject;
