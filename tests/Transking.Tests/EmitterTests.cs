@@ -53,7 +53,17 @@ namespace Transking.Tests
             "        End Select\r\n" +
             "    End Function\r\n" +
             "\r\n" +
+            "    Function Sum(ByVal values() As Integer) As Integer\r\n" +
+            "        Dim s As Integer = 0\r\n" +
+            "        Dim v As Integer\r\n" +
+            "        For Each v In values\r\n" +
+            "            s = s + v\r\n" +
+            "        Next\r\n" +
+            "        Return s\r\n" +
+            "    End Function\r\n" +
+            "\r\n" +
             "    Sub Main()\r\n" +
+            "        Console.WriteLine(\"Sum: \" & Sum(New Integer() {1, 2, &O10}))\r\n" +
             "        Dim total As Integer = 0\r\n" +
             "        Dim i As Integer\r\n" +
             "        For i = 1 To 4\r\n" +
@@ -191,7 +201,7 @@ namespace Transking.Tests
                 string facade = Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "Facades", "netstandard.dll");
                 Run("mcs", "-nologo -out:Demo.exe -r:Microsoft.VisualBasic.dll -r:\"" + facade + "\" Program.cs Counter.cs Clock.cs", output);
                 string printed = Run("mono", "Demo.exe", output);
-                Assert.Equal("Total: 30\nAverage: 7.5\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6 99\ntick 3\n", printed.Replace("\r\n", "\n"));
+                Assert.Equal("Sum: 11\nTotal: 30\nAverage: 7.5\n1 is one\n2 is few\n3 is few\n4 is many\nclicks=6 99\ntick 3\n", printed.Replace("\r\n", "\n"));
             }
             finally
             {

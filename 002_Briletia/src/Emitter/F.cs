@@ -320,7 +320,7 @@ public class F
 				depth--;
 				line("}");
 			}
-			if (isStartupForm && kind == 5)
+			if (isStartupForm && kind == 5 && defaultNamespace + "." + name == startupFormName)
 				startupMain(name);
 			depth--;
 			line("}");
@@ -791,8 +791,16 @@ public class F
 		string name = null;
 		string type = "object";
 		string def = null;
+		bool array = false;
 		while (c != null)
 		{
+			if (c.Type == 53 && name != null && c.getNextSibling() != null && c.getNextSibling().Type == 54)
+			{
+				// name() : an array parameter
+				array = true;
+				c = c.getNextSibling().getNextSibling();
+				continue;
+			}
 			if (c.Type == 31 || c.Type == 54)
 			{
 				if (name != null)
@@ -804,6 +812,7 @@ public class F
 				name = null;
 				type = "object";
 				def = null;
+				array = false;
 				if (c.Type == 54)
 				{
 					c = c.getNextSibling();
@@ -821,7 +830,7 @@ public class F
 			{
 				c = c.getNextSibling();
 				type = typeName(ref c);
-				if (mode == "params ")
+				if (mode == "params " || array)
 					type = type + "[]";
 				continue;
 			}
@@ -1546,19 +1555,7 @@ public class F
 				s = (c != null && isIntegral(c) ? "~" : "!") + operand(ref c);
 				break;
 			case 63: // { elements }
-				{
-					string elements = "";
-					for (AST e = c; e != null && e.Type != 64; )
-					{
-						if (e.Type == 31)
-						{
-							e = e.getNextSibling();
-							continue;
-						}
-						elements = elements + (elements.Length > 0 ? ", " : "") + expression(ref e);
-					}
-					s = "new[] { " + elements + " }";
-				}
+				s = "new[] " + arrayElements(c);
 				break;
 			case 59: // AddressOf method: the method group
 				_t = next;
@@ -1618,7 +1615,31 @@ public class F
 	private string newObject(ref AST c)
 	{
 		string type = typeName(ref c, false);
-		return "new " + type + "(" + (c != null && c.Type == 53 ? arguments(ref c) : "") + ")";
+		string args = c != null && c.Type == 53 ? arguments(ref c) : "";
+		if (c != null && c.Type == 63)
+		{
+			// New T() { elements }: an array of T
+			string elements = arrayElements(c.getFirstChild());
+			c = c.getNextSibling();
+			return "new " + type + "[] " + elements;
+		}
+		return "new " + type + "(" + args + ")";
+	}
+
+	// The elements of { a, b, ... } from its first child: "{ a, b }"
+	private string arrayElements(AST first)
+	{
+		string elements = "";
+		for (AST e = first; e != null && e.Type != 64; )
+		{
+			if (e.Type == 31)
+			{
+				e = e.getNextSibling();
+				continue;
+			}
+			elements = elements + (elements.Length > 0 ? ", " : "") + expression(ref e);
+		}
+		return "{ " + elements + " }";
 	}
 
 	// An operand of an operator: parenthesized when it is itself an operation.
@@ -1888,6 +1909,8 @@ public class F
 	{
 		if (text.StartsWith("&H") || text.StartsWith("&h"))
 			return "0x" + text.Substring(2).TrimEnd('&');
+		if (text.StartsWith("&O") || text.StartsWith("&o"))
+			return Convert.ToInt64(text.Substring(2).TrimEnd('&'), 8).ToString();
 		string t = text.TrimEnd('%', '&', '!', '#', '@', 'R', 'r', 'F', 'f', 'D', 'd');
 		if (text.EndsWith("#") || text.EndsWith("R") || text.EndsWith("r"))
 			return t + (t.IndexOf('.') < 0 ? ".0" : "");
