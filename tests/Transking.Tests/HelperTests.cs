@@ -94,5 +94,30 @@ namespace Transking.Tests
             Assert.Same(root, next.get_Previous());
             Assert.Same(first, second.get_Previous());
         }
+    
+        [Fact]
+        public void TreeDumperPrintsEachNodeWithItsTypeAndLeafSiblingsOnOneLine()
+        {
+            var root = new Common.CommonSignal();
+            root.initialize(1, "a");
+            var b = new Common.CommonSignal();
+            b.initialize(2, "b");
+            var c = new Common.CommonSignal();
+            c.initialize(3, null);
+            root.addChild(b);
+            root.addChild(c);
+            var printed = new System.IO.StringWriter();
+            System.IO.TextWriter console = Console.Out;
+            Console.SetOut(printed);
+            try
+            {
+                new Common.TreeDumper().visit(root);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Equal("a [1] " + Environment.NewLine + "   b [2]  nil [3]  " + Environment.NewLine, printed.ToString());
+        }
     }
 }

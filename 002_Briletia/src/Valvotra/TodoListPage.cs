@@ -309,7 +309,7 @@ namespace Common {
 			for (int i = 0; i < indentLevel; i++) System.Console.Out.Write(Common.Lines.StringDecoder.cc381ffa3ede662f("", 44063963));
 		}
 		public virtual void visit(Common.TokenSets.SyntaxNode node) {
-			bool flatten = false;
+			bool flatten = true;
 			Common.TokenSets.SyntaxNode sibling;
 			for (sibling = node; sibling != null; sibling = sibling.getNextSibling()) {
 				if (sibling.getFirstChild() != null) {
