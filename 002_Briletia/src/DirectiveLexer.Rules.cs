@@ -448,41 +448,10 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource
         base.ReturnToken = token;
     }
 
+    // #Else / #ElseIf with no blank after the '#': the spaced rule with no blanks to skip
     protected bool ScanHashQuoted(bool createToken)
     {
-        Token token = null;
-        int start = base.Text.Length;
-        int type = MarkerTwoHundredThirtySeven;
-        string text = "";
-        bool matched = false;
-        base.match('#');
-        base.match("Else");
-        if (base.LA(1) == 'I' && base.LA(2) == 'f')
-        {
-            base.match("If");
-            if (base.InputState.Guessing == 0)
-            {
-                text = "#elif";
-                matched = true;
-            }
-        }
-        else if (base.InputState.Guessing == 0)
-        {
-            text = "#else";
-            matched = true;
-        }
-        if (base.InputState.Guessing == 0)
-        {
-            base.Text.Length = start;
-            base.Text.Append(text);
-        }
-        if (createToken && token == null && type != Token.InvalidType)
-        {
-            token = base.makeToken(type);
-            token.SetText(base.Text.ToString(start, base.Text.Length - start));
-        }
-        base.ReturnToken = token;
-        return matched;
+        return ScanHashSpaced(createToken);
     }
 
     protected bool ScanHashSpaced(bool createToken)
