@@ -157,6 +157,7 @@ statusLabel.Text = FileNameRequiredMessage;
 return false;
 }
 OutputBaseName = Path.GetFileNameWithoutExtension(path);
+SetTotalProgress(0);
 StartTranslation(newFileExt, path, toConvertExt, solution, vbproj);
 if (!conversionFailed)
 {
