@@ -8,7 +8,7 @@ namespace Transking.Tests
     public class LexerTests
     {
         // The lexer and hidden-token filter as VbToCs.FileConversionStep.ConvertCode sets them up.
-        static q Filter(string source, out DirectiveLexer lexer)
+        internal static q Filter(string source, out DirectiveLexer lexer)
         {
             lexer = new DirectiveLexer(new StringReader(source));
             lexer.setTokenObjectClass("VbToCs.VBtoCSMark");

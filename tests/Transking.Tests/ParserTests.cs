@@ -10,27 +10,18 @@ namespace Transking.Tests
     public class ParserTests
     {
         // As VbToCs.FileConversionStep.ConvertCode joins them: DirectiveLexer -> Common.q hiding the whitespace,
-        // comment and continuation tokens -> SignalParser, with a SignatureDataSet holding a Project and a ProjectFiles
-        // row as its symbol table. (FileConversionStep asks for VbToCs.CommonLinkMark nodes, which are not in the
-        // build yet; the runtime's CommonSignal is the same node class without the back links.)
+        // comment and continuation tokens (LexerTests.Filter) -> SignalParser building VbToCs.CommonLinkMark nodes, with
+        // a SignatureDataSet holding a Project and a ProjectFiles row as its symbol table.
         static SignalParser Parse(string source, out SignatureDataSet symbols)
         {
-            var lexer = new DirectiveLexer(new StringReader(source.Replace("\n", "\r\n")));
-            lexer.setTokenObjectClass("VbToCs.VBtoCSMark");
-            var scanner = new q(lexer);
-            scanner.hide(237);
-            scanner.hide(239);
-            scanner.hide(234);
-            scanner.hide(236);
-            scanner.hide(235);
-            scanner.hide(233);
-            scanner.hide(232);
+            DirectiveLexer lexer;
+            q scanner = LexerTests.Filter(source.Replace("\n", "\r\n"), out lexer);
             var parser = new SignalParser(scanner);
             symbols = new SignatureDataSet();
             symbols.Project.AddNewRow();
             symbols.ProjectFiles.AddProjectFilesRow("Sample.vb", false, symbols.Project[0]);
             parser.SymbolTable = symbols;
-            parser.setASTNodeClass("Common.CommonSignal");
+            parser.setASTNodeClass("VbToCs.CommonLinkMark");
             parser.Output = new StreamWriter(new MemoryStream());
             parser.CurrentFileName = "Sample.vb";
             parser.ParseStatements();
