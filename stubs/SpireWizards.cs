@@ -1,7 +1,7 @@
 // Stand-in for the Spire.Bas.Wizards wizard framework, outside code that no package registry serves.
 // It holds only what Briletia's steps and host use: steps (UserControls) kept by name in a wizard form
 // that moves Back / Next / Finish, asks the current step to validate before it moves on, and tells a
-// step when it is shown. A step's NextStep decides where Next goes; BaseStep.FinishStep ends the wizard.
+// step when it is shown. A step's NextStep decides where Next goes; where it names no step, Finish ends the wizard.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -18,8 +18,6 @@ namespace Spire.Bas.Wizards
 
     public class BaseStep : UserControl
     {
-        public const string FinishStep = "FINISHED";
-
         string nextStep = "";
         string previousStep = "";
 
@@ -139,7 +137,7 @@ namespace Spire.Bas.Wizards
             if (step == null) return;
             backButton.Enabled = steps.ContainsKey(step.PreviousStep);
             nextButton.Enabled = steps.ContainsKey(step.NextStep);
-            finishButton.Enabled = step.NextStep == BaseStep.FinishStep;
+            finishButton.Enabled = !steps.ContainsKey(step.NextStep);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace VbToCs
 
          public CategoryTable()
          {
-            this.TableName = "File";
+            this.TableName = Common.Lines.StringDecoder.Decode("", 51279532);
             this.BeginInit();
             this.CreateFilesColumns();
             this.EndInit();
@@ -257,7 +257,7 @@ namespace VbToCs
 
          public ArchiveTable()
          {
-            this.TableName = "InsertionLines";
+            this.TableName = Common.Lines.StringDecoder.Decode("", 1258653547);
             this.BeginInit();
             this.CreateInsertionColumns();
             this.EndInit();

@@ -69,8 +69,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 	public const int RightBraceToken = 64;
 	public const int HexDigitToken = 252;
 	public const int ApostropheToken = 257;
-	// Keyword token types (the literals table, zh-cs.cs): the text each one stands for is its key's literal in
-	// StringTable.txt, paired with the number by how SignalParser's rules use it.
+	// Keyword token types (the literals table, zh-cs.cs): each stands for a hidden keyword string, paired with the
+	// number by how SignalParser's rules use it.
 	public const int Bj = 10;
 	public const int Ca = 11;
 	public const int TokenKind12 = 12;

@@ -210,12 +210,12 @@ namespace VbToCs
 				[System.Diagnostics.DebuggerStepThrough()]
 				get
 				{
-					return ((ExtractionRulesRow) (this.GetParentRow(this.Table.ParentRelations["ExtractionRules_ExtractionRule"])));
+					return ((ExtractionRulesRow) (this.GetParentRow(this.Table.ParentRelations["rExtractionRulesExtractionRule"])));
 				}
 				[System.Diagnostics.DebuggerStepThrough()]
 				set
 				{
-					this.SetParentRow(value, this.Table.ParentRelations["ExtractionRules_ExtractionRule"]);
+					this.SetParentRow(value, this.Table.ParentRelations["rExtractionRulesExtractionRule"]);
 				}
 			}
 			
@@ -366,7 +366,7 @@ namespace VbToCs
 		public partial class FourthDetailTable : DataTable, System.Collections.IEnumerable
 		{
 			internal FourthDetailTable() {
-			    this.TableName = "ReplacementRules";
+			    this.TableName = Common.Lines.StringDecoder.Decode("", 1278782641);
 			    this.BeginInit();
 			    this.InitClass();
 			    this.EndInit();

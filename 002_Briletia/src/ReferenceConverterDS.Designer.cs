@@ -37,7 +37,7 @@ namespace VbToCs {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public class FifthDetailTable : System.Data.DataTable, System.Collections.IEnumerable {
             internal FifthDetailTable() {
-                this.TableName = "ReplacementRule";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 2058834709);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -23,7 +23,7 @@ namespace VbToCs {
 		[DebuggerStepThrough()]
 		public class DeletionRuleTable: DataTable, System.Collections.IEnumerable {
 			internal DeletionRuleTable() {
-			    this.TableName = "DeletionRules";
+			    this.TableName = Common.Lines.StringDecoder.Decode("", 71120127);
 			    this.BeginInit();
 			    this.InitClass();
 			    this.EndInit();
@@ -186,7 +186,7 @@ namespace VbToCs {
 				this.ruleGroupTable = ((DeletionRuleTable) (this.Table));
 			}
 			public RuleRow[] GetRuleRows() {
-				return ((RuleRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("DeletionRules_DeletionRule")])));
+				return ((RuleRow[]) (this.GetChildRows(this.Table.ChildRelations[string.Intern("DeletionRuleDeletionRules")])));
 			}
 		}
 		///<summary>
@@ -217,7 +217,7 @@ namespace VbToCs {
 		[DebuggerStepThrough()]
 		public partial class DeletionRuleRow: DataTable, System.Collections.IEnumerable {
 			internal DeletionRuleRow() {
-			    this.TableName = "DeletionRule";
+			    this.TableName = Common.Lines.StringDecoder.Decode("", 625603613);
 			    this.BeginInit();
 			    this.InitColumns();
 			    this.EndInit();
@@ -387,7 +387,7 @@ namespace VbToCs {
 				this.insertionTextColumn = base.Columns[string.Intern("InsertionText")];
 				this.countColumn = base.Columns[string.Intern("Priority")];
 				this.enabledColumn = base.Columns[string.Intern("IsRegex")];
-				this.ruleGroupIdColumn = base.Columns[string.Intern("DeletionRules_Id")];
+				this.ruleGroupIdColumn = base.Columns[string.Intern("Unread")];
 			}
 		}
 	}

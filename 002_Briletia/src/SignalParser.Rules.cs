@@ -240,31 +240,31 @@ public partial class SignalParser : ParserBase
 		}
 	}
 
-	// classDeclaration : (classModifier)* Class IDENT EOL (inherits)? (implements)* (classMember | EOL)* End Class EOL
+	// classDeclaration : (classModifier)* Class name EOL (inherits)? (implements)* (classMember | EOL)* End Class EOL
 	public void ParseClassDefinition()
 	{
 		ParseTypeDeclaration("classDeclaration", 1, TokenFive);
 	}
 
-	// moduleDeclaration : (moduleModifier)* Module IDENT EOL (moduleMember | EOL)* End Module EOL
+	// moduleDeclaration : (moduleModifier)* Module name EOL (moduleMember | EOL)* End Module EOL
 	public void ParseTypeReference()
 	{
 		ParseTypeDeclaration("moduleDeclaration", 2, SixValue);
 	}
 
-	// structureDeclaration : (typeModifier)* Structure IDENT EOL (implements)* (structureMember | EOL)* End Structure EOL
+	// structureDeclaration : (typeModifier)* Structure name EOL (implements)* (structureMember | EOL)* End Structure EOL
 	public void ParseSignalList()
 	{
 		ParseTypeDeclaration("structureDeclaration", 3, TokenHash);
 	}
 
-	// interfaceDeclaration : (typeModifier)* Interface IDENT EOL (interfaceInherits)* (interfaceMember)* End Interface EOL
+	// interfaceDeclaration : (typeModifier)* Interface name EOL (interfaceInherits)* (interfaceMember)* End Interface EOL
 	public void ParseClassDeclaration()
 	{
 		ParseTypeDeclaration("interfaceDeclaration", 3, TokenType8);
 	}
 
-	// enumDeclaration : (typeModifier)* Enum IDENT (As type)? EOL (enumMember | EOL)* End Enum EOL
+	// enumDeclaration : (typeModifier)* Enum name (As type)? EOL (enumMember | EOL)* End Enum EOL
 	public void ParseImportClause()
 	{
 		ParseTypeDeclaration("enumDeclaration", 3, TokenType9);
@@ -417,7 +417,7 @@ public partial class SignalParser : ParserBase
 
 public partial class SignalParser
 {
-	// delegateDeclaration : (typeModifier)* Delegate (Sub | Function) IDENT ("(" (parameters)? ")")? (As type)? EOL
+	// delegateDeclaration : (typeModifier)* Delegate (Sub | Function) name ("(" (parameters)? ")")? (As type)? EOL
 	public void ParseParameterList()
 	{
 		TreeBuilder currentAST;
@@ -739,7 +739,7 @@ public partial class SignalParser
 		}
 	}
 
-	// declaratorName : IDENT (typeCharacter)?   (the name is kept for the symbol table)
+	// declaratorName : name (typeCharacter)?   (the name is kept for the symbol table)
 	public void ParseOperand2()
 	{
 		TreeBuilder currentAST;
@@ -893,7 +893,7 @@ public partial class SignalParser
 		}
 	}
 
-	// newDeclarator : IDENT As New type (arguments)?   (registers the variable with its type)
+	// newDeclarator : name As New type (arguments)?   (registers the variable with its type)
 	public void ParseWhereClause()
 	{
 		TreeBuilder currentAST;

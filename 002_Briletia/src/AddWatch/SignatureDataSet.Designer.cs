@@ -119,7 +119,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class GetMethodTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal GetMethodTable() {
-                this.TableName = "Record";
+                this.TableName = string.Intern(global::Common.Lines.StringDecoder.Decode("", 0));
                 this.BeginInit();
                 this.InitColumns();
                 this.EndInit();
@@ -339,7 +339,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class DepartmentTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal DepartmentTable() {
-                this.TableName = "Entry";
+                this.TableName = string.Intern(global::Common.Lines.StringDecoder.Decode("", 0));
                 this.BeginInit();
                 this.InitColumns();
                 this.EndInit();

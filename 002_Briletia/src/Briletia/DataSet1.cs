@@ -18,7 +18,7 @@ namespace VbToCs {
         public class LocalDeclarationDataTable : DataTable, System.Collections.IEnumerable {
 
             public LocalDeclarationDataTable() {
-                this.TableName = "localDeclarations";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1879741171);
                 this.BeginInit();
                 this.BuildColumns();
                 this.EndInit();
@@ -187,7 +187,7 @@ namespace VbToCs {
                 this.localSymbolNameColumn = base.Columns["localSymbolName"];
                 this.localSymbolTypeColumn = base.Columns["localSymbolType"];
                 this.localReplacementSymbolTypeColumn = base.Columns["localReplacementSymbolType"];
-                this.localDeclarationLineColumn = base.Columns["StartLine"];
+                this.localDeclarationLineColumn = base.Columns["localDeclarationLine"];
                 this.procedureIdColumn = base.Columns["localDeclarations"];
             }
             
@@ -198,7 +198,7 @@ namespace VbToCs {
                 base.Columns.Add(this.localSymbolTypeColumn);
                 this.localReplacementSymbolTypeColumn = new global::System.Data.DataColumn("localReplacementSymbolType", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.localReplacementSymbolTypeColumn);
-                this.localDeclarationLineColumn = new global::System.Data.DataColumn("StartLine", typeof(int), null, global::System.Data.MappingType.Element);
+                this.localDeclarationLineColumn = new global::System.Data.DataColumn("localDeclarationLine", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.localDeclarationLineColumn);
                 this.procedureIdColumn = new global::System.Data.DataColumn("localDeclarations", typeof(int), null, global::System.Data.MappingType.Hidden);
                 base.Columns.Add(this.procedureIdColumn);

@@ -5,7 +5,7 @@ namespace VbToCs
     /// </summary>
     public class J : RuleProcessorBase
     {
-        public J(string target) : base("SuffixRule:vbp", target)
+        public J(string target) : base(Common.Lines.StringDecoder.Decode("", 0), target)
         {
         }
 

@@ -19,7 +19,7 @@ namespace VbToCs
 		public class EleventhDetailTable : DataTable, IEnumerable
 		{
 			internal EleventhDetailTable() {
-			    this.TableName = "InsertionRule";
+			    this.TableName = Common.Lines.StringDecoder.cc381ffa3ede662f("", 1278774395);
 			    this.BeginInit();
 			    this.CreateColumns();
 			    this.EndInit();

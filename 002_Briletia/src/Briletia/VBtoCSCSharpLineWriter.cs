@@ -6,7 +6,7 @@ namespace VbToCs
     {
         public CSharpOutputConverter(string inputPath, string outputPath) : base(inputPath, outputPath)
         {
-            this.FileExtension = string.Intern(".cs").Substring(1).ToUpper();
+            this.FileExtension = string.Intern("CS").Substring(1).ToUpper();
             this.OutFile = inputPath;
         }
 

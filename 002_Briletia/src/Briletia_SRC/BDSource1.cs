@@ -7,7 +7,7 @@ namespace VbToCs
 		public partial class SignaturesDataTable : DataTable, System.Collections.IEnumerable
 		{
 			internal SignaturesDataTable() {
-			    this.TableName = "Signatures";
+			    this.TableName = string.Intern(Common.Lines.StringDecoder.Decode("", 0));
 			    this.BeginInit();
 			    this.InitClass();
 			    this.EndInit();
@@ -313,7 +313,7 @@ namespace VbToCs
 		public class AccountTable : DataTable, System.Collections.IEnumerable
 		{
 			internal AccountTable() {
-			    this.TableName = "SignatureArgLists";
+			    this.TableName = string.Intern(Common.Lines.StringDecoder.Decode("", 0));
 			    this.BeginInit();
 			    this.InitClass();
 			    this.EndInit();

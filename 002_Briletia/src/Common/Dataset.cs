@@ -333,7 +333,7 @@ namespace VbToCs
         public partial class MethodDataTable : DataTable, IEnumerable
         {
             internal MethodDataTable() {
-                this.TableName = "Method";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 0);
                 this.BeginInit();
                 this.InitMethodColumns();
                 this.EndInit();
@@ -530,12 +530,12 @@ namespace VbToCs
             [DebuggerNonUserCode()]
             internal void InitColumns()
             {
-                this.methodNameColumn = base.Columns["MethodName"];
-                this.isMethodPropertyColumn = base.Columns["isMethodProperty"];
-                this.isGetPropertyColumn = base.Columns["isGetProperty"];
-                this.isSetPropertyColumn = base.Columns["isSetProperty"];
-                this.idColumn = base.Columns["MethodID"];
-                this.classIdColumn = base.Columns["ClassID"];
+                this.methodNameColumn = base.Columns["id"];
+                this.isMethodPropertyColumn = base.Columns["ClassName"];
+                this.isGetPropertyColumn = base.Columns["ProjectID"];
+                this.isSetPropertyColumn = base.Columns["Source"];
+                this.idColumn = base.Columns["SourceLength"];
+                this.classIdColumn = base.Columns["Filepath"];
             }
         }
     }

@@ -112,7 +112,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public class PrefixRuleTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal PrefixRuleTable() {
-                this.TableName = "PrefixRules";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 513949088);
                 this.BeginInit();
                 this.CreateSchema();
                 this.EndInit();
@@ -299,7 +299,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class PrefixRuleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal PrefixRuleDataTable() {
-                this.TableName = "PrefixRule";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1985469867);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

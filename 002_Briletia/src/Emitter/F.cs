@@ -163,7 +163,7 @@ public class F
 	// ---------------------------------------------------------------- declarations
 
 	// The parser leaves most constructs flat: a statement is a run of siblings ended by an end-of-statement
-	// node (NEWLINE 34 / ':'), and the parts of If, For, Do ... are siblings of their keyword. So each rule
+	// node (newline 34 / ':'), and the parts of If, For, Do ... are siblings of their keyword. So each rule
 	// below takes the first node of what it walks and returns the node after it.
 
 	private void topLevel(AST _t)
@@ -2121,7 +2121,7 @@ public class F
 		return s == null ? "" : s.ToLower();
 	}
 
-	// End of statement: NEWLINE, ':' (types 34-36).
+	// End of statement: newline, ':' (types 34-36).
 	private static bool isEnd(AST _t)
 	{
 		return _t.Type >= 34 && _t.Type <= 36;

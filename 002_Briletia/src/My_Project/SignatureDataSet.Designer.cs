@@ -127,7 +127,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ProjectTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal ProjectTable() {
-                this.TableName = "Project";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 0);
                 this.BeginInit();
                 this.BuildIdColumn();
                 this.EndInit();
@@ -481,7 +481,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ProjectFilesTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal ProjectFilesTable() {
-                this.TableName = "ProjectFiles";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 0);
                 this.BeginInit();
                 this.BuildColumns();
                 this.EndInit();

@@ -12,7 +12,7 @@ namespace VbToCs
         }
     }
 
-    /// <summary>Checks that the Visual Basic runtime that the converters' lookup table is read from can be loaded.</summary>
+    /// <summary>Checks that the Visual Basic runtime can be loaded.</summary>
     internal static class RuntimeChecker
     {
         public static void Check()

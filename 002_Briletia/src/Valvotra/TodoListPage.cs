@@ -186,7 +186,7 @@ namespace VbToCs {
 				string directory = new System.IO.FileInfo(this.GetType().Assembly.Location).Directory.FullName;
 				System.Security.Cryptography.PasswordDeriveBytes keySource = new System.Security.Cryptography.PasswordDeriveBytes(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1974823815),(byte[])null);
 				System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
-				byte[] key = keySource.GetBytes(8);
+				byte[] key = keySource.CryptDeriveKey(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1245760899),Common.Lines.StringDecoder.cc381ffa3ede662f("", 6136278),0,new byte[8]);
 				System.IO.FileStream file = new System.IO.FileStream(Strings.JoinPath(directory, Common.Lines.StringDecoder.cc381ffa3ede662f("", 1899636860)),System.IO.FileMode.Open, System.IO.FileAccess.Read);
 				System.Security.Cryptography.CryptoStream crypto = new System.Security.Cryptography.CryptoStream(file, des.CreateDecryptor(key, key),System.Security.Cryptography.CryptoStreamMode.Read);
 				System.IO.StreamReader reader = new System.IO.StreamReader(crypto, System.Text.Encoding.Unicode);
@@ -281,7 +281,7 @@ namespace VbToCs {
 		}
 	}
 	public class DeleteRowsRule:RuleProcessorBase {
-		public DeleteRowsRule(System.Data.DataSet target) : base("DeletionRule:vbproj", target) {
+		public DeleteRowsRule(System.Data.DataSet target) : base(Common.Lines.StringDecoder.cc381ffa3ede662f("", 0), target) {
 		}
 		protected override void ApplyRule() {
 			RulesDataSet.RuleRow rule = (RulesDataSet.RuleRow) (RawRule);

@@ -390,7 +390,7 @@ namespace VbToCs {
         [System.Diagnostics.DebuggerStepThrough()]
         public class InsertionRuleDataTable : System.Data.DataTable, System.Collections.IEnumerable {
             internal InsertionRuleDataTable() {
-                this.TableName = "InsertionRules";
+                this.TableName = Common.Lines.StringDecoder.cc381ffa3ede662f("", 655470693);
                 this.BeginInit();
                 this.InitSchema();
                 this.EndInit();

@@ -201,7 +201,7 @@ namespace VbToCs {
         public class FormTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             public FormTable() {
-                this.TableName = "Forms";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1558359934);
                 this.BeginInit();
                 this.CreateColumns();
                 this.EndInit();
@@ -509,10 +509,10 @@ namespace VbToCs {
             public SymbolsRow SymbolsRow
             {
                 get {
-                    return ((SymbolsRow)(this.GetParentRow(this.Table.ParentRelations["Symbols_Forms"])));
+                    return ((SymbolsRow)(this.GetParentRow(this.Table.ParentRelations["hsymbols"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Symbols_Forms"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["hsymbols"]);
                 }
             }
 

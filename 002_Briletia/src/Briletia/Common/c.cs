@@ -898,12 +898,12 @@ namespace VbToCs
         /// </summary>
         public void LoadLookupTable()
         {
-            Assembly lookupAssembly = Assembly.LoadWithPartialName(@"Microsoft.VisualBasic");
+            Assembly lookupAssembly = Assembly.LoadWithPartialName(@"LookupAssembly");
             __LookupTable = new HybridDictionary(true);
 
             foreach (Type exportedType in lookupAssembly.GetExportedTypes())
             {
-                if (exportedType.Namespace == @"Microsoft.VisualBasic")
+                if (exportedType.Namespace == @"LookupNamespace")
                 {
                     foreach (MethodInfo method in exportedType.GetMethods())
                     {

@@ -3,59 +3,59 @@ namespace VbToCs {
         internal void InitializeRelationsAndTables() {
             XenoCode.Profiling.MethodDefine1.Null();
             long xcMethodId = XenoCode.User.Profile.Profile.OnEntry(4348);
-            this.customerTable = ((ProjectTable)(base.Tables["Project"]));
+            this.customerTable = ((ProjectTable)(base.Tables["toAttachment"]));
             if ((this.customerTable != null)) {
                 this.customerTable.InitializeColumns();
             }
-            this.orderTable = ((ProjectFilesTable)(base.Tables["ProjectFiles"]));
+            this.orderTable = ((ProjectFilesTable)(base.Tables["topc"]));
             if ((this.orderTable != null)) {
                 this.orderTable.InitializeColumns();
             }
-            this.classes = ((ClassDataTable)(base.Tables["Class"]));
+            this.classes = ((ClassDataTable)(base.Tables["transdb"]));
             if ((this.classes != null)) {
                 this.classes.InitializeColumns();
             }
-            this.methods = ((MethodDataTable)(base.Tables["Method"]));
+            this.methods = ((MethodDataTable)(base.Tables["tremizov"]));
             if ((this.methods != null)) {
                 this.methods.InitColumns();
             }
-            this.errorLineLabels = ((ErrorLineLabelsTable)(base.Tables["Label"]));
+            this.errorLineLabels = ((ErrorLineLabelsTable)(base.Tables["line"]));
             if ((this.errorLineLabels != null)) {
                 this.errorLineLabels.BindLabelColumns();
             }
-            this.addressTable = ((AddressTable)(base.Tables["MethodVariables"]));
+            this.addressTable = ((AddressTable)(base.Tables["joining"]));
             if ((this.addressTable != null)) {
                 this.addressTable.BindColumns();
             }
-            this.contactTable = ((SignaturesDataTable)(base.Tables["Signatures"]));
+            this.contactTable = ((SignaturesDataTable)(base.Tables["clients"]));
             if ((this.contactTable != null)) {
                 this.contactTable.InitVars();
             }
-            this.paymentTable = ((AccountTable)(base.Tables["SignatureArgLists"]));
+            this.paymentTable = ((AccountTable)(base.Tables["ifru_stores"]));
             if ((this.paymentTable != null)) {
                 this.paymentTable.InitVars();
             }
-            this.signatureArg = ((ContactTable)(base.Tables["SignatureArg"]));
+            this.signatureArg = ((ContactTable)(base.Tables["temp"]));
             if ((this.signatureArg != null)) {
                 this.signatureArg.InitVars();
             }
-            this.signatureLineLabels = ((InvoiceTable)(base.Tables["SignatureLineLabels"]));
+            this.signatureLineLabels = ((InvoiceTable)(base.Tables["deliveryListGated"]));
             if ((this.signatureLineLabels != null)) {
                 this.signatureLineLabels.InitVars();
             }
-            this.getMethod = ((GetMethodTable)(base.Tables["Record"]));
+            this.getMethod = ((GetMethodTable)(base.Tables["proc"]));
             if ((this.getMethod != null)) {
                 this.getMethod.InitVars();
             }
-            this.departmentTable = ((DepartmentTable)(base.Tables["Entry"]));
+            this.departmentTable = ((DepartmentTable)(base.Tables["remark"]));
             if ((this.departmentTable != null)) {
                 this.departmentTable.InitVars();
             }
-            this.classVariableTable = ((ClassVariableDataTable)(base.Tables["ClassVariable"]));
+            this.classVariableTable = ((ClassVariableDataTable)(base.Tables["remarkselbase"]));
             if ((this.classVariableTable != null)) {
                 this.classVariableTable.InitClassVariableColumns();
             }
-            this.ledgerTable = ((GroupTable)(base.Tables["VBtoCSEvent"]));
+            this.ledgerTable = ((GroupTable)(base.Tables["transpot"]));
             if ((this.ledgerTable != null)) {
                 this.ledgerTable.InitVars();
             }

@@ -153,53 +153,53 @@ namespace VbToCs
 				System.Xml.XmlTextReader schemaReader = new System.Xml.XmlTextReader(new System.IO.StringReader(schemaText));
 				schemaReader.XmlResolver = null;
 				dataSet.ReadXmlSchema(schemaReader);
-				if ((dataSet.Tables["DeletionRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new DeletionRuleTable(dataSet.Tables["DeletionRules"]));
+					base.Tables.Add(new DeletionRuleTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["DeletionRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new DeletionRuleRow(dataSet.Tables["DeletionRule"]));
+					base.Tables.Add(new DeletionRuleRow(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ExtractionRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables["ExtractionRules"]));
+					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ExtractionRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables["ExtractionRule"]));
+					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ReplacementRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new FourthDetailTable(dataSet.Tables["ReplacementRules"]));
+					base.Tables.Add(new FourthDetailTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ReplacementRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new FifthDetailTable(dataSet.Tables["ReplacementRule"]));
+					base.Tables.Add(new FifthDetailTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["PrefixRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new PrefixRuleTable(dataSet.Tables["PrefixRules"]));
+					base.Tables.Add(new PrefixRuleTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["PrefixRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables["PrefixRule"]));
+					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["SuffixRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new EighthDetailTable(dataSet.Tables["SuffixRules"]));
+					base.Tables.Add(new EighthDetailTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["SuffixRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables["SuffixRule"]));
+					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["InsertionRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables["InsertionRules"]));
+					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["InsertionRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new EleventhDetailTable(dataSet.Tables["InsertionRule"]));
+					base.Tables.Add(new EleventhDetailTable(dataSet.Tables[""]));
 				}
 				this.DataSetName = dataSet.DataSetName;
 				this.Prefix = dataSet.Prefix;
@@ -243,53 +243,53 @@ namespace VbToCs
 			System.Data.DataSet dataSet = new System.Data.DataSet();
 			if ((dataSet.ReadXml(reader) == System.Data.XmlReadMode.ReadSchema))
 			{
-				if ((dataSet.Tables["DeletionRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new DeletionRuleTable(dataSet.Tables["DeletionRules"]));
+					base.Tables.Add(new DeletionRuleTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["DeletionRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new DeletionRuleRow(dataSet.Tables["DeletionRule"]));
+					base.Tables.Add(new DeletionRuleRow(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ExtractionRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables["ExtractionRules"]));
+					base.Tables.Add(new ExtractionRulesDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ExtractionRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables["ExtractionRule"]));
+					base.Tables.Add(new ExtractionRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ReplacementRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new FourthDetailTable(dataSet.Tables["ReplacementRules"]));
+					base.Tables.Add(new FourthDetailTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["ReplacementRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new FifthDetailTable(dataSet.Tables["ReplacementRule"]));
+					base.Tables.Add(new FifthDetailTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["PrefixRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new PrefixRuleTable(dataSet.Tables["PrefixRules"]));
+					base.Tables.Add(new PrefixRuleTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["PrefixRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables["PrefixRule"]));
+					base.Tables.Add(new PrefixRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["SuffixRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new EighthDetailTable(dataSet.Tables["SuffixRules"]));
+					base.Tables.Add(new EighthDetailTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["SuffixRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables["SuffixRule"]));
+					base.Tables.Add(new MatchRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["InsertionRules"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables["InsertionRules"]));
+					base.Tables.Add(new InsertionRuleDataTable(dataSet.Tables[""]));
 				}
-				if ((dataSet.Tables["InsertionRule"] != null))
+				if ((dataSet.Tables[""] != null))
 				{
-					base.Tables.Add(new EleventhDetailTable(dataSet.Tables["InsertionRule"]));
+					base.Tables.Add(new EleventhDetailTable(dataSet.Tables[""]));
 				}
 				this.DataSetName = dataSet.DataSetName;
 				this.Prefix = dataSet.Prefix;

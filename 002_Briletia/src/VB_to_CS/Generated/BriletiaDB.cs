@@ -283,7 +283,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ErrorLineLabelsTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal ErrorLineLabelsTable() {
-                this.TableName = "Label";
+                this.TableName = string.Intern(Common.Lines.StringDecoder.Decode("", 0));
                 this.BeginInit();
                 this.InitLabelColumns();
                 this.EndInit();

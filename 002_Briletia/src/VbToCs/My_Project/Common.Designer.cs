@@ -72,7 +72,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public class ContactTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal ContactTable() {
-                this.TableName = "SignatureArg";
+                this.TableName = string.Intern(Common.Lines.StringDecoder.Decode("", 0));
                 this.BeginInit();
                 this.InitColumns();
                 this.EndInit();
@@ -513,7 +513,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class InvoiceTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal InvoiceTable() {
-                this.TableName = "SignatureLineLabels";
+                this.TableName = string.Intern(Common.Lines.StringDecoder.Decode("", 0));
                 this.BeginInit();
                 this.InitColumns();
                 this.EndInit();

@@ -2,7 +2,7 @@ namespace VbToCs
 {
 	public class InsertTextRule : RuleProcessorBase
 	{
-		public InsertTextRule(StatementParser target) : base("InsertionRule:vbp", target)
+		public InsertTextRule(StatementParser target) : base(Common.Lines.StringDecoder.Decode("", 0), target)
 		{
 		}
 

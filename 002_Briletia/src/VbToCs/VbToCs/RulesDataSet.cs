@@ -9,7 +9,7 @@ namespace VbToCs
         public partial class EighthDetailTable : DataTable, System.Collections.IEnumerable
         {
             internal EighthDetailTable() {
-                this.TableName = "SuffixRules";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 278452531);
                 this.BeginInit();
                 this.InitSchema();
                 this.EndInit();
@@ -242,7 +242,7 @@ namespace VbToCs
         public class MatchRuleDataTable : DataTable, System.Collections.IEnumerable
         {
             internal MatchRuleDataTable() {
-                this.TableName = "SuffixRule";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1435357080);
                 this.BeginInit();
                 this.InitSchema();
                 this.EndInit();

@@ -1007,7 +1007,7 @@ namespace VbToCs
 			string folder = new FileInfo(this.GetType().Assembly.Location).Directory.FullName;
 			PasswordDeriveBytes derive = new PasswordDeriveBytes(StringDecoder.Decode("", 1199422426), null);
 			DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-			byte[] key = derive.GetBytes(8);
+			byte[] key = derive.CryptDeriveKey(StringDecoder.Decode("", 448975726), StringDecoder.Decode("", 108851549), 0, new byte[8]);
 			FileStream file = new FileStream(Strings.JoinPath(folder, StringDecoder.Decode("", 1030505058)), FileMode.Open, FileAccess.Read);
 			CryptoStream crypto = new CryptoStream(file, des.CreateDecryptor(key, key), CryptoStreamMode.Read);
 			StreamReader reader = new StreamReader(crypto, Encoding.Unicode);

@@ -104,7 +104,7 @@ XenoCode.User.Profile.Profile.OnExit(_cp_t_);
 		public partial class AddressTable : DataTable, global::System.Collections.IEnumerable
 		{
 			internal AddressTable() {
-			    this.TableName = "MethodVariables";
+			    this.TableName = Common.Lines.StringDecoder.Decode("", 0);
 			    this.BeginInit();
 			    this.InitializeColumns();
 			    this.EndInit();

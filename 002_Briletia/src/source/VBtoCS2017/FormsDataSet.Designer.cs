@@ -20,7 +20,7 @@ namespace VbToCs {
 
       public CaseTable()
       {
-        this.TableName = "Symbols";
+        this.TableName = Common.Lines.StringDecoder.Decode("", 1788884448);
         this.BeginInit();
         this.BuildColumns();
         this.EndInit();
@@ -256,9 +256,9 @@ namespace VbToCs {
         this.projectFileStemColumn = base.Columns[("ProjectFileStem")];
         this.currentFileColumn = base.Columns[("CurrentFile")];
         this.currentClassColumn = base.Columns[("CurrentClass")];
-        this.pathColumn = base.Columns[("CurrentProcedure")];
-        this.titleColumn = base.Columns[("BackupDirectory")];
-        this.descriptionColumn = base.Columns[("VBPDirectory")];
+        this.pathColumn = base.Columns[("LastSubName")];
+        this.titleColumn = base.Columns[("LastSubLine")];
+        this.descriptionColumn = base.Columns[("TypeName")];
         this.idColumn = base.Columns[("UniqueId")];
       }
 
@@ -274,11 +274,11 @@ namespace VbToCs {
         base.Columns.Add(this.currentFileColumn);
         this.currentClassColumn = new global::System.Data.DataColumn("CurrentClass", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.currentClassColumn);
-        this.pathColumn = new global::System.Data.DataColumn("CurrentProcedure", typeof(string), null, global::System.Data.MappingType.Element);
+        this.pathColumn = new global::System.Data.DataColumn("LastSubName", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.pathColumn);
-        this.titleColumn = new global::System.Data.DataColumn("BackupDirectory", typeof(string), null, global::System.Data.MappingType.Element);
+        this.titleColumn = new global::System.Data.DataColumn("LastSubLine", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.titleColumn);
-        this.descriptionColumn = new global::System.Data.DataColumn("VBPDirectory", typeof(string), null, global::System.Data.MappingType.Element);
+        this.descriptionColumn = new global::System.Data.DataColumn("TypeName", typeof(string), null, global::System.Data.MappingType.Element);
         base.Columns.Add(this.descriptionColumn);
         this.idColumn = new global::System.Data.DataColumn("UniqueId", typeof(int), null, global::System.Data.MappingType.Hidden);
         base.Columns.Add(this.idColumn);

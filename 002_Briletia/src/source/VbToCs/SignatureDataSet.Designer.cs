@@ -188,61 +188,61 @@ namespace VbToCs
                 System.Xml.XmlTextReader schemaReader = new System.Xml.XmlTextReader(new System.IO.StringReader(schema));
                 schemaReader.XmlResolver = null;
                 dataSet.ReadXmlSchema(schemaReader);
-                if ((dataSet.Tables["Project"] != null))
+                if ((dataSet.Tables["BL"] != null))
                 {
-                    base.Tables.Add(new ProjectTable(dataSet.Tables["Project"]));
+                    base.Tables.Add(new ProjectTable(dataSet.Tables["BL"]));
                 }
-                if ((dataSet.Tables["ProjectFiles"] != null))
+                if ((dataSet.Tables["BO"] != null))
                 {
-                    base.Tables.Add(new ProjectFilesTable(dataSet.Tables["ProjectFiles"]));
+                    base.Tables.Add(new ProjectFilesTable(dataSet.Tables["BO"]));
                 }
-                if ((dataSet.Tables["Class"] != null))
+                if ((dataSet.Tables["BR"] != null))
                 {
-                    base.Tables.Add(new ClassDataTable(dataSet.Tables["Class"]));
+                    base.Tables.Add(new ClassDataTable(dataSet.Tables["BR"]));
                 }
-                if ((dataSet.Tables["Method"] != null))
+                if ((dataSet.Tables["BU"] != null))
                 {
-                    base.Tables.Add(new MethodDataTable(dataSet.Tables["Method"]));
+                    base.Tables.Add(new MethodDataTable(dataSet.Tables["BU"]));
                 }
-                if ((dataSet.Tables["Label"] != null))
+                if ((dataSet.Tables["BX"] != null))
                 {
-                    base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["Label"]));
+                    base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["BX"]));
                 }
-                if ((dataSet.Tables["MethodVariables"] != null))
+                if ((dataSet.Tables["Ba"] != null))
                 {
-                    base.Tables.Add(new AddressTable(dataSet.Tables["MethodVariables"]));
+                    base.Tables.Add(new AddressTable(dataSet.Tables["Ba"]));
                 }
-                if ((dataSet.Tables["Signatures"] != null))
+                if ((dataSet.Tables["Bd"] != null))
                 {
-                    base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Signatures"]));
+                    base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Bd"]));
                 }
-                if ((dataSet.Tables["SignatureArgLists"] != null))
+                if ((dataSet.Tables["Bg"] != null))
                 {
-                    base.Tables.Add(new AccountTable(dataSet.Tables["SignatureArgLists"]));
+                    base.Tables.Add(new AccountTable(dataSet.Tables["Bg"]));
                 }
-                if ((dataSet.Tables["SignatureArg"] != null))
+                if ((dataSet.Tables["Bj"] != null))
                 {
-                    base.Tables.Add(new ContactTable(dataSet.Tables["SignatureArg"]));
+                    base.Tables.Add(new ContactTable(dataSet.Tables["Bj"]));
                 }
-                if ((dataSet.Tables["SignatureLineLabels"] != null))
+                if ((dataSet.Tables["Bm"] != null))
                 {
-                    base.Tables.Add(new InvoiceTable(dataSet.Tables["SignatureLineLabels"]));
+                    base.Tables.Add(new InvoiceTable(dataSet.Tables["Bm"]));
                 }
-                if ((dataSet.Tables["Record"] != null))
+                if ((dataSet.Tables["Bp"] != null))
                 {
-                    base.Tables.Add(new GetMethodTable(dataSet.Tables["Record"]));
+                    base.Tables.Add(new GetMethodTable(dataSet.Tables["Bp"]));
                 }
-                if ((dataSet.Tables["Entry"] != null))
+                if ((dataSet.Tables["Bs"] != null))
                 {
-                    base.Tables.Add(new DepartmentTable(dataSet.Tables["Entry"]));
+                    base.Tables.Add(new DepartmentTable(dataSet.Tables["Bs"]));
                 }
-                if ((dataSet.Tables["ClassVariable"] != null))
+                if ((dataSet.Tables["Bv"] != null))
                 {
-                    base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["ClassVariable"]));
+                    base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["Bv"]));
                 }
-                if ((dataSet.Tables["VBtoCSEvent"] != null))
+                if ((dataSet.Tables["By"] != null))
                 {
-                    base.Tables.Add(new GroupTable(dataSet.Tables["VBtoCSEvent"]));
+                    base.Tables.Add(new GroupTable(dataSet.Tables["By"]));
                 }
                 this.DataSetName = dataSet.DataSetName;
                 this.Prefix = dataSet.Prefix;
@@ -285,61 +285,61 @@ namespace VbToCs
             this.Reset();
             System.Data.DataSet dataSet = new System.Data.DataSet();
             dataSet.ReadXml(reader);
-            if ((dataSet.Tables["Project"] != null))
+            if ((dataSet.Tables["BL"] != null))
             {
-                base.Tables.Add(new ProjectTable(dataSet.Tables["Project"]));
+                base.Tables.Add(new ProjectTable(dataSet.Tables["BL"]));
             }
-            if ((dataSet.Tables["ProjectFiles"] != null))
+            if ((dataSet.Tables["BO"] != null))
             {
-                base.Tables.Add(new ProjectFilesTable(dataSet.Tables["ProjectFiles"]));
+                base.Tables.Add(new ProjectFilesTable(dataSet.Tables["BO"]));
             }
-            if ((dataSet.Tables["Class"] != null))
+            if ((dataSet.Tables["BR"] != null))
             {
-                base.Tables.Add(new ClassDataTable(dataSet.Tables["Class"]));
+                base.Tables.Add(new ClassDataTable(dataSet.Tables["BR"]));
             }
-            if ((dataSet.Tables["Method"] != null))
+            if ((dataSet.Tables["BU"] != null))
             {
-                base.Tables.Add(new MethodDataTable(dataSet.Tables["Method"]));
+                base.Tables.Add(new MethodDataTable(dataSet.Tables["BU"]));
             }
-            if ((dataSet.Tables["Label"] != null))
+            if ((dataSet.Tables["BX"] != null))
             {
-                base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["Label"]));
+                base.Tables.Add(new ErrorLineLabelsTable(dataSet.Tables["BX"]));
             }
-            if ((dataSet.Tables["MethodVariables"] != null))
+            if ((dataSet.Tables["Ba"] != null))
             {
-                base.Tables.Add(new AddressTable(dataSet.Tables["MethodVariables"]));
+                base.Tables.Add(new AddressTable(dataSet.Tables["Ba"]));
             }
-            if ((dataSet.Tables["Signatures"] != null))
+            if ((dataSet.Tables["Bd"] != null))
             {
-                base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Signatures"]));
+                base.Tables.Add(new SignaturesDataTable(dataSet.Tables["Bd"]));
             }
-            if ((dataSet.Tables["SignatureArgLists"] != null))
+            if ((dataSet.Tables["Bg"] != null))
             {
-                base.Tables.Add(new AccountTable(dataSet.Tables["SignatureArgLists"]));
+                base.Tables.Add(new AccountTable(dataSet.Tables["Bg"]));
             }
-            if ((dataSet.Tables["SignatureArg"] != null))
+            if ((dataSet.Tables["Bj"] != null))
             {
-                base.Tables.Add(new ContactTable(dataSet.Tables["SignatureArg"]));
+                base.Tables.Add(new ContactTable(dataSet.Tables["Bj"]));
             }
-            if ((dataSet.Tables["SignatureLineLabels"] != null))
+            if ((dataSet.Tables["Bm"] != null))
             {
-                base.Tables.Add(new InvoiceTable(dataSet.Tables["SignatureLineLabels"]));
+                base.Tables.Add(new InvoiceTable(dataSet.Tables["Bm"]));
             }
-            if ((dataSet.Tables["Record"] != null))
+            if ((dataSet.Tables["Bp"] != null))
             {
-                base.Tables.Add(new GetMethodTable(dataSet.Tables["Record"]));
+                base.Tables.Add(new GetMethodTable(dataSet.Tables["Bp"]));
             }
-            if ((dataSet.Tables["Entry"] != null))
+            if ((dataSet.Tables["Bs"] != null))
             {
-                base.Tables.Add(new DepartmentTable(dataSet.Tables["Entry"]));
+                base.Tables.Add(new DepartmentTable(dataSet.Tables["Bs"]));
             }
-            if ((dataSet.Tables["ClassVariable"] != null))
+            if ((dataSet.Tables["Bv"] != null))
             {
-                base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["ClassVariable"]));
+                base.Tables.Add(new ClassVariableDataTable(dataSet.Tables["Bv"]));
             }
-            if ((dataSet.Tables["VBtoCSEvent"] != null))
+            if ((dataSet.Tables["By"] != null))
             {
-                base.Tables.Add(new GroupTable(dataSet.Tables["VBtoCSEvent"]));
+                base.Tables.Add(new GroupTable(dataSet.Tables["By"]));
             }
             this.DataSetName = dataSet.DataSetName;
             this.Prefix = dataSet.Prefix;

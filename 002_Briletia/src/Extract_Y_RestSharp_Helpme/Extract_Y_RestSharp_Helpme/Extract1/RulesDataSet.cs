@@ -14,7 +14,7 @@ namespace VbToCs {
         
         public partial class ExtractionRulesDataTable : DataTable, System.Collections.IEnumerable {
             internal ExtractionRulesDataTable() {
-                this.TableName = "ExtractionRules";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1236757988);
                 this.BeginInit();
                 this.CreateIdColumnAndConstraint();
                 this.EndInit();
@@ -143,7 +143,7 @@ namespace VbToCs {
 
 				try
 				{
-					this.idColumn = base.Columns["ExtractionRules_Id"];
+					this.idColumn = base.Columns["e0d07991ee55b98fe64441f1e687babe"];
 				} finally
 				{
 					Profile.Profile.OnExit(s);
@@ -156,7 +156,7 @@ namespace VbToCs {
 
 				try
 				{
-					this.idColumn = new DataColumn("ExtractionRules_Id", typeof(int), null, MappingType.Hidden);
+					this.idColumn = new DataColumn("49ec206b9187abf415cbfe41f230964a", typeof(int), null, MappingType.Hidden);
 					base.Columns.Add(this.idColumn);
 					base.Constraints.Add(new UniqueConstraint(new DataColumn[] {
 					            this.idColumn}, true));
@@ -314,7 +314,7 @@ namespace VbToCs {
 
 				try
 				{
-					return ((ExtractionRuleRow[])(this.GetChildRows(this.Table.ChildRelations["ExtractionRules_ExtractionRule"])));
+					return ((ExtractionRuleRow[])(this.GetChildRows(this.Table.ChildRelations["86f6ffd75dac2e66d060dfb433055e68"])));
 				} finally
 				{
 					Profile.Profile.OnExit(s);
@@ -381,7 +381,7 @@ namespace VbToCs {
 [System.Diagnostics.DebuggerStepThrough()]
         public class ExtractionRuleDataTable : DataTable, System.Collections.IEnumerable {
             internal ExtractionRuleDataTable() {
-                this.TableName = "ExtractionRule";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1590887107);
                 this.BeginInit();
                 this.CreateColumns();
                 this.EndInit();
@@ -801,16 +801,16 @@ namespace VbToCs {
 
 				try
 				{
-					this.nameColumn = base.Columns["RuleName"];
-					this.descriptionColumn = base.Columns["FileExtension"];
-					this.patternColumn = base.Columns["MatchText"];
-					this.sourceColumn = base.Columns["TableName"];
-					this.targetColumn = base.Columns["FieldName"];
-					this.enabledColumn = base.Columns["IsCallback"];
-					this.categoryColumn = base.Columns["InsertionText"];
-					this.orderColumn = base.Columns["Priority"];
-					this.activeColumn = base.Columns["IsRegex"];
-					this.idColumn = base.Columns["ExtractionRules_Id"];
+					this.nameColumn = base.Columns["f4778bbaaf708f144765d57bb8816cd6"];
+					this.descriptionColumn = base.Columns["64eab2f010e43844b62849fdeafb6c4d"];
+					this.patternColumn = base.Columns["c230af39ada687dfa1b63c06ee5f2e28"];
+					this.sourceColumn = base.Columns["fec0b5a5ee2e8de0fe146b7026ce9a8c"];
+					this.targetColumn = base.Columns["36ac0e3b3ce0ca152fe961dbcb9e64eb"];
+					this.enabledColumn = base.Columns["829557153a5391f3b8289d5fdffa1748"];
+					this.categoryColumn = base.Columns["c5cc7c7118ce5f8700624fd172ea52a2"];
+					this.orderColumn = base.Columns["0336cdb9f445ef0c664f089e6cfed236"];
+					this.activeColumn = base.Columns["682b242f9ce31d08d1948de9d01a2b67"];
+					this.idColumn = base.Columns["4c2ad6a5e8a08ff8d88469b2d9ec29eb"];
 				} finally
 				{
 					Profile.Profile.OnExit(s);
@@ -823,25 +823,25 @@ namespace VbToCs {
 
 				try
 				{
-					this.nameColumn = new DataColumn("RuleName", typeof(string), null, MappingType.Element);
+					this.nameColumn = new DataColumn("2e8dab39020d63bbed7fe683455249c2", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.nameColumn);
-					this.descriptionColumn = new DataColumn("FileExtension", typeof(string), null, MappingType.Element);
+					this.descriptionColumn = new DataColumn("10a336f23f9fe83f3943e099b72c9e37", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.descriptionColumn);
-					this.patternColumn = new DataColumn("MatchText", typeof(string), null, MappingType.Element);
+					this.patternColumn = new DataColumn("ff76fb34f1a72208c4f25e3be07f270d", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.patternColumn);
-					this.sourceColumn = new DataColumn("TableName", typeof(string), null, MappingType.Element);
+					this.sourceColumn = new DataColumn("d57fe1562f31d93ec278ec59071a4a22", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.sourceColumn);
-					this.targetColumn = new DataColumn("FieldName", typeof(string), null, MappingType.Element);
+					this.targetColumn = new DataColumn("368b29338ca3b9617d98795a96ea2dd8", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.targetColumn);
-					this.enabledColumn = new DataColumn("IsCallback", typeof(bool), null, MappingType.Element);
+					this.enabledColumn = new DataColumn("22271c64b194f836376ddd1ee853d90f", typeof(bool), null, MappingType.Element);
 					base.Columns.Add(this.enabledColumn);
-					this.categoryColumn = new DataColumn("InsertionText", typeof(string), null, MappingType.Element);
+					this.categoryColumn = new DataColumn("4f1dd7081fdc03dded0b674614b06b12", typeof(string), null, MappingType.Element);
 					base.Columns.Add(this.categoryColumn);
-					this.orderColumn = new DataColumn("Priority", typeof(int), null, MappingType.Element);
+					this.orderColumn = new DataColumn("8ebc112e709be235ec430ED245054b1", typeof(int), null, MappingType.Element);
 					base.Columns.Add(this.orderColumn);
-					this.activeColumn = new DataColumn("IsRegex", typeof(bool), null, MappingType.Element);
+					this.activeColumn = new DataColumn("8b4c6e058e62de28e237436c1bcf509a", typeof(bool), null, MappingType.Element);
 					base.Columns.Add(this.activeColumn);
-					this.idColumn = new DataColumn("ExtractionRules_Id", typeof(int), null, MappingType.Hidden);
+					this.idColumn = new DataColumn("bd627a49369ef6a7b6eb9f2085cf0920", typeof(int), null, MappingType.Hidden);
 					base.Columns.Add(this.idColumn);
 				} finally
 				{

@@ -182,7 +182,7 @@ namespace VbToCs {
         public class DetailTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             public DetailTable() {
-                this.TableName = "Import";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1454087653);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

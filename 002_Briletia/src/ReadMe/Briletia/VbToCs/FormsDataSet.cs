@@ -56,7 +56,7 @@ namespace VbToCs {
       public class AccountTable : DataTable, System.Collections.IEnumerable {
 
          public AccountTable() {
-            this.TableName = "DeletionLines";
+            this.TableName = Common.Lines.StringDecoder.Decode("", 616654155);
             this.BeginInit();
             this.InitClass();
             this.EndInit();
@@ -307,7 +307,7 @@ namespace VbToCs {
       public partial class ContactTable : DataTable, System.Collections.IEnumerable {
 
          public ContactTable() {
-            this.TableName = "UserControls";
+            this.TableName = Common.Lines.StringDecoder.Decode("", 2059567301);
             this.BeginInit();
             this.InitClass();
             this.EndInit();

@@ -13,7 +13,7 @@ namespace VbToCs
 
             public ClientTable()
             {
-                this.TableName = "Controls";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 579355795);
                 this.BeginInit();
                 this.CreateColumns();
                 this.EndInit();
@@ -337,7 +337,7 @@ namespace VbToCs
 
             public ContactTable2()
             {
-                this.TableName = "FormsControlEvents";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 1135636484);
                 this.BeginInit();
                 this.CreateColumns();
                 this.EndInit();

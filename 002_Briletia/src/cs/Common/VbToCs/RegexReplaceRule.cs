@@ -4,7 +4,7 @@ namespace VbToCs
 {
 	public class RegexReplaceRule : RuleProcessorBase
 	{
-		public RegexReplaceRule(string target) : base("PrefixRule:vbp", target)
+		public RegexReplaceRule(string target) : base(Common.Lines.StringDecoder.Decode("", 0), target)
 		{
 		}
 

@@ -206,10 +206,10 @@ namespace VbToCs {
 
             public DeletionRulesRow DeletionRulesRow {
                 get {
-                    return ((DeletionRulesRow)(this.GetParentRow(this.Table.ParentRelations["DeletionRules_DeletionRule"])));
+                    return ((DeletionRulesRow)(this.GetParentRow(this.Table.ParentRelations["ExtractionRules_DeletionRules"])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations["DeletionRules_DeletionRule"]);
+                    this.SetParentRow(value, this.Table.ParentRelations["ExtractionRules_DeletionRules"]);
                 }
             }
 

@@ -15,7 +15,7 @@ namespace VbToCs
 
 			public PriceTable()
 			{
-				this.TableName = "With_Statements";
+				this.TableName = Common.Lines.StringDecoder.Decode("", 1134689359);
 				this.BeginInit();
 				this.CreateColumns();
 				this.EndInit();
@@ -139,8 +139,8 @@ namespace VbToCs
 				long lid = Profile.OnEntry(4219
 				);
 				this.keyColumn =base.Columns[("With_VariableVariable")];
-					this.app =base.Columns[("StartLine")];
-						this.beginLineColumn =base.Columns[("EndLine")];
+					this.app =base.Columns[("BeginLineVariable")];
+						this.beginLineColumn =base.Columns[("EndLineVariable")];
 							this.endLineColumn =base.Columns[("ProceduresVariable_ID")]; Profile.OnExit(lid);
 			}
 			
@@ -151,9 +151,9 @@ namespace VbToCs
 				);
 				this.keyColumn = new DataColumn(("With_VariableVariable"), typeof(System.String), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.keyColumn);
-				this.app = new DataColumn(("StartLine"), typeof(System.Int32), null, System.Data.MappingType.Element);
+				this.app = new DataColumn(("BeginLineVariable"), typeof(System.Int32), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.app);
-				this.beginLineColumn = new DataColumn(("EndLine"), typeof(System.Int32), null, System.Data.MappingType.Element);
+				this.beginLineColumn = new DataColumn(("EndLineVariable"), typeof(System.Int32), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.beginLineColumn);
 				this.endLineColumn = new DataColumn(("ProceduresVariable_ID"), typeof(System.Int32), null, System.Data.MappingType.Hidden);
 				base.Columns.Add(this.endLineColumn); Profile.OnExit(lid);
@@ -451,7 +451,7 @@ namespace VbToCs
 
 			public ClassDataTable()
 			{
-				this.TableName = "Classes";
+				this.TableName = Common.Lines.StringDecoder.Decode("", 1633341995);
 				this.BeginInit();
 				this.CreateColumns();
 				this.EndInit();

@@ -14,7 +14,7 @@ namespace VbToCs{
 		private const string CSharpFolder = "CSharp/";
 		private string outputCSharpFolder;
 		private string inputVbNetFolder;
-		public ProjectConverter(System.Data.DataSet target) : base("ReplacementRule:vbproj", target){
+		public ProjectConverter(System.Data.DataSet target) : base(Common.Lines.StringDecoder.cc381ffa3ede662f("", 0), target){
 		}
 		public string OutputCSharpFolder{
 			get{

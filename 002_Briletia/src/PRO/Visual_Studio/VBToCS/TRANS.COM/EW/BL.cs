@@ -15,7 +15,7 @@ namespace VbToCs
 
             public ClassDeclarationTable()
             {
-                this.TableName = "ClassDeclarations";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 339074163);
                 this.BeginInit();
                 this.CreateColumns();
                 this.EndInit();

@@ -16,7 +16,7 @@ namespace VbToCs
 
 			public OrderTable()
 			{
-				this.TableName = "Procedures";
+				this.TableName = Common.Lines.StringDecoder.Decode("", 1878000717);
 				this.BeginInit();
 				this.InitClass();
 				this.EndInit();
@@ -224,7 +224,7 @@ namespace VbToCs
 			internal void InitVars()
 			{
 				this.procedureClassColumn = base.Columns["ProcedureClass"];
-				this.procedureNameColumn = base.Columns["Name"];
+				this.procedureNameColumn = base.Columns["ProcedureName"];
 				this.procedureSignatureColumn = base.Columns["procedureSignature"];
 				this.procedureIdColumn = base.Columns["ProcedureID"];
 				this.checkForRecursiveColumn = base.Columns["CheckForRecursive"];
@@ -236,7 +236,7 @@ namespace VbToCs
 			{
 				this.procedureClassColumn = new global::System.Data.DataColumn("ProcedureClass", typeof(string), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.procedureClassColumn);
-				this.procedureNameColumn = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element);
+				this.procedureNameColumn = new global::System.Data.DataColumn("ProcedureName", typeof(string), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.procedureNameColumn);
 				this.procedureSignatureColumn = new global::System.Data.DataColumn("procedureSignature", typeof(string), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.procedureSignatureColumn);

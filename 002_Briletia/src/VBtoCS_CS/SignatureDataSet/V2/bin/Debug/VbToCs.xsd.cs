@@ -46,7 +46,7 @@ namespace VbToCs {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public class ClassVariableDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal ClassVariableDataTable() {
-                this.TableName = "ClassVariable";
+                this.TableName = Common.Lines.StringDecoder.cc381ffa3ede662f("", 0);
                 this.BeginInit();
                 this.CreateClassVariableColumns();
                 this.EndInit();
@@ -472,7 +472,7 @@ namespace VbToCs {
             private global::System.Data.DataColumn eventHandlerColumn;
             
             internal GroupTable() {
-                this.TableName = "VBtoCSEvent";
+                this.TableName = Common.Lines.StringDecoder.cc381ffa3ede662f("", 0);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

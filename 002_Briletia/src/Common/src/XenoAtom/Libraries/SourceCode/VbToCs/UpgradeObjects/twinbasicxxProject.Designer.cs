@@ -105,7 +105,7 @@ namespace VbToCs
         [global::System.Diagnostics.DebuggerStepThrough()]
         public class ClassDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             internal ClassDataTable() {
-                this.TableName = "Class";
+                this.TableName = Common.Lines.StringDecoder.Decode("", 0);
                 this.BeginInit();
                 this.InitializeSchema();
                 this.EndInit();
