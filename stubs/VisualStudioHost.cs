@@ -1,9 +1,8 @@
 // Stand-in for Visual Studio's application object (EnvDTE._DTE) and the host objects reached from it
 // (Solution, ItemOperations, Commands, Projects, Document...): Visual Studio is a host program that does not run
-// here. Each call the add-in makes is printed as "host: ..." and recorded in Calls; a member that leads to another
+// here. Each call the add-in makes is printed as "host: ..."; a member that leads to another
 // host object answers with a stand-in for it, the others with an empty value. Nothing is done.
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
@@ -13,7 +12,6 @@ namespace VisualStudio
 {
     public class HostObject : RealProxy
     {
-        public static readonly List<string> Calls = new List<string>();
         readonly string name;
 
         public HostObject(Type type, string name) : base(type)
@@ -30,7 +28,6 @@ namespace VisualStudio
         {
             var call = (IMethodCallMessage)message;
             string text = string.Format("{0}.{1}({2})", name, call.MethodName, string.Join(", ", call.InArgs));
-            lock (Calls) Calls.Add(text);
             Console.WriteLine("host: " + text);
             Type type = ((MethodInfo)call.MethodBase).ReturnType;
             object value = null;
