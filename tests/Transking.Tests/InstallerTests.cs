@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Configuration.Install;
 using System.IO;
-using System.Threading;
 using Installer;
 using Xunit;
 
@@ -34,17 +33,29 @@ namespace Transking.Tests
             {
                 InstallerFor(dest).Install(new Hashtable());
 
-                // Install waits only 100 ms for regasm; wait for its record.
-                string log = Path.Combine(dest, "regasm.log");
-                string record = "";
-                for (int i = 0; i < 300 && !record.EndsWith("\n"); i++)
-                {
-                    Thread.Sleep(100);
-                    if (File.Exists(log))
-                        record = File.ReadAllText(log);
-                }
+                // Install returns when regasm has ended.
+                string record = File.ReadAllText(Path.Combine(dest, "regasm.log"));
                 Assert.Equal("folder=" + dest + "\tassembly=" + Path.Combine(dest, "Transking.dll")
                     + "\tcodebase=yes\targs=/nologo /silent /codebase Transking.dll\n", record);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("path", path);
+                Directory.Delete(dest, true);
+            }
+        }
+
+        [Fact]
+        public void InstallFailsWhenRegasmFails()
+        {
+            // No Transking.dll in DestPath: regasm exits with an error, and so does the install.
+            string dest = Path.Combine(Path.GetTempPath(), "InstallerTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dest);
+            string path = Environment.GetEnvironmentVariable("path");
+            Environment.SetEnvironmentVariable("path", Bin);
+            try
+            {
+                Assert.Throws<InstallException>(() => InstallerFor(dest).Install(new Hashtable()));
             }
             finally
             {

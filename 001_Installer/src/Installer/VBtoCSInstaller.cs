@@ -184,7 +184,12 @@ namespace Installer
             Process p = new Process();
             p.StartInfo = startInfo;
             p.Start();
-            p.WaitForExit(100);
+            string strOutput = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            if (p.ExitCode != 0)
+            {
+                throw new InstallException("regasm.exe exited with code " + p.ExitCode + ": " + strOutput);
+            }
         }
 
         protected override void OnBeforeUninstall(IDictionary savedState)
