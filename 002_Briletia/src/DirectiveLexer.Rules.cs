@@ -394,7 +394,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource
         if (base.LA(1) == '\'')
         {
             ReadDollar(false);
-            while (base.LA(1) != '\r' && base.LA(1) != EofChar)
+            while (base.LA(1) != '\r' && base.LA(1) != '\n' && base.LA(1) != EofChar)
             {
                 base.matchNot('\r');
             }
