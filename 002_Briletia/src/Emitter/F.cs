@@ -43,6 +43,7 @@ public class F
 	private Hashtable handlers = new Hashtable();
 	private int forEachCount;
 	private Stack withNames = new Stack();
+	private Stack selectEnds = new Stack();
 	private bool withMember;
 
 	public F()
@@ -621,7 +622,7 @@ public class F
 				}
 				foreach (string[] n in names)
 				{
-					string t = n[1] != null ? type + "[]" : type;
+					string t = n[1] != null ? type + arrayRank(n[1]) : type;
 					string value = init;
 					if (n[1] != null && n[1].Length > 0)
 						value = "new " + type + "[" + n[1] + "]";
@@ -652,12 +653,13 @@ public class F
 		}
 		foreach (string[] n in names)
 		{
-			string t = n[1] != null ? "object[]" : "object";
+			string t = n[1] != null ? "object" + arrayRank(n[1]) : "object";
 			if (isField)
 				members[n[0]] = t;
 			else
 				locals[n[0]] = t;
-			line(prefix + t + " " + n[0] + (isField ? "" : " = null") + ";");
+			string value = n[1] != null && n[1].Length > 0 ? "new object[" + n[1] + "]" : isField ? null : "null";
+			line(prefix + t + " " + n[0] + (value != null ? " = " + value : "") + ";");
 		}
 	}
 
@@ -679,6 +681,23 @@ public class F
 		if (c != null)
 			c = c.getNextSibling();
 		return s;
+	}
+
+	// the C# rank of the lengths: "[]", "[,]", ...
+	private static string arrayRank(string bounds)
+	{
+		string rank = "[";
+		int level = 0;
+		foreach (char ch in bounds)
+		{
+			if (ch == '(' || ch == '[' || ch == '{')
+				level++;
+			else if (ch == ')' || ch == ']' || ch == '}')
+				level--;
+			else if (ch == ',' && level == 0)
+				rank = rank + ",";
+		}
+		return rank + "]";
 	}
 
 	// Sub | Function: (modifier)* keyword name ( params ) [As type] [Handles ...] EOL statements End
@@ -1193,10 +1212,12 @@ public class F
 	private void exitStatement(AST c)
 	{
 		int kind = c != null ? c.Type : 0;
-		if (kind == 38 || kind == 43)
+		if (kind == 38 || kind == 43 && currentMethod == null)
 			line("return;");
-		else if (kind == 39)
+		else if (kind == 39 || kind == 43)
 			line("return " + currentMethod + "_Result;");
+		else if (c != null && key(c) == "select" && selectEnds.Count > 0)
+			line("goto " + selectEnds.Peek() + ";");
 		else
 			line("break;");
 	}
@@ -1396,6 +1417,7 @@ public class F
 		string subject = expression(ref c);
 		string tmp = "_select" + forEachCount++;
 		line("var " + tmp + " = " + subject + ";");
+		selectEnds.Push(tmp + "_end");
 		bool first = true;
 		for (; c != null; c = c.getNextSibling())
 		{
@@ -1448,6 +1470,9 @@ public class F
 			depth--;
 			line("}");
 		}
+		string end = (string)selectEnds.Pop();
+		if (code.ToString().IndexOf("goto " + end + ";") >= 0)
+			line(end + ": ;");
 	}
 
 	// Try EOL block (Catch [e As T] EOL block)* (Finally EOL block)? End Try
@@ -1532,7 +1557,9 @@ public class F
 		if (c != null && isBinary(k))
 		{
 			bool integral = k == "/" && isIntegral(c);
+			bool whole = k == "\\" && isIntegral(c);
 			string a = operand(ref c);
+			whole = whole && c != null && isIntegral(c);
 			string b = operand(ref c);
 			_t = next;
 			switch (k)
@@ -1540,7 +1567,7 @@ public class F
 				case "^":
 					return "Math.Pow(" + a + ", " + b + ")";
 				case "\\":
-					return "(int)(" + a + " / " + b + ")";
+					return whole ? "(" + a + " / " + b + ")" : "(int)(Convert.ToInt64(" + a + ") / Convert.ToInt64(" + b + "))";
 				case "like":
 					addVBReference = true;
 					return "Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(" + a + ", " + b + ", CompareMethod.Binary)";
