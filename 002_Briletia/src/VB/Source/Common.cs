@@ -86,14 +86,14 @@ namespace Common
             string source = value;
             startIndex = source.IndexOf(startMarker);
             endIndex = value.LastIndexOf(endMarker);
-            if (startIndex == -1 || endIndex == -1)
+            if (startIndex == -1 || endIndex == -1 || endIndex < startIndex + startMarker.Length)
             {
                 string unchanged = value;
                 XenoCode.User.Profile.Profile.OnExit(profileToken);
                 return unchanged;
             }
 
-            string result = value.Substring(startIndex + 1, endIndex - (startIndex + 1));
+            string result = value.Substring(startIndex + startMarker.Length, endIndex - (startIndex + startMarker.Length));
             XenoCode.User.Profile.Profile.OnExit(profileToken);
             return result;
         }
