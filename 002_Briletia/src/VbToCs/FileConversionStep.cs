@@ -161,12 +161,12 @@ namespace VbToCs
 
 			CommonLinkMark clm = (CommonLinkMark)parser.GetResultNode();
 			CommonLinkMark.ReverseLinks(clm);
-			global::F.ImportLookupTable = ConverterBase.ImportLookupTable;
-			global::F.Ev = ConverterBase.AssemblyList;
+			global::CSharpEmitter.ImportLookupTable = ConverterBase.ImportLookupTable;
+			global::CSharpEmitter.AssemblyList = ConverterBase.AssemblyList;
 
-			global::F ef = new global::F();
-			ef.V(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1383825910));
-			global::F.LookupTable = ConverterBase.LookupTable;
+			global::CSharpEmitter ef = new global::CSharpEmitter();
+			ef.SetASTNodeClass(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1383825910));
+			global::CSharpEmitter.LookupTable = ConverterBase.LookupTable;
 			ef.SymbolTable = parser.SymbolTable;
 			ef.CurrentFileName = InFile;
 			ef.Output = parser.Output;
@@ -178,7 +178,7 @@ namespace VbToCs
 
 			if (IsAssembly)
 			{
-				ef.G1(clm);
+				ef.WriteFile(clm);
 				AddVBReference = ef.AddVBReference;
 				try
 				{
@@ -197,11 +197,11 @@ namespace VbToCs
 			}
 
 			foreach (string st in Includes)
-				ef.Fa(st);
+				ef.AddImport(st);
 
 			try
 			{
-				ef.G1(clm);
+				ef.WriteFile(clm);
 
 				bool addVB = ef.AddVBReference;
 				AddVBReference = addVB;

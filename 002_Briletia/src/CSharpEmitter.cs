@@ -12,10 +12,10 @@ using AST = Common.TokenSets.SyntaxNode;
 // (ANTLR-2 tree parser style: one method per construct, each taking the subtree it walks).
 // The node types are SignalParser's token numbers; keywords keep their text, so constructs that
 // share a token number are told apart by their text.
-public class F
+public class CSharpEmitter
 {
 	public static HybridDictionary ImportLookupTable;
-	public static ArrayList Ev;
+	public static ArrayList AssemblyList;
 	public static HybridDictionary LookupTable;
 
 	private Common.TreeAdaptor astFactory;
@@ -46,7 +46,7 @@ public class F
 	private Stack selectEnds = new Stack();
 	private bool withMember;
 
-	public F()
+	public CSharpEmitter()
 	{
 		reportCollection = new StringCollection();
 		imports = new StringCollection();
@@ -56,7 +56,7 @@ public class F
 	}
 
 	/// <summary>setASTNodeClass: the node class of the trees walked.</summary>
-	public void V(string nodeClassName)
+	public void SetASTNodeClass(string nodeClassName)
 	{
 		astFactory = new Common.TreeAdaptor(nodeClassName);
 	}
@@ -108,7 +108,7 @@ public class F
 	}
 
 	/// <summary>One project-wide import (Imports of the project file).</summary>
-	public void Fa(string import)
+	public void AddImport(string import)
 	{
 		if (import != null && import.Length > 0 && !imports.Contains(import))
 		{
@@ -117,7 +117,7 @@ public class F
 	}
 
 	/// <summary>Walks the sibling chain of top-level subtrees and writes the C# file.</summary>
-	public void G1(CommonLinkMark _t)
+	public void WriteFile(CommonLinkMark _t)
 	{
 		code = new StringBuilder();
 		bool inNamespace = defaultNamespace != null && defaultNamespace.Length > 0;
@@ -185,7 +185,7 @@ public class F
 						c = c.getNextSibling();
 						name = name + " = " + dottedName(ref c);
 					}
-					Fa(name);
+					AddImport(name);
 				}
 				return;
 			case 44: // Namespace
@@ -230,7 +230,7 @@ public class F
 	// (modifier)* Class|Module|Structure|Interface|Enum name EOL (Inherits type EOL)* members End
 	private void typeDeclaration(AST _t)
 	{
-		int kind = F.kind(_t);
+		int kind = CSharpEmitter.kind(_t);
 		string mods = "";
 		string name = null;
 		string baseType = null;
@@ -277,7 +277,7 @@ public class F
 			AST n = m.getFirstChild();
 			while (n != null && n.Type == 217)
 				n = n.getNextSibling();
-			hasConstructor = hasConstructor || F.kind(m) == 38 && n != null && key(n) == "new";
+			hasConstructor = hasConstructor || CSharpEmitter.kind(m) == 38 && n != null && key(n) == "new";
 		}
 		if (kind == 9)
 		{
@@ -1806,13 +1806,13 @@ public class F
 		return name;
 	}
 
-	// The member's name as its type declares it (VB names ignore case), from the project's libraries (Ev)
+	// The member's name as its type declares it (VB names ignore case), from the project's libraries (AssemblyList)
 	// or the other assemblies loaded (the VB runtime).
 	private static string memberName(string typeName, string name)
 	{
 		ArrayList assemblies = new ArrayList(AppDomain.CurrentDomain.GetAssemblies());
-		if (Ev != null)
-			assemblies.InsertRange(0, Ev);
+		if (AssemblyList != null)
+			assemblies.InsertRange(0, AssemblyList);
 		foreach (Assembly assembly in assemblies)
 		{
 			Type type = assembly.GetType(typeName);
@@ -2071,9 +2071,9 @@ public class F
 
 	// ---------------------------------------------------------------- helpers
 
-	// The keywords F reads, with the node types the parser gives them. A keyword node is known by its text
+	// The keywords the emitter reads, with the node types the parser gives them. A keyword node is known by its text
 	// too, so that the walker does not depend on which number the lexer gave it; a keyword node of another
-	// word is of no kind F knows (-1).
+	// word is of no kind the emitter knows (-1).
 	private static Hashtable keywords;
 
 	private static int kind(AST _t)
