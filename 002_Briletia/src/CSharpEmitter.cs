@@ -1116,7 +1116,7 @@ public class CSharpEmitter
 	private void directive(AST _t)
 	{
 		ArrayList comments = new ArrayList();
-		for (W h = _t is Common.T ? ((Common.T)_t).getHiddenBefore() : null; h != null; h = h.getHiddenBefore())
+		for (CommonHiddenStreamToken h = _t is Common.CommonASTWithHiddenTokens ? ((Common.CommonASTWithHiddenTokens)_t).getHiddenBefore() : null; h != null; h = h.getHiddenBefore())
 		{
 			if (h.TokenType == 233 || h.TokenType == 234)
 				comments.Insert(0, "//" + h.getText().Substring(h.TokenType == 233 ? 1 : 3));

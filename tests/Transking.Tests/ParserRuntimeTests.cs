@@ -70,7 +70,7 @@ namespace Transking.Tests
         {
             public TinyParser(IBoardSource input) : base(input, 1)
             {
-                Adaptor = new TreeAdaptor("Common.T");
+                Adaptor = new TreeAdaptor("Common.CommonASTWithHiddenTokens");
                 TokenNames = new[] { "<0>", "EOF", "<2>", "NULL_TREE_LOOKAHEAD", "WORD", "NUM", "PLUS" };
             }
 
@@ -217,13 +217,13 @@ namespace Transking.Tests
         public void HiddenTokensStayOffTheParsersStreamButHangOnTheirNeighbours()
         {
             var scanner = new TinyScanner(" a +\n b");
-            scanner.setTokenObjectClass("Common.W");
-            var filter = new q(scanner);
+            scanner.setTokenObjectClass("Common.CommonHiddenStreamToken");
+            var filter = new TokenStreamHiddenTokenFilter(scanner);
             filter.hide(WS);
             var parser = new TinyParser(filter);
-            W first = (W)parser.LT(1);
-            W plus = (W)parser.LT(2);
-            W last = (W)parser.LT(3);
+            CommonHiddenStreamToken first = (CommonHiddenStreamToken)parser.LT(1);
+            CommonHiddenStreamToken plus = (CommonHiddenStreamToken)parser.LT(2);
+            CommonHiddenStreamToken last = (CommonHiddenStreamToken)parser.LT(3);
             Assert.Equal(new[] { WORD, PLUS, WORD, EOF }, new[] { parser.LA(1), parser.LA(2), parser.LA(3), parser.LA(4) });
             Assert.Equal(" ", first.getHiddenBefore().getText());
             Assert.Equal(" ", first.getHiddenAfter().getText());
@@ -232,7 +232,7 @@ namespace Transking.Tests
             Assert.Equal(2, last.getLine());
 
             parser.sum();
-            var root = (T)parser.GetResultNode();
+            var root = (CommonASTWithHiddenTokens)parser.GetResultNode();
             Assert.Equal("(+ a b)", Tree(root));
             Assert.Equal("\n ", root.getHiddenAfter().getText());
         }
@@ -240,10 +240,10 @@ namespace Transking.Tests
         [Fact]
         public void TreeFactoryMakesNodesOfTheNamedClassAndLinksChildrenAndRoots()
         {
-            var factory = new TreeAdaptor("Common.T");
+            var factory = new TreeAdaptor("Common.CommonASTWithHiddenTokens");
             var tree = new TreeBuilder();
             SyntaxNode a = factory.K(WORD, "a"), b = factory.K(WORD, "b"), plus = factory.K(PLUS, "+");
-            Assert.IsType<T>(a);
+            Assert.IsType<CommonASTWithHiddenTokens>(a);
             factory.H(tree, a);
             factory.H(tree, b);
             Assert.Same(a, tree.B);

@@ -140,7 +140,7 @@ namespace VbToCs
 				XenoCode.User.Profile.Profile.OnExit(entry);
 			}
 	}
-    public class CommonLinkMark : Common.T
+    public class CommonLinkMark : Common.CommonASTWithHiddenTokens
     {
         private CommonLinkMark previous;
         public CommonLinkMark get_Previous()
@@ -172,10 +172,10 @@ namespace VbToCs
             }
             	CommonLinkMark node = first;
             	CommonLinkMark before = null;
-            	for (; !(node == null); node = ((CommonLinkMark) (((Common.T) (node)).getNextSibling())))
+            	for (; !(node == null); node = ((CommonLinkMark) (((Common.CommonASTWithHiddenTokens) (node)).getNextSibling())))
             	{
             	    node.previous = before;
-            	    CommonLinkMark.ReverseLinks(((CommonLinkMark) (((Common.T) (node)).getFirstChild())));
+            	    CommonLinkMark.ReverseLinks(((CommonLinkMark) (((Common.CommonASTWithHiddenTokens) (node)).getFirstChild())));
             	    before = node;
             	}
            	XenoCode.User.Profile.Profile.OnExit(entry);

@@ -113,7 +113,7 @@ namespace VbToCs
 		protected override void ConvertCode()
 		{ 
 			try {
-				Scanner = new Common.q(lexer); 
+				Scanner = new Common.TokenStreamHiddenTokenFilter(lexer); 
 				lexer.setTokenObjectClass(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1010191719)); 
 				Scanner.hide(237); 
 				Scanner.hide(239); 
@@ -224,7 +224,7 @@ namespace VbToCs
 
 		private DirectiveLexer lexer;
 		private StreamReader inputReader; // InputReader
-		public static Common.q Scanner; // Scanner
+		public static Common.TokenStreamHiddenTokenFilter Scanner; // Scanner
 
 		private SignalParser parser; // Parser
 		private SignatureDataSet symbolTable; // SymbolTable

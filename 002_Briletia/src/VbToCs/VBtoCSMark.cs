@@ -1,6 +1,6 @@
 namespace VbToCs
 {
-    public class VBtoCSMark : Common.W
+    public class VBtoCSMark : Common.CommonHiddenStreamToken
     {
         private bool tokenSeen;
 

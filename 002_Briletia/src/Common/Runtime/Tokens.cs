@@ -47,19 +47,19 @@ namespace Common
     }
 
     /// <summary>A token that can carry the hidden tokens around it (ANTLR CommonHiddenStreamToken).</summary>
-    public class W : Token
+    public class CommonHiddenStreamToken : Token
     {
-        protected W hiddenBefore;
-        protected W hiddenAfter;
+        protected CommonHiddenStreamToken hiddenBefore;
+        protected CommonHiddenStreamToken hiddenAfter;
 
-        public W()
+        public CommonHiddenStreamToken()
         {
         }
 
-        public W getHiddenBefore() { return hiddenBefore; }
-        public W getHiddenAfter() { return hiddenAfter; }
-        public void setHiddenBefore(W t) { hiddenBefore = t; }
-        public void setHiddenAfter(W t) { hiddenAfter = t; }
+        public CommonHiddenStreamToken getHiddenBefore() { return hiddenBefore; }
+        public CommonHiddenStreamToken getHiddenAfter() { return hiddenAfter; }
+        public void setHiddenBefore(CommonHiddenStreamToken t) { hiddenBefore = t; }
+        public void setHiddenAfter(CommonHiddenStreamToken t) { hiddenAfter = t; }
     }
 
     /// <summary>A source of tokens (ANTLR TokenStream).</summary>
@@ -70,16 +70,16 @@ namespace Common
 
     /// <summary>
     /// Passes the tokens of a stream on, except those of the hidden types, which it links to their
-    /// neighbours instead (ANTLR TokenStreamHiddenTokenFilter). The stream must make W tokens.
+    /// neighbours instead (ANTLR TokenStreamHiddenTokenFilter). The stream must make CommonHiddenStreamToken tokens.
     /// </summary>
-    public class q : IBoardSource
+    public class TokenStreamHiddenTokenFilter : IBoardSource
     {
         protected IBoardSource input;
         protected TokenSet hideMask;
-        protected W nextMonitoredToken;
-        protected W lastHiddenToken;
+        protected CommonHiddenStreamToken nextMonitoredToken;
+        protected CommonHiddenStreamToken lastHiddenToken;
 
-        public q(IBoardSource input)
+        public TokenStreamHiddenTokenFilter(IBoardSource input)
         {
             this.input = input;
             hideMask = new TokenSet(new long[1]);
@@ -90,20 +90,20 @@ namespace Common
             hideMask.add(m);
         }
 
-        protected W LA(int i)
+        protected CommonHiddenStreamToken LA(int i)
         {
             return nextMonitoredToken;
         }
 
         protected void consume()
         {
-            nextMonitoredToken = (W)input.nextToken();
+            nextMonitoredToken = (CommonHiddenStreamToken)input.nextToken();
         }
 
         private void consumeFirst()
         {
             consume();
-            W p = null;
+            CommonHiddenStreamToken p = null;
             while (hideMask.member(LA(1).TokenType))
             {
                 if (p == null)
@@ -127,11 +127,11 @@ namespace Common
             {
                 consumeFirst();
             }
-            W monitored = LA(1);
+            CommonHiddenStreamToken monitored = LA(1);
             monitored.setHiddenBefore(lastHiddenToken);
             lastHiddenToken = null;
             consume();
-            W p = monitored;
+            CommonHiddenStreamToken p = monitored;
             while (hideMask.member(LA(1).TokenType))
             {
                 p.setHiddenAfter(LA(1));

@@ -179,21 +179,21 @@ namespace Common
     }
 
     /// <summary>A tree node that keeps the hidden tokens around its token (ANTLR CommonASTWithHiddenTokens).</summary>
-    public class T : CommonSignal
+    public class CommonASTWithHiddenTokens : CommonSignal
     {
-        protected W hiddenBefore;
-        protected W hiddenAfter;
+        protected CommonHiddenStreamToken hiddenBefore;
+        protected CommonHiddenStreamToken hiddenAfter;
 
-        public T()
+        public CommonASTWithHiddenTokens()
         {
         }
 
-        public virtual W getHiddenAfter()
+        public virtual CommonHiddenStreamToken getHiddenAfter()
         {
             return hiddenAfter;
         }
 
-        public virtual W getHiddenBefore()
+        public virtual CommonHiddenStreamToken getHiddenBefore()
         {
             return hiddenBefore;
         }
@@ -201,7 +201,7 @@ namespace Common
         public override void initialize(Token tok)
         {
             base.initialize(tok);
-            W t = tok as W;
+            CommonHiddenStreamToken t = tok as CommonHiddenStreamToken;
             if (t != null)
             {
                 hiddenBefore = t.getHiddenBefore();
