@@ -5,18 +5,18 @@ namespace App.Labels
 	{
 		private static string[] typeNames;
 		private string prefix;
-		private g type;
+		private ColumnType type;
 		private string suffix;
 		private static ListDictionary typeNameMap;
 
-		public static string GetTypeName(g type)
+		public static string GetTypeName(ColumnType type)
 		{
 			EnsureTypeNames();
 			string name = (string)typeNameMap[(object)(int)type];
 			return name;
 		}
 
-		public ColumnRef(string prefix, g type, string suffix)
+		public ColumnRef(string prefix, ColumnType type, string suffix)
 		{
 			this.prefix = prefix;
 			this.type = type;

@@ -1,6 +1,6 @@
 namespace App.Labels
 {
-	public enum g
+	public enum ColumnType
 	{
 		Bit,
 		BitRaw,
