@@ -15,7 +15,7 @@ namespace VbToCs
             }
         }
 
-        public DialogResult M()
+        public DialogResult ShowDialog()
         {
             using (FolderBrowserDialog dialog = new FolderBrowserDialog())
             {

@@ -192,7 +192,7 @@ namespace VbToCs
         }
         void btnExploreOutput_Click(object sender, EventArgs e)
         {
-            if (m_explorer.M() != DialogResult.OK) return;
+            if (m_explorer.ShowDialog() != DialogResult.OK) return;
             edtOutputDir.Text = m_explorer.DirectoryPath;
         }
         private void FileStep_ValidateStep(object sender, System.ComponentModel.CancelEventArgs e)
