@@ -5,13 +5,13 @@ using Common;
 public partial class DirectiveLexer : ScannerBase, IBoardSource {
     public void NextToken(bool _createToken) {
         Token _token = null;
-        int _begin = V.Length;
+        int _begin = text.Length;
         int type = KeywordKind;
         bool synPredMatched1 = false;
         if ((LA(1) == 'E') && (LA(2) == 'n') && (LA(3) == 'd')) {
             int _m1 = mark();
             synPredMatched1 = true;
-            e.H++;
+            inputState.guessing++;
             try {
                 match("End");
                 ReadNewlineCr(false);
@@ -20,7 +20,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                 synPredMatched1 = false;
             }
             rewind(_m1);
-            e.H--;
+            inputState.guessing--;
         }
         if (synPredMatched1) {
             ReadDirective(false);
@@ -30,7 +30,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             if ((LA(1) == 'E') && (LA(2) == 'n') && (LA(3) == 'd')) {
                 int _m2 = mark();
                 synPredMatched2 = true;
-                e.H++;
+                inputState.guessing++;
                 try {
                     match("End");
                     int _cnt2 = 0;
@@ -52,15 +52,15 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                     synPredMatched2 = false;
                 }
                 rewind(_m2);
-                e.H--;
+                inputState.guessing--;
             }
             if (synPredMatched2) {
                 ReadNewline(false);
             }
             else if ((LA(1) == 'S') && (LA(2) == 'Q') && (LA(3) == 'L')) {
                 match("SQL");
-                if (0 == e.H) {
-                    V.Length = _begin; V.Append("String");
+                if (0 == inputState.guessing) {
+                    text.Length = _begin; text.Append("String");
                 }
                 bool more = true;
                 while (more) {
@@ -81,7 +81,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                         more = false;
                     }
                 }
-                if (0 == e.H) {
+                if (0 == inputState.guessing) {
                     type = MarkerThirtyTwo;
                 }
             }
@@ -90,7 +90,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                 if ((LA(1) == '\t' || LA(1) == ' ' || LA(1) == 'R') && (IdentifierStartSet2.member(LA(2))) && (IdentifierPartSet.member(LA(3)))) {
                     int _m3 = mark();
                     synPredMatched3 = true;
-                    e.H++;
+                    inputState.guessing++;
                     try {
                         match("REM");
                         int _cnt3 = 0;
@@ -115,11 +115,11 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                         synPredMatched3 = false;
                     }
                     rewind(_m3);
-                    e.H--;
+                    inputState.guessing--;
                 }
                 if (synPredMatched3) {
                     ParseBracketRule(false);
-                    if (0 == e.H) {
+                    if (0 == inputState.guessing) {
                         type = TokenIndent;
                     }
                 }
@@ -128,7 +128,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                     if (LeadingSet.member(LA(1))) {
                         int _m4 = mark();
                         synPredMatched4 = true;
-                        e.H++;
+                        inputState.guessing++;
                         try {
                             match('[');
                             char c = LA(1);
@@ -149,11 +149,11 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                             synPredMatched4 = false;
                         }
                         rewind(_m4);
-                        e.H--;
+                        inputState.guessing--;
                     }
                     if (synPredMatched4) {
                         ReadIdentifier(false);
-                        if (0 == e.H) {
+                        if (0 == inputState.guessing) {
                             type = MarkerThirtyTwo;
                         }
                     }
@@ -162,7 +162,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                         if (LeadingSet.member(LA(1))) {
                             int _m5 = mark();
                             synPredMatched5 = true;
-                            e.H++;
+                            inputState.guessing++;
                             try {
                                 char c = LA(1);
                                 if (c >= 'a' && c <= 'z') {
@@ -201,11 +201,11 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                                 synPredMatched5 = false;
                             }
                             rewind(_m5);
-                            e.H--;
+                            inputState.guessing--;
                         }
                         if (synPredMatched5) {
                             ReadIdentifier(false);
-                            if (0 == e.H) {
+                            if (0 == inputState.guessing) {
                                 type = MarkerThirtyTwo;
                             }
                         }
@@ -218,25 +218,25 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
         }
         if ( _createToken && (null == _token) && (type != Token.F) ) {
             _token = makeToken(type);
-            _token.S(V.ToString(_begin, V.Length - _begin));
+            _token.setText(text.ToString(_begin, text.Length - _begin));
         }
-        d = _token;
+        returnToken = _token;
     }
 
     protected void ReadDirective(bool _createToken) {
         Token _token = null;
-        int _begin = V.Length;
+        int _begin = text.Length;
         int type = DirectiveKind;
         match("End");
-        if (0 == e.H) {
+        if (0 == inputState.guessing) {
             type = NewlineKind;
-            V = new StringBuilder("End");
+            text = new StringBuilder("End");
         }
         if ( _createToken && (null == _token) && (type != Token.F) ) {
             _token = makeToken(type);
-            _token.S(V.ToString(_begin, V.Length - _begin));
+            _token.setText(text.ToString(_begin, text.Length - _begin));
         }
-        d = _token;
+        returnToken = _token;
     }
 
     private int NormalizeToken(int tokenType) {
@@ -334,28 +334,28 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
 
     protected void ReadNewline(bool _createToken) {
         Token _token = null;
-        int _begin = V.Length;
+        int _begin = text.Length;
         int type = CommentKind;
         match("End");
-        if (0 == e.H) {
+        if (0 == inputState.guessing) {
             int offset = 1;
             while (LA(offset) == ' ' || LA(offset) == '\t') {
                 offset++;
             }
             if (LA(offset) == '\r' || LA(offset) == '\n' || LA(offset) == '\'') {
                 type = NewlineKind;
-                V = new StringBuilder("End");
+                text = new StringBuilder("End");
             }
             else {
                 type = StringLiteralKind;
-                V = new StringBuilder("End");
+                text = new StringBuilder("End");
             }
         }
         if ( _createToken && (null == _token) && (type != Token.F) ) {
             _token = makeToken(type);
-            _token.S(V.ToString(_begin, V.Length - _begin));
+            _token.setText(text.ToString(_begin, text.Length - _begin));
         }
-        d = _token;
+        returnToken = _token;
     }
 
     private static long[] BuildWhitespaceSet() {

@@ -3,7 +3,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 	public void ReadNumber(bool createToken)
 	{
 		Common.Token token = null;
-		int start = base.V.Length;
+		int start = base.text.Length;
 		int tokenType = DefaultToken;
 		Common.Token suffix = null;
 		Common.Token suffixToken;
@@ -15,7 +15,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 		if (first == '.')
 		{
 			match('.');
-			if (base.e.H == 0)
+			if (base.inputState.guessing == 0)
 			{
 				tokenType = DigitEight;
 			}
@@ -36,8 +36,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 			if (MaskLowerJ.member(LA(1)))
 			{
 				ReadNumberSuffix(true);
-				suffixToken = base.d;
-				if (base.e.H == 0)
+				suffixToken = base.returnToken;
+				if (base.inputState.guessing == 0)
 				{
 					suffix = suffixToken;
 				}
@@ -49,7 +49,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 			if (first == '0')
 			{
 				match('0');
-				if (base.e.H == 0)
+				if (base.inputState.guessing == 0)
 				{
 					isInteger = true;
 				}
@@ -96,7 +96,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 				{
 					matchRange('0', '9');
 				}
-				if (base.e.H == 0)
+				if (base.inputState.guessing == 0)
 				{
 					isInteger = true;
 				}
@@ -112,7 +112,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 				{
 					match('l');
 				}
-				if (base.e.H == 0)
+				if (base.inputState.guessing == 0)
 				{
 					tokenType = LongSuffix;
 				}
@@ -129,8 +129,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 					case 'e':
 					case 'f':
 						ReadNumberSuffix(true);
-						suffixToken = base.d;
-						if (base.e.H == 0)
+						suffixToken = base.returnToken;
+						if (base.inputState.guessing == 0)
 						{
 							suffix = suffixToken;
 						}
@@ -140,8 +140,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 						if (MaskLowerJ.member(LA(1)))
 						{
 							ReadNumberSuffix(true);
-							suffixToken = base.d;
-							if (base.e.H == 0)
+							suffixToken = base.returnToken;
+							if (base.inputState.guessing == 0)
 							{
 								suffix = suffixToken;
 							}
@@ -160,8 +160,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 						if (MaskLowerJ.member(LA(1)))
 						{
 							ReadNumberSuffix(true);
-							suffixToken = base.d;
-							if (base.e.H == 0)
+							suffixToken = base.returnToken;
+							if (base.inputState.guessing == 0)
 							{
 								suffix = suffixToken;
 							}
@@ -178,13 +178,13 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 			throw new Common.InvalidCharException(LA(1), getFilename(), getLine(), getColumn());
 		}
 
-		if (classify && base.e.H == 0)
+		if (classify && base.inputState.guessing == 0)
 		{
 			if (suffix == null)
 			{
 				tokenType = IntegerLiteral;
 			}
-			else if (suffix.O().ToUpper().IndexOf('F') >= 0 || suffix.O().ToUpper().IndexOf('!') >= 0)
+			else if (suffix.getText().ToUpper().IndexOf('F') >= 0 || suffix.getText().ToUpper().IndexOf('!') >= 0)
 			{
 				tokenType = FloatLiteral;
 			}
@@ -201,15 +201,15 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 		if (createToken && token == null && tokenType != Common.Token.F)
 		{
 			token = makeToken(tokenType);
-			token.S(base.V.ToString(start, base.V.Length - start));
+			token.setText(base.text.ToString(start, base.text.Length - start));
 		}
-		base.d = token;
+		base.returnToken = token;
 	}
 
 	protected void ReadExponent(bool createToken)
 	{
 		Common.Token token = null;
-		int start = base.V.Length;
+		int start = base.text.Length;
 		int tokenType = ExponentToken;
 
 		if (LA(1) == 'E')
@@ -262,15 +262,15 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 		if (createToken && token == null && tokenType != Common.Token.F)
 		{
 			token = makeToken(tokenType);
-			token.S(base.V.ToString(start, base.V.Length - start));
+			token.setText(base.text.ToString(start, base.text.Length - start));
 		}
-		base.d = token;
+		base.returnToken = token;
 	}
 
 	protected void ReadNumberSuffix(bool createToken)
 	{
 		Common.Token token = null;
-		int start = base.V.Length;
+		int start = base.text.Length;
 		int tokenType = SuffixToken;
 
 		switch (LA(1))
@@ -300,15 +300,15 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 		if (createToken && token == null && tokenType != Common.Token.F)
 		{
 			token = makeToken(tokenType);
-			token.S(base.V.ToString(start, base.V.Length - start));
+			token.setText(base.text.ToString(start, base.text.Length - start));
 		}
-		base.d = token;
+		base.returnToken = token;
 	}
 
 	protected void ReadIdentifier(bool createToken)
 	{
 		Common.Token token = null;
-		int start = base.V.Length;
+		int start = base.text.Length;
 		int tokenType = MarkerThirtyTwo;
 		string text;
 		char first = LA(1);
@@ -398,13 +398,13 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 				}
 			}
 			match(']');
-			if (base.e.H == 0)
+			if (base.inputState.guessing == 0)
 			{
-				text = base.V.ToString(start, base.V.Length - start);
+				text = base.text.ToString(start, base.text.Length - start);
 				text = text.Replace(string.Intern(Common.Lines.StringDecoder.Decode("", 1494398218)), string.Intern(Common.Lines.StringDecoder.Decode("", 1878092422)));
 				text = text.Replace(string.Intern(Common.Lines.StringDecoder.Decode("", 1523815454)), string.Intern(Common.Lines.StringDecoder.Decode("", 1544738869)));
-				base.V.Length = start;
-				base.V.Append(text);
+				base.text.Length = start;
+				base.text.Append(text);
 			}
 		}
 		else
@@ -415,8 +415,8 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 		if (createToken && token == null && tokenType != Common.Token.F)
 		{
 			token = makeToken(tokenType);
-			token.S(base.V.ToString(start, base.V.Length - start));
+			token.setText(base.text.ToString(start, base.text.Length - start));
 		}
-		base.d = token;
+		base.returnToken = token;
 	}
 }

@@ -6,7 +6,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
 
     protected void ParseSymbolRule(bool createToken) {
         Token token = null;
-        int start = base.V.Length;
+        int start = base.text.Length;
         int tokenType = MarkerTwoHundredThirtyEight;
 
         for (;;) {
@@ -80,14 +80,14 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
         ReadNewlineCr(false);
         if (createToken && token == null && tokenType != Token.F) {
             token = base.makeToken(tokenType);
-            token.S(base.V.ToString(start, base.V.Length - start));
+            token.setText(base.text.ToString(start, base.text.Length - start));
         }
-        base.d = token;
+        base.returnToken = token;
     }
 
     protected void ParseBracketRule(bool createToken) {
         Token token = null;
-        int start = base.V.Length;
+        int start = base.text.Length;
         int tokenType = MarkerTwoHundredForty;
 
         for (;;) {
@@ -157,14 +157,14 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
 
         if (createToken && token == null && tokenType != Token.F) {
             token = base.makeToken(tokenType);
-            token.S(base.V.ToString(start, base.V.Length - start));
+            token.setText(base.text.ToString(start, base.text.Length - start));
         }
-        base.d = token;
+        base.returnToken = token;
     }
 
     public void ParseDirectiveRule(bool createToken) {
         Token token = null;
-        int start = base.V.Length;
+        int start = base.text.Length;
         int tokenType = MarkerThirtySix;
         bool matched = false;
 
@@ -180,7 +180,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             && (base.LA(2) == '\t' || base.LA(2) == ' ' || base.LA(2) == 'E')
             && MaskX.member(base.LA(3)) && MaskY.member(base.LA(4))) {
             matched = ParseIncludeRule(false);
-            if (base.e.H == 0 && matched) {
+            if (base.inputState.guessing == 0 && matched) {
                 tokenType = MarkerTwoHundredThirtySeven;
             }
             while (DelimiterCharSet.member(base.LA(1))) {
@@ -205,7 +205,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             ReadNewlineCr(false);
         } else if (base.LA(1) == '#' && base.LA(2) == 'E' && base.LA(3) == 'l' && base.LA(4) == 's') {
             matched = ScanHashQuoted(false);
-            if (base.e.H == 0 && matched) {
+            if (base.inputState.guessing == 0 && matched) {
                 tokenType = MarkerTwoHundredThirtySeven;
             }
             while (DelimiterCharSet.member(base.LA(1))) {
@@ -216,7 +216,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             && (base.LA(2) == '\t' || base.LA(2) == ' ' || base.LA(2) == 'E')
             && MaskLowerC.member(base.LA(3)) && MaskLowerD.member(base.LA(4))) {
             matched = ScanHashSpaced(false);
-            if (base.e.H == 0 && matched) {
+            if (base.inputState.guessing == 0 && matched) {
                 tokenType = MarkerTwoHundredThirtySeven;
             }
             while (DelimiterCharSet.member(base.LA(1))) {
@@ -237,14 +237,14 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
 
         if (createToken && token == null && tokenType != Token.F) {
             token = base.makeToken(tokenType);
-            token.S(base.V.ToString(start, base.V.Length - start));
+            token.setText(base.text.ToString(start, base.text.Length - start));
         }
-        base.d = token;
+        base.returnToken = token;
     }
 
     protected void ParseSpacedHashRule(bool createToken) {
         Token token = null;
-        int start = base.V.Length;
+        int start = base.text.Length;
         int tokenType = MarkerTwoFiftyThree;
 
         base.match('#');
@@ -259,21 +259,21 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             }
         }
         base.match(string.Intern(StringDecoder.cc381ffa3ede662f("", 1791717570)));
-        if (base.e.H == 0) {
-            base.V.Length = start;
-            base.V.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 1493511549)));
+        if (base.inputState.guessing == 0) {
+            base.text.Length = start;
+            base.text.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 1493511549)));
         }
 
         if (createToken && token == null && tokenType != Token.F) {
             token = base.makeToken(tokenType);
-            token.S(base.V.ToString(start, base.V.Length - start));
+            token.setText(base.text.ToString(start, base.text.Length - start));
         }
-        base.d = token;
+        base.returnToken = token;
     }
 
     protected bool ParseIncludeRule(bool createToken) {
         Token token = null;
-        int start = base.V.Length;
+        int start = base.text.Length;
         int tokenType = MarkerTwoFiftyFour;
         string text = "";
         bool matched = false;
@@ -290,7 +290,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             }
         }
         base.match(string.Intern(StringDecoder.cc381ffa3ede662f("", 732323684)));
-        if (base.e.H == 0) {
+        if (base.inputState.guessing == 0) {
             text = string.Intern(StringDecoder.cc381ffa3ede662f("", 688570289));
         }
 
@@ -306,39 +306,39 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
 
         if (base.LA(1) == 'R' && base.LA(2) == 'e' && base.LA(3) == 'g' && base.LA(4) == 'i') {
             base.match(string.Intern(StringDecoder.cc381ffa3ede662f("", 1030177047)));
-            if (base.e.H == 0) {
+            if (base.inputState.guessing == 0) {
                 text = string.Concat(text, string.Intern(StringDecoder.cc381ffa3ede662f("", 1727357150)));
             }
         } else if (base.LA(1) == 'I' && base.LA(2) == 'f' && base.LA(3) == '\'' && DigitChars.member(base.LA(4))) {
             base.match(string.Intern(StringDecoder.cc381ffa3ede662f("", 1520080388)));
-            if (base.e.H == 0) {
+            if (base.inputState.guessing == 0) {
                 text = string.Intern(StringDecoder.cc381ffa3ede662f("", 144928959));
                 matched = true;
             }
         } else if (base.LA(1) == 'I' && base.LA(2) == KindMeta && DigitChars.member(base.LA(3))) {
             base.match(string.Intern(StringDecoder.cc381ffa3ede662f("", 125797965)));
-            if (base.e.H == 0) {
+            if (base.inputState.guessing == 0) {
                 text = string.Concat(text, string.Intern(StringDecoder.cc381ffa3ede662f("", 406274033)));
             }
         } else if (!DigitChars.member(base.LA(1))) {
             throw new InvalidCharException(base.LA(1), base.getFilename(), base.getLine(), base.getColumn());
         }
 
-        if (base.e.H == 0) {
-            base.V.Length = start;
-            base.V.Append(text);
+        if (base.inputState.guessing == 0) {
+            base.text.Length = start;
+            base.text.Append(text);
         }
         if (createToken && token == null && tokenType != Token.F) {
             token = base.makeToken(tokenType);
-            token.S(base.V.ToString(start, base.V.Length - start));
+            token.setText(base.text.ToString(start, base.text.Length - start));
         }
-        base.d = token;
+        base.returnToken = token;
         return matched;
     }
 
     protected void ParseHashLineRule(bool createToken) {
         Token token = null;
-        int start = base.V.Length;
+        int start = base.text.Length;
         int tokenType = MarkerTwoFiftyFive;
         string prefix = string.Intern(StringDecoder.cc381ffa3ede662f("", 277412950));
 
@@ -354,21 +354,21 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             }
         }
         base.match(string.Intern(StringDecoder.cc381ffa3ede662f("", 517907548)));
-        if (base.e.H == 0) {
-            base.V.Length = start;
-            base.V.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 1971901993)) + prefix);
+        if (base.inputState.guessing == 0) {
+            base.text.Length = start;
+            base.text.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 1971901993)) + prefix);
         }
 
         if (createToken && token == null && tokenType != Token.F) {
             token = base.makeToken(tokenType);
-            token.S(base.V.ToString(start, base.V.Length - start));
+            token.setText(base.text.ToString(start, base.text.Length - start));
         }
-        base.d = token;
+        base.returnToken = token;
     }
 
     protected void ParseTrailingTagRule(bool createToken) {
         Token token = null;
-        int start = base.V.Length;
+        int start = base.text.Length;
         int tokenType = MarkerTwoFiftySix;
 
         base.match('#');
@@ -383,15 +383,15 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             }
         }
         base.match(string.Intern(StringDecoder.cc381ffa3ede662f("", 1803679560)));
-        if (base.e.H == 0) {
-            base.V.Length = start;
-            base.V.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 788781061)));
+        if (base.inputState.guessing == 0) {
+            base.text.Length = start;
+            base.text.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 788781061)));
         }
 
         if (createToken && token == null && tokenType != Token.F) {
             token = base.makeToken(tokenType);
-            token.S(base.V.ToString(start, base.V.Length - start));
+            token.setText(base.text.ToString(start, base.text.Length - start));
         }
-        base.d = token;
+        base.returnToken = token;
     }
 }

@@ -9,7 +9,7 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1149);
 		
 		traceIn("RCFILE");try { 
-		U = null;
+		returnAST = null;
 		r = null;
 
 		try {			
@@ -24,7 +24,7 @@ public partial class SignalParser : Common.ParserBase
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(RecoverAfterImport);
@@ -34,7 +34,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = r;
+		returnAST = r;
 		} finally{ traceOut("RCFILE"); }}
 
 	public void ParseBlock3() {
@@ -45,29 +45,29 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1150);
 		
 		traceIn("dialogRCFILE");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
 		try {			
 			ParseStatement4();
-			if (S.C == 0)
+			if (inputState.guessing == 0)
 			{
-				V.H(r, U);
+				astFactory.addASTChild(r, returnAST);
 			}
 			while (ExpressionContinuationSet.member(LA(1)))
 			{
 				ParseExpressionList();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(r, U);
+					astFactory.addASTChild(r, returnAST);
 				}
 			}
-			t = (Common.CommonSignal)r.B;
+			t = (Common.CommonSignal)r.root;
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(BlockRecoverySet2);
@@ -77,7 +77,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("dialogRCFILE"); }}
 
 	public void ParseStatement4() {
@@ -90,7 +90,7 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1151);
 		
 		traceIn("dialog");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
@@ -100,7 +100,7 @@ public partial class SignalParser : Common.ParserBase
 			{
 				marker = mark();
 				synPredMatched = true;
-				S.C = S.C + 1;
+				inputState.guessing = inputState.guessing + 1;
 				try {
 					ParseBracketed();
 					match(TokenJoin);
@@ -110,30 +110,30 @@ public partial class SignalParser : Common.ParserBase
 					synPredMatched = false;
 				}
 				rewind(marker);
-				S.C = S.C - 1;
+				inputState.guessing = inputState.guessing - 1;
 			}
 			if (synPredMatched)
 			{
 				ParseDeclaration3();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(r, U);
+					astFactory.addASTChild(r, returnAST);
 				}
-				t = (Common.CommonSignal)r.B;
+				t = (Common.CommonSignal)r.root;
 			}
 			else if (ArgumentStartSet3.member(LA(1)))
 			{
 				if ((LA(1) == 6 || LA(1) == TokenBegin))
 				{
 					ParseBracketed();
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H(r, U);
+						astFactory.addASTChild(r, returnAST);
 					}
 					Common.CommonSignal x = null;
 					
-					x = (Common.CommonSignal) V.O(LT(1));
-					V.H(r, x);
+					x = (Common.CommonSignal) astFactory.create(LT(1));
+					astFactory.addASTChild(r, x);
 					match(TokenJoin);
 				}
 				else if (!ExpressionStartSet.member(LA(1)))
@@ -142,9 +142,9 @@ public partial class SignalParser : Common.ParserBase
 				}
 				
 				ParseSignalStatement();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(r, U);
+					astFactory.addASTChild(r, returnAST);
 				}
 				
 				switch (LA(1)) {
@@ -152,20 +152,20 @@ public partial class SignalParser : Common.ParserBase
 					{
 						Common.CommonSignal x = null;
 						
-						x = (Common.CommonSignal) V.O(LT(1));
-						V.H(r, x);
+						x = (Common.CommonSignal) astFactory.create(LT(1));
+						astFactory.addASTChild(r, x);
 						match(TokenType53);
 						
 						ParseOperand3();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(r, U);
+							astFactory.addASTChild(r, returnAST);
 						}
 						
 						Common.CommonSignal y = null;
 						
-						y = (Common.CommonSignal) V.O(LT(1));
-						V.H(r, y);
+						y = (Common.CommonSignal) astFactory.create(LT(1));
+						astFactory.addASTChild(r, y);
 						match(TokenType54);
 						break;
 					}
@@ -179,7 +179,7 @@ public partial class SignalParser : Common.ParserBase
 					break;
 				}
 				}
-				t = (Common.CommonSignal)r.B;
+				t = (Common.CommonSignal)r.root;
 			}
 			else {
 				throw new Common.NestedErrorException(LT(1), getFilename());
@@ -187,7 +187,7 @@ public partial class SignalParser : Common.ParserBase
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(TermRecoverySet);
@@ -197,7 +197,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("dialog"); }}
 
 	public void ParseExpressionList() {
@@ -210,7 +210,7 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1152);
 		
 		traceIn("dialogRCFILE_plus");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
@@ -220,7 +220,7 @@ public partial class SignalParser : Common.ParserBase
 			{
 				marker = mark();
 				synPredMatched = true;
-				S.C = S.C + 1;
+				inputState.guessing = inputState.guessing + 1;
 				try {
 					match(TokenType31);
 					ParseBracketed();
@@ -231,16 +231,16 @@ public partial class SignalParser : Common.ParserBase
 					synPredMatched = false;
 				}
 				rewind(marker);
-				S.C = S.C - 1;
+				inputState.guessing = inputState.guessing - 1;
 			}
 			if (synPredMatched)
 			{
 				ParseDeclaration3();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(r, U);
+					astFactory.addASTChild(r, returnAST);
 				}
-				t = (Common.CommonSignal)r.B;
+				t = (Common.CommonSignal)r.root;
 			}
 			else if (ExpressionContinuationSet.member(LA(1)))
 			{
@@ -248,8 +248,8 @@ public partial class SignalParser : Common.ParserBase
 				{
 					Common.CommonSignal x = null;
 					
-					x = (Common.CommonSignal) V.O(LT(1));
-					V.H(r, x);
+					x = (Common.CommonSignal) astFactory.create(LT(1));
+					astFactory.addASTChild(r, x);
 					match(TokenType31);
 				}
 				else if (!ArgumentStartSet3.member(LA(1)))
@@ -260,14 +260,14 @@ public partial class SignalParser : Common.ParserBase
 				if ((LA(1) == 6 || LA(1) == TokenBegin))
 				{
 					ParseBracketed();
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H(r, U);
+						astFactory.addASTChild(r, returnAST);
 					}
 					Common.CommonSignal x = null;
 					
-					x = (Common.CommonSignal) V.O(LT(1));
-					V.H(r, x);
+					x = (Common.CommonSignal) astFactory.create(LT(1));
+					astFactory.addASTChild(r, x);
 					match(TokenJoin);
 				}
 				else if (!ExpressionStartSet.member(LA(1)))
@@ -276,9 +276,9 @@ public partial class SignalParser : Common.ParserBase
 				}
 				
 				ParseSignalStatement();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(r, U);
+					astFactory.addASTChild(r, returnAST);
 				}
 				
 				switch (LA(1)) {
@@ -286,20 +286,20 @@ public partial class SignalParser : Common.ParserBase
 					{
 						Common.CommonSignal x = null;
 						
-						x = (Common.CommonSignal) V.O(LT(1));
-						V.H(r, x);
+						x = (Common.CommonSignal) astFactory.create(LT(1));
+						astFactory.addASTChild(r, x);
 						match(TokenType53);
 						
 						ParseOperand3();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(r, U);
+							astFactory.addASTChild(r, returnAST);
 						}
 						
 						Common.CommonSignal y = null;
 						
-						y = (Common.CommonSignal) V.O(LT(1));
-						V.H(r, y);
+						y = (Common.CommonSignal) astFactory.create(LT(1));
+						astFactory.addASTChild(r, y);
 						match(TokenType54);
 						break;
 					}
@@ -313,7 +313,7 @@ public partial class SignalParser : Common.ParserBase
 					break;
 				}
 				}
-				t = (Common.CommonSignal)r.B;
+				t = (Common.CommonSignal)r.root;
 			}
 			else {
 				throw new Common.NestedErrorException(LT(1), getFilename());
@@ -321,7 +321,7 @@ public partial class SignalParser : Common.ParserBase
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(TermRecoverySet);
@@ -331,7 +331,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("dialogRCFILE_plus"); }}
 
 	public void ParseDeclaration3() {
@@ -341,7 +341,7 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1153);
 		
 		traceIn("controlSubTree");try { 
-		U = null;
+		returnAST = null;
 		t = null;
 
 		try {			
@@ -385,7 +385,7 @@ public partial class SignalParser : Common.ParserBase
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(TermRecoverySet);
@@ -395,7 +395,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("controlSubTree"); }}
 
 	public void ParseOperand3() {
@@ -406,7 +406,7 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1154);
 		
 		traceIn("controlTree");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
@@ -414,9 +414,9 @@ public partial class SignalParser : Common.ParserBase
 			if (OperandStartSet.member(LA(1)))
 			{
 				ParseTermList();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(r, U);
+					astFactory.addASTChild(r, returnAST);
 				}
 			}
 			else if (LA(1) != TokenType31 && LA(1) != TokenType32 && LA(1) != TokenType54)
@@ -430,8 +430,8 @@ public partial class SignalParser : Common.ParserBase
 					{
 						Common.CommonSignal x = null;
 						
-						x = (Common.CommonSignal) V.O(LT(1));
-						V.H(r, x);
+						x = (Common.CommonSignal) astFactory.create(LT(1));
+						astFactory.addASTChild(r, x);
 						match(TokenType31);
 						break;
 					}
@@ -453,9 +453,9 @@ public partial class SignalParser : Common.ParserBase
 					case TokenType32:
 					{
 						ParseSum();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(r, U);
+							astFactory.addASTChild(r, returnAST);
 						}
 						break;
 					}
@@ -470,11 +470,11 @@ public partial class SignalParser : Common.ParserBase
 				}
 				}
 			}
-			t = (Common.CommonSignal)r.B;
+			t = (Common.CommonSignal)r.root;
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(ExpectSignalBlockEnd);
@@ -484,7 +484,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("controlTree"); }}
 
 	public void ParseTermList() {
@@ -495,36 +495,36 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1155);
 		
 		traceIn("dialogHeader");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
 		try {			
 			ParseTerminal();
-			if (S.C == 0)
+			if (inputState.guessing == 0)
 			{
-				V.H(r, U);
+				astFactory.addASTChild(r, returnAST);
 			}
 			
 			while (LA(1) == TokenType31)
 			{
 				Common.CommonSignal x = null;
 				
-				x = (Common.CommonSignal) V.O(LT(1));
-				V.H(r, x);
+				x = (Common.CommonSignal) astFactory.create(LT(1));
+				astFactory.addASTChild(r, x);
 				match(TokenType31);
 				
 				ParseTerminal();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(r, U);
+					astFactory.addASTChild(r, returnAST);
 				}
 			}
-			t = (Common.CommonSignal)r.B;
+			t = (Common.CommonSignal)r.root;
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(SumRecoverySet);
@@ -534,7 +534,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("dialogHeader"); }}
 
 	public void ParseSum() {
@@ -545,33 +545,33 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1156);
 		
 		traceIn("CaptionOrgNums");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
 		try {			
 			ParseAtom();
-			if (S.C == 0)
+			if (inputState.guessing == 0)
 			{
-				V.H(r, U);
+				astFactory.addASTChild(r, returnAST);
 			}
 			
 			Common.CommonSignal x = null;
 			
-			x = (Common.CommonSignal) V.O(LT(1));
-			V.H(r, x);
+			x = (Common.CommonSignal) astFactory.create(LT(1));
+			astFactory.addASTChild(r, x);
 			match(TokenType31);
 			
 			ParseAtom();
-			if (S.C == 0)
+			if (inputState.guessing == 0)
 			{
-				V.H(r, U);
+				astFactory.addASTChild(r, returnAST);
 			}
-			t = (Common.CommonSignal)r.B;
+			t = (Common.CommonSignal)r.root;
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(ExpectSignalBlockEnd);
@@ -581,7 +581,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("CaptionOrgNums"); }}
 
 	public void ParseAtom() {
@@ -594,7 +594,7 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1157);
 		
 		traceIn("IntOrMinus2");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 		x = null;
@@ -603,12 +603,12 @@ public partial class SignalParser : Common.ParserBase
 		try {			
 			try {
 				x = LT(1);
-				y = (Common.CommonSignal) V.O(x);
-				V.H(r, y);
+				y = (Common.CommonSignal) astFactory.create(x);
+				astFactory.addASTChild(r, y);
 				match(TokenType32);
 			}
 			catch (Common.RecognitionError ex) {
-				if (S.C == 0) {
+				if (inputState.guessing == 0) {
 					reportException(ex);
 				}
 				else {
@@ -618,20 +618,20 @@ public partial class SignalParser : Common.ParserBase
 			
 			Common.CommonSignal z = null;
 			
-			z = (Common.CommonSignal) V.O(LT(1));
-			V.H(r, z);
+			z = (Common.CommonSignal) astFactory.create(LT(1));
+			astFactory.addASTChild(r, z);
 			match(68);
 			
 			ParseTerminal();
-			if (S.C == 0)
+			if (inputState.guessing == 0)
 			{
-				V.H(r, U);
+				astFactory.addASTChild(r, returnAST);
 			}
-			t = (Common.CommonSignal)r.B;
+			t = (Common.CommonSignal)r.root;
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(AtomRecoverySet);
@@ -641,7 +641,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("IntOrMinus2"); }}
 
 	public void ParseCall() {
@@ -654,26 +654,26 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1158);
 		
 		traceIn("dialogButtonSubTree");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
 		try {			
 			x = null;
-			x = (Common.CommonSignal) V.O(LT(1));
-			V.H(r, x);
+			x = (Common.CommonSignal) astFactory.create(LT(1));
+			astFactory.addASTChild(r, x);
 			match(TokenKeywordWhile);
 			
 			y = null;
-			y = (Common.CommonSignal) V.O(LT(1));
-			V.H(r, y);
+			y = (Common.CommonSignal) astFactory.create(LT(1));
+			astFactory.addASTChild(r, y);
 			match(Slash);
 			
-			t = (Common.CommonSignal)r.B;
+			t = (Common.CommonSignal)r.root;
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(CallRecoverySet);
@@ -683,7 +683,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("dialogButtonSubTree"); }}
 
 	public void ParseMember() {
@@ -696,26 +696,26 @@ public partial class SignalParser : Common.ParserBase
 		long xenocodeTimerId = XenoCode.User.Profile.Profile.OnEntry(1159);
 		
 		traceIn("NameNumber");try { 
-		U = null;
+		returnAST = null;
 		r = new Common.TreeBuilder();
 		t = null;
 
 		try {			
 			x = null;
-			x = (Common.CommonSignal) V.O(LT(1));
-			V.H(r, x);
+			x = (Common.CommonSignal) astFactory.create(LT(1));
+			astFactory.addASTChild(r, x);
 			match(TokenArrow2);
 			
 			y = null;
-			y = (Common.CommonSignal) V.O(LT(1));
-			V.H(r, y);
+			y = (Common.CommonSignal) astFactory.create(LT(1));
+			astFactory.addASTChild(r, y);
 			match(Slash);
 			
-			t = (Common.CommonSignal)r.B;
+			t = (Common.CommonSignal)r.root;
 		}
 		
 		catch (Common.RecognitionError ex) {
-			if (S.C == 0) {
+			if (inputState.guessing == 0) {
 				reportException(ex);
 				consume();
 				consumeUntil(MemberRecoverySet2);
@@ -725,7 +725,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 		}
 		
-		U = t;
+		returnAST = t;
 		} finally{ traceOut("NameNumber"); }}
 
 

@@ -4,7 +4,7 @@ public partial class SignalParser : ParserBase
 	
 	public static void Execute(TreeAdaptor adaptor)
 	{
-		adaptor.G(RunCode);
+		adaptor.setMaxNodeType(RunCode);
 	}
 		
 	private static long[] BitsetTable01()

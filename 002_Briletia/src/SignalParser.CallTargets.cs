@@ -8,7 +8,7 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1200);
         this.traceIn(("stylelexpr"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
@@ -16,33 +16,33 @@ public partial class SignalParser : Common.ParserBase {
                     case SignalParser.TokenDollar:
                         {
                             token = this.LT(1);
-                            node = (Common.CommonSignal)this.V.O(token);
-                            this.V.U(builder, node);
+                            node = (Common.CommonSignal)this.astFactory.create(token);
+                            this.astFactory.makeASTRoot(builder, node);
                             this.match(SignalParser.TokenDollar);
-                            if (this.S.C == 0) {
+                            if (this.inputState.guessing == 0) {
                                 node.setType(SignalParser.TokenSetKind);
                             }
                             this.ParseTerminal();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                     case SignalParser.ListSeparatorToken:
                         {
                             token = this.LT(1);
-                            node = (Common.CommonSignal)this.V.O(token);
-                            this.V.U(builder, node);
+                            node = (Common.CommonSignal)this.astFactory.create(token);
+                            this.astFactory.makeASTRoot(builder, node);
                             this.match(SignalParser.ListSeparatorToken);
-                            if (this.S.C == 0) {
+                            if (this.inputState.guessing == 0) {
                                 node.setType(SignalParser.TokenSetType);
                             }
                             this.ParseTerminal();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                     default:
@@ -51,15 +51,15 @@ public partial class SignalParser : Common.ParserBase {
                                 throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                             }
                             this.ParseTerminal();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                 }
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverSetOne);
@@ -67,7 +67,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("stylelexpr"));
         }
@@ -80,30 +80,30 @@ public partial class SignalParser : Common.ParserBase {
         Common.CommonSignal result, separator;
         this.traceIn(("simpleselectors"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
                 this.ParseTerms();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
                 for (; ; ) {
                     if (this.LA(1) == SignalParser.TokenType31) {
-                        separator = (Common.CommonSignal)this.V.O(this.LT(1));
-                        this.V.H(builder, separator);
+                        separator = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                        this.astFactory.addASTChild(builder, separator);
                         this.match(SignalParser.TokenType31);
                         this.ParseTerms();
-                        if (this.S.C == 0) {
-                            this.V.H(builder, this.U);
+                        if (this.inputState.guessing == 0) {
+                            this.astFactory.addASTChild(builder, this.returnAST);
                         }
                     } else {
                         break;
                     }
                 }
-                result = (Common.CommonSignal)builder.B;
+                result = (Common.CommonSignal)builder.root;
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverSetOne);
@@ -111,7 +111,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("simpleselectors"));
         }
@@ -125,7 +125,7 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1202);
         this.traceIn(("simpleselector"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
@@ -134,12 +134,12 @@ public partial class SignalParser : Common.ParserBase {
                         {
                             int count = 0;
                             for (; this.LA(1) == SignalParser.TokenType56; count++) {
-                                node = (Common.CommonSignal)this.V.O(this.LT(1));
-                                this.V.H(builder, node);
+                                node = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                                this.astFactory.addASTChild(builder, node);
                                 this.match(SignalParser.TokenType56);
                                 this.ParseExpression4();
-                                if (this.S.C == 0) {
-                                    this.V.H(builder, this.U);
+                                if (this.inputState.guessing == 0) {
+                                    this.astFactory.addASTChild(builder, this.returnAST);
                                 }
                             }
                             if (count < 1) {
@@ -171,17 +171,17 @@ public partial class SignalParser : Common.ParserBase {
                     case SignalParser.TokenDeclare:
                         {
                             this.ParseBlock5();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
                             for (; ; ) {
                                 if (this.LA(1) == SignalParser.TokenType56) {
-                                    node = (Common.CommonSignal)this.V.O(this.LT(1));
-                                    this.V.H(builder, node);
+                                    node = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                                    this.astFactory.addASTChild(builder, node);
                                     this.match(SignalParser.TokenType56);
                                     this.ParseBlock5();
-                                    if (this.S.C == 0) {
-                                        this.V.H(builder, this.U);
+                                    if (this.inputState.guessing == 0) {
+                                        this.astFactory.addASTChild(builder, this.returnAST);
                                     }
                                 } else {
                                     break;
@@ -193,8 +193,8 @@ public partial class SignalParser : Common.ParserBase {
                     case SignalParser.Percent:
                         {
                             this.ParseBlock5();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
                             break;
                         }
@@ -205,20 +205,20 @@ public partial class SignalParser : Common.ParserBase {
                 }
                 for (; ; ) {
                     if (this.LA(1) == SignalParser.TokenType56) {
-                        node = (Common.CommonSignal)this.V.O(this.LT(1));
-                        this.V.H(builder, node);
+                        node = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                        this.astFactory.addASTChild(builder, node);
                         this.match(SignalParser.TokenType56);
                         this.ParseExpression4();
-                        if (this.S.C == 0) {
-                            this.V.H(builder, this.U);
+                        if (this.inputState.guessing == 0) {
+                            this.astFactory.addASTChild(builder, this.returnAST);
                         }
                     } else {
                         break;
                     }
                 }
-                result = (Common.CommonSignal)builder.B;
+                result = (Common.CommonSignal)builder.root;
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.SequenceFollow);
@@ -226,7 +226,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("simpleselector"));
         }
@@ -239,28 +239,28 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1203);
         this.traceIn(("element_name"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
                 int _la = this.LA(1);
                 if ((_la == SignalParser.TokenSemicolon) || (this.LA(1) == SignalParser.Identifier)) {
                     this.ParseCallTarget();
-                    if (this.S.C == 0) {
-                        this.V.H(builder, this.U);
+                    if (this.inputState.guessing == 0) {
+                        this.astFactory.addASTChild(builder, this.returnAST);
                     }
-                    result = (Common.CommonSignal)builder.B;
+                    result = (Common.CommonSignal)builder.root;
                 } else if ((this.LA(1) == SignalParser.Pipe2) || (this.LA(1) == SignalParser.TokenBody) || (this.LA(1) == SignalParser.TokenBar)) {
                     this.ParseUnary3();
-                    if (this.S.C == 0) {
-                        this.V.H(builder, this.U);
+                    if (this.inputState.guessing == 0) {
+                        this.astFactory.addASTChild(builder, this.returnAST);
                     }
-                    result = (Common.CommonSignal)builder.B;
+                    result = (Common.CommonSignal)builder.root;
                 } else {
                     throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
@@ -268,7 +268,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("element_name"));
         }
@@ -281,7 +281,7 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1204);
         this.traceIn(("type_selector"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
@@ -289,19 +289,19 @@ public partial class SignalParser : Common.ParserBase {
                     case SignalParser.TokenSemicolon:
                         {
                             this.ParseListItems();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                     case SignalParser.Identifier:
                         {
                             this.ParseSuffixes();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                     default:
@@ -310,7 +310,7 @@ public partial class SignalParser : Common.ParserBase {
                         }
                 }
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
@@ -318,7 +318,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("type_selector"));
         }
@@ -331,7 +331,7 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1205);
         this.traceIn(("any"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
@@ -339,28 +339,28 @@ public partial class SignalParser : Common.ParserBase {
                     case SignalParser.Pipe2:
                         {
                             this.ParseSignalGroup2();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                     case SignalParser.TokenBody:
                         {
                             this.ParseAccess();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                     case SignalParser.TokenBar:
                         {
                             this.ParseIdentifierChain();
-                            if (this.S.C == 0) {
-                                this.V.H(builder, this.U);
+                            if (this.inputState.guessing == 0) {
+                                this.astFactory.addASTChild(builder, this.returnAST);
                             }
-                            result = (Common.CommonSignal)builder.B;
+                            result = (Common.CommonSignal)builder.root;
                             break;
                         }
                     default:
@@ -369,7 +369,7 @@ public partial class SignalParser : Common.ParserBase {
                         }
                 }
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
@@ -377,7 +377,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("any"));
         }
@@ -390,30 +390,30 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1206);
         this.traceIn(("universal"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
-                node = (Common.CommonSignal)this.V.O(this.LT(1));
-                this.V.U(builder, node);
+                node = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                this.astFactory.makeASTRoot(builder, node);
                 this.match(SignalParser.TokenSemicolon);
                 for (; ; ) {
                     if (SignalParser.OperandStartSet.member(this.LA(1))) {
                         this.ParseTerminal();
-                        if (this.S.C == 0) {
-                            this.V.H(builder, this.U);
+                        if (this.inputState.guessing == 0) {
+                            this.astFactory.addASTChild(builder, this.returnAST);
                         }
                     } else {
                         break;
                     }
                 }
                 this.ParseOperand();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
-                result = (Common.CommonSignal)builder.B;
+                result = (Common.CommonSignal)builder.root;
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
@@ -421,7 +421,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("universal"));
         }
@@ -435,23 +435,23 @@ public partial class SignalParser : Common.ParserBase {
         Common.CommonSignal result, node;
         this.traceIn(("class"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
                 token = this.LT(1);
-                node = (Common.CommonSignal)this.V.O(token);
-                this.V.U(builder, node);
+                node = (Common.CommonSignal)this.astFactory.create(token);
+                this.astFactory.makeASTRoot(builder, node);
                 this.match(SignalParser.Identifier);
                 this.ParseOperand();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
                 for (; ; ) {
                     if (SignalParser.ExpressionFirstSet2.member(this.LA(1))) {
                         this.ParseStatementBody();
-                        if (this.S.C == 0) {
-                            this.V.H(builder, this.U);
+                        if (this.inputState.guessing == 0) {
+                            this.astFactory.addASTChild(builder, this.returnAST);
                         }
                     } else {
                         break;
@@ -460,8 +460,8 @@ public partial class SignalParser : Common.ParserBase {
                 for (int count = 0; ; count++) {
                     if (this.LA(1) == SignalParser.TokenAmpersand) {
                         this.ParsePrimary2();
-                        if (this.S.C == 0) {
-                            this.V.H(builder, this.U);
+                        if (this.inputState.guessing == 0) {
+                            this.astFactory.addASTChild(builder, this.returnAST);
                         }
                     } else if (count >= 1) {
                         break;
@@ -471,19 +471,19 @@ public partial class SignalParser : Common.ParserBase {
                 }
                 if (this.LA(1) == SignalParser.TokenPipe) {
                     this.ParseCondition3();
-                    if (this.S.C == 0) {
-                        this.V.H(builder, this.U);
+                    if (this.inputState.guessing == 0) {
+                        this.astFactory.addASTChild(builder, this.returnAST);
                     }
                 } else if (this.LA(1) != SignalParser.TokenEnd) {
                     throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
                 this.ParseExpression();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
-                result = (Common.CommonSignal)builder.B;
+                result = (Common.CommonSignal)builder.root;
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
@@ -491,7 +491,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("class"));
         }
@@ -506,56 +506,56 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1208);
         this.traceIn(("attrib"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
                 token = this.LT(1);
-                node = (Common.CommonSignal)this.V.O(token);
-                this.V.U(builder, node);
+                node = (Common.CommonSignal)this.astFactory.create(token);
+                this.astFactory.makeASTRoot(builder, node);
                 this.match(SignalParser.TokenAmpersand);
                 if (this.LA(1) == SignalParser.TokenType32) {
-                    operatorNode = (Common.CommonSignal)this.V.O(this.LT(1));
-                    this.V.H(builder, operatorNode);
+                    operatorNode = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                    this.astFactory.addASTChild(builder, operatorNode);
                     this.match(SignalParser.TokenType32);
-                    valueNode = (Common.CommonSignal)this.V.O(this.LT(1));
-                    this.V.H(builder, valueNode);
+                    valueNode = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                    this.astFactory.addASTChild(builder, valueNode);
                     this.match(SignalParser.TokenSixtyTwo);
                     this.ParseDeclaration2();
-                    if (this.S.C == 0) {
-                        this.V.H(builder, this.U);
+                    if (this.inputState.guessing == 0) {
+                        this.astFactory.addASTChild(builder, this.returnAST);
                     }
                 } else if (!SignalParser.PrimaryFollow.member(this.LA(1))) {
                     throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
                 if (this.LA(1) == SignalParser.TokenCaret) {
-                    caretNode = (Common.CommonSignal)this.V.O(this.LT(1));
-                    this.V.H(builder, caretNode);
+                    caretNode = (Common.CommonSignal)this.astFactory.create(this.LT(1));
+                    this.astFactory.addASTChild(builder, caretNode);
                     this.match(SignalParser.TokenCaret);
                     this.ParseTerminal();
-                    if (this.S.C == 0) {
-                        this.V.H(builder, this.U);
+                    if (this.inputState.guessing == 0) {
+                        this.astFactory.addASTChild(builder, this.returnAST);
                     }
                 } else if ((this.LA(1) < SignalParser.TokenThirtyFour) || (this.LA(1) > SignalParser.TokenRangeEnd)) {
                     throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
                 this.ParseOperand();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
                 for (; ; ) {
                     if (SignalParser.ExpressionFirstSet2.member(this.LA(1))) {
                         this.ParseStatementBody();
-                        if (this.S.C == 0) {
-                            this.V.H(builder, this.U);
+                        if (this.inputState.guessing == 0) {
+                            this.astFactory.addASTChild(builder, this.returnAST);
                         }
                     } else {
                         break;
                     }
                 }
-                result = (Common.CommonSignal)builder.B;
+                result = (Common.CommonSignal)builder.root;
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.SuffixFollow);
@@ -563,7 +563,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("attrib"));
         }
@@ -578,31 +578,31 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1209);
         this.traceIn(("pseudo"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
                 token = this.LT(1);
-                node = (Common.CommonSignal)this.V.O(token);
-                this.V.U(builder, node);
+                node = (Common.CommonSignal)this.astFactory.create(token);
+                this.astFactory.makeASTRoot(builder, node);
                 this.match(SignalParser.TokenPipe);
                 this.ParseOperand();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
                 for (; ; ) {
                     if (SignalParser.ExpressionFirstSet2.member(this.LA(1))) {
                         this.ParseStatementBody();
-                        if (this.S.C == 0) {
-                            this.V.H(builder, this.U);
+                        if (this.inputState.guessing == 0) {
+                            this.astFactory.addASTChild(builder, this.returnAST);
                         }
                     } else {
                         break;
                     }
                 }
-                result = (Common.CommonSignal)builder.B;
+                result = (Common.CommonSignal)builder.root;
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.ConditionFollow);
@@ -610,7 +610,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("pseudo"));
         }
@@ -625,25 +625,25 @@ public partial class SignalParser : Common.ParserBase {
         long entryTicks = XenoCode.User.Profile.Profile.OnEntry(1210);
         this.traceIn(("negation"));
         try {
-            this.U = null;
+            this.returnAST = null;
             builder = new Common.TreeBuilder();
             result = null;
             try {
                 token = this.LT(1);
-                node = (Common.CommonSignal)this.V.O(token);
-                this.V.U(builder, node);
+                node = (Common.CommonSignal)this.astFactory.create(token);
+                this.astFactory.makeASTRoot(builder, node);
                 this.match(SignalParser.TokenBody);
                 this.ParseTerminal();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
                 this.ParseOperand();
-                if (this.S.C == 0) {
-                    this.V.H(builder, this.U);
+                if (this.inputState.guessing == 0) {
+                    this.astFactory.addASTChild(builder, this.returnAST);
                 }
-                result = (Common.CommonSignal)builder.B;
+                result = (Common.CommonSignal)builder.root;
             } catch (Common.RecognitionError error) {
-                if (this.S.C == 0) {
+                if (this.inputState.guessing == 0) {
                     this.reportException(error);
                     this.consume();
                     this.consumeUntil(SignalParser.RecoverySet);
@@ -651,7 +651,7 @@ public partial class SignalParser : Common.ParserBase {
                     throw;
                 }
             }
-            this.U = result;
+            this.returnAST = result;
         } finally {
             this.traceOut(("negation"));
         }

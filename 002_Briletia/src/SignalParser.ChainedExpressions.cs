@@ -4,31 +4,31 @@ public partial class SignalParser : Common.ParserBase {
 	public void ParseAssignment10() {
 		traceIn("program");
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder pair = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			try {
-				Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-				base.V.H(pair, node);
+				Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(pair, node);
 				match(TokenType60);
 				try {
 					ParseDeclaration2();
-					if (base.S.C == 0) {
-						base.V.H(pair, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(pair, base.returnAST);
 					}
 				}
 				catch (Common.RecognitionError innerError) {
-					if (base.S.C == 0) {
+					if (base.inputState.guessing == 0) {
 						reportError(innerError.Message);
 					}
 					else {
 						throw;
 					}
 				}
-				result = (Common.CommonSignal)pair.B;
+				result = (Common.CommonSignal)pair.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C == 0) {
+				if (base.inputState.guessing == 0) {
 					reportException(ex);
 					consume();
 					consumeUntil(FollowSetFk);
@@ -37,7 +37,7 @@ public partial class SignalParser : Common.ParserBase {
 					throw;
 				}
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			traceOut("program");
@@ -47,28 +47,28 @@ public partial class SignalParser : Common.ParserBase {
 	public void ParseChainedExpression() {
 		traceIn("l");
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder pair = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			try {
-				Common.CommonSignal root = (Common.CommonSignal)base.V.O(LT(1));
-				base.V.U(pair, root);
+				Common.CommonSignal root = (Common.CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.makeASTRoot(pair, root);
 				match(TokenKeywordReturn);
 				ParseTerms();
-				if (base.S.C == 0) {
-					base.V.H(pair, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(pair, base.returnAST);
 				}
-				Common.CommonSignal marker = (Common.CommonSignal)base.V.O(LT(1));
-				base.V.H(pair, marker);
+				Common.CommonSignal marker = (Common.CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(pair, marker);
 				match(TokenEightyThree);
 				ParseQualifiedName3();
-				if (base.S.C == 0) {
-					base.V.H(pair, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(pair, base.returnAST);
 				}
-				result = (Common.CommonSignal)pair.B;
+				result = (Common.CommonSignal)pair.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C == 0) {
+				if (base.inputState.guessing == 0) {
 					reportException(ex);
 					consume();
 					consumeUntil(FollowSetFk);
@@ -77,7 +77,7 @@ public partial class SignalParser : Common.ParserBase {
 					throw;
 				}
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			traceOut("l");
@@ -87,93 +87,93 @@ public partial class SignalParser : Common.ParserBase {
 	public void ParseOperatorExpression() {
 		traceIn("pgetport_decl");
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder pair = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			try {
 				switch (LA(1)) {
 				case TokenCloseBrace: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenCloseBrace);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenNewline: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenNewline);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenString: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenString);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenNumber: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenNumber);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenSymbol: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenSymbol);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenBoolean: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenBoolean);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenNull: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenNull);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenPrefix: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenPrefix);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenSuffix: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenSuffix);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenOpenGroup: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenOpenGroup);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenCloseGroup: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenCloseGroup);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				case TokenType186: {
-						Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, node);
+						Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, node);
 						match(TokenType186);
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 						break;
 					}
 				default:
@@ -181,14 +181,14 @@ public partial class SignalParser : Common.ParserBase {
 				}
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(ArgumentRecoverySet2);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			traceOut("pgetport_decl");
@@ -198,23 +198,23 @@ public partial class SignalParser : Common.ParserBase {
 	public void ParseArgumentList5() {
 		traceIn("get_port_list");
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder pair = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			try {
 				Common.Token openToken = LT(1);
-				Common.CommonSignal openNode = (Common.CommonSignal)base.V.O(openToken);
-				base.V.H(pair, openNode);
+				Common.CommonSignal openNode = (Common.CommonSignal)base.astFactory.create(openToken);
+				base.astFactory.addASTChild(pair, openNode);
 				match(TokenType53);
 				if (LA(1) == AtToken) {
-					Common.CommonSignal atNode = (Common.CommonSignal)base.V.O(LT(1));
-					base.V.H(pair, atNode);
+					Common.CommonSignal atNode = (Common.CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(pair, atNode);
 					match(AtToken);
 				}
 				if (ListItemSet.member(LA(1))) {
 					ParseOptionalBlock();
-					if (base.S.C == 0) {
-						base.V.H(pair, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(pair, base.returnAST);
 					}
 				}
 				else if (LA(1) != TokenType31 && LA(1) != TokenType54) {
@@ -222,18 +222,18 @@ public partial class SignalParser : Common.ParserBase {
 				}
 				Console.WriteLine("Dump: emit: 1");
 				while (LA(1) == TokenType31) {
-					Common.CommonSignal separatorNode = (Common.CommonSignal)base.V.O(LT(1));
-					base.V.H(pair, separatorNode);
+					Common.CommonSignal separatorNode = (Common.CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(pair, separatorNode);
 					match(TokenType31);
 					if (LA(1) == AtToken) {
-						Common.CommonSignal atNode = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, atNode);
+						Common.CommonSignal atNode = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, atNode);
 						match(AtToken);
 					}
 					if (ListItemSet.member(LA(1)) || LA(1) == Percent) {
 						ParseOptionalBlock();
-						if (base.S.C == 0) {
-							base.V.H(pair, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(pair, base.returnAST);
 						}
 					}
 					else if (LA(1) != TokenType31 && LA(1) != TokenType54) {
@@ -241,13 +241,13 @@ public partial class SignalParser : Common.ParserBase {
 					}
 				}
 				Common.Token closeToken = LT(1);
-				Common.CommonSignal closeNode = (Common.CommonSignal)base.V.O(closeToken);
-				base.V.H(pair, closeNode);
+				Common.CommonSignal closeNode = (Common.CommonSignal)base.astFactory.create(closeToken);
+				base.astFactory.addASTChild(pair, closeNode);
 				match(TokenType54);
-				result = (Common.CommonSignal)pair.B;
+				result = (Common.CommonSignal)pair.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
@@ -258,7 +258,7 @@ public partial class SignalParser : Common.ParserBase {
 			catch (Exception exception) {
 				Console.WriteLine(exception.Message);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			traceOut("get_port_list");
@@ -268,7 +268,7 @@ public partial class SignalParser : Common.ParserBase {
 	public void ParseStatement8() {
 		traceIn("dlist");
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder pair = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			try {
@@ -276,7 +276,7 @@ public partial class SignalParser : Common.ParserBase {
 				if (TermStartSet.member(LA(1))) {
 					int marker = mark();
 					termThenSeparator = true;
-					base.S.C++;
+					base.inputState.guessing++;
 					try {
 						ParseTerm4();
 						match(TokenType56);
@@ -285,21 +285,21 @@ public partial class SignalParser : Common.ParserBase {
 						termThenSeparator = false;
 					}
 					rewind(marker);
-					base.S.C--;
+					base.inputState.guessing--;
 				}
 				if (termThenSeparator) {
 					ParseTypeSuffix2();
-					if (base.S.C == 0) {
-						base.V.H(pair, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(pair, base.returnAST);
 					}
-					result = (Common.CommonSignal)pair.B;
+					result = (Common.CommonSignal)pair.root;
 				}
 				else {
 					bool separatorThenExpression = false;
 					if (TermStartSet.member(LA(1))) {
 						int marker = mark();
 						separatorThenExpression = true;
-						base.S.C++;
+						base.inputState.guessing++;
 						try {
 							match(TokenType56);
 							ParseExpression4();
@@ -308,19 +308,19 @@ public partial class SignalParser : Common.ParserBase {
 							separatorThenExpression = false;
 						}
 						rewind(marker);
-						base.S.C--;
+						base.inputState.guessing--;
 					}
 					if (separatorThenExpression) {
 						ParseTypeSuffix2();
-						if (base.S.C == 0) {
-							base.V.H(pair, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(pair, base.returnAST);
 						}
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 					}
 					else if (ArgumentFirstSet2.member(LA(1))) {
 						int marker = mark();
 						bool termThenJoin = false;
-						base.S.C++;
+						base.inputState.guessing++;
 						try {
 							termThenJoin = true;
 							ParseTerm4();
@@ -331,56 +331,56 @@ public partial class SignalParser : Common.ParserBase {
 							termThenJoin = false;
 						}
 						rewind(marker);
-						base.S.C--;
+						base.inputState.guessing--;
 						if (termThenJoin) {
 							ParseTerm4();
-							if (base.S.C == 0) {
-								base.V.H(pair, base.U);
+							if (base.inputState.guessing == 0) {
+								base.astFactory.addASTChild(pair, base.returnAST);
 							}
-							if (base.S.C == 0) {
-								base.V.H(pair, base.V.O(LT(1)));
+							if (base.inputState.guessing == 0) {
+								base.astFactory.addASTChild(pair, base.astFactory.create(LT(1)));
 							}
 							match(TokenJoin);
-							if (base.S.C == 0) {
-								base.V.H(pair, base.V.O(LT(1)));
+							if (base.inputState.guessing == 0) {
+								base.astFactory.addASTChild(pair, base.astFactory.create(LT(1)));
 							}
 							match(TokenHyphen);
 							ParseTerminal();
-							if (base.S.C == 0) {
-								base.V.H(pair, base.U);
+							if (base.inputState.guessing == 0) {
+								base.astFactory.addASTChild(pair, base.returnAST);
 							}
 						}
 						else {
 							ParseTerm4();
-							if (base.S.C == 0) {
-								base.V.H(pair, base.U);
+							if (base.inputState.guessing == 0) {
+								base.astFactory.addASTChild(pair, base.returnAST);
 							}
 						}
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 					}
 					else if (ExpressionStartSet2.member(LA(1))) {
 						ParseAssignments();
-						if (base.S.C == 0) {
-							base.V.H(pair, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(pair, base.returnAST);
 						}
 						while (LA(1) == TokenType56) {
-							if (base.S.C == 0) {
-								base.V.H(pair, base.V.O(LT(1)));
+							if (base.inputState.guessing == 0) {
+								base.astFactory.addASTChild(pair, base.astFactory.create(LT(1)));
 							}
 							match(TokenType56);
 							ParseTerm4();
-							if (base.S.C == 0) {
-								base.V.H(pair, base.U);
+							if (base.inputState.guessing == 0) {
+								base.astFactory.addASTChild(pair, base.returnAST);
 							}
 						}
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 					}
 					else if (ParameterStartSet.member(LA(1))) {
 						ParseStatement9();
-						if (base.S.C == 0) {
-							base.V.H(pair, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(pair, base.returnAST);
 						}
-						result = (Common.CommonSignal)pair.B;
+						result = (Common.CommonSignal)pair.root;
 					}
 					else {
 						throw new Common.NestedErrorException(LT(1), getFilename());
@@ -388,7 +388,7 @@ public partial class SignalParser : Common.ParserBase {
 				}
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
@@ -400,7 +400,7 @@ public partial class SignalParser : Common.ParserBase {
 				consume();
 				consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			traceOut("dlist");
@@ -410,54 +410,54 @@ public partial class SignalParser : Common.ParserBase {
 	public void ParseTypeSuffix2() {
 		traceIn("dnlist");
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder pair = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			try {
 				if (ArgumentFirstSet2.member(LA(1))) {
 					ParseTerm4();
-					if (base.S.C == 0) {
-						base.V.H(pair, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(pair, base.returnAST);
 					}
 					while (LA(1) == TokenType56) {
-						Common.CommonSignal separatorNode = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, separatorNode);
+						Common.CommonSignal separatorNode = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, separatorNode);
 						match(TokenType56);
 						ParseExpression4();
-						if (base.S.C == 0) {
-							base.V.H(pair, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(pair, base.returnAST);
 						}
 					}
 				}
 				else if (LA(1) == TokenType56) {
 					Common.Token leadToken = LT(1);
-					Common.CommonSignal leadNode = (Common.CommonSignal)base.V.O(leadToken);
-					base.V.H(pair, leadNode);
+					Common.CommonSignal leadNode = (Common.CommonSignal)base.astFactory.create(leadToken);
+					base.astFactory.addASTChild(pair, leadNode);
 					match(TokenType56);
-					if (base.S.C == 0) {
+					if (base.inputState.guessing == 0) {
 						leadNode.setType(TokenUnknown);
 					}
 					ParseExpression4();
-					if (base.S.C == 0) {
-						base.V.H(pair, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(pair, base.returnAST);
 					}
 					while (LA(1) == TokenType56) {
-						Common.CommonSignal separatorNode = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(pair, separatorNode);
+						Common.CommonSignal separatorNode = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(pair, separatorNode);
 						match(TokenType56);
 						ParseExpression4();
-						if (base.S.C == 0) {
-							base.V.H(pair, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(pair, base.returnAST);
 						}
 					}
 				}
 				else {
 					throw new Common.NestedErrorException(LT(1), getFilename());
 				}
-				result = (Common.CommonSignal)pair.B;
+				result = (Common.CommonSignal)pair.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C == 0) {
+				if (base.inputState.guessing == 0) {
 					reportException(ex);
 					consume();
 					consumeUntil(FollowSetFk);
@@ -466,7 +466,7 @@ public partial class SignalParser : Common.ParserBase {
 					throw;
 				}
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			traceOut("dnlist");

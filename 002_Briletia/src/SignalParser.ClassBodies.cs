@@ -10,7 +10,7 @@ public partial class SignalParser : ParserBase
         traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 196569784)));
         try
         {
-            base.U = null;
+            base.returnAST = null;
             TreeBuilder currentAst = new TreeBuilder();
             CommonSignal resultAst = null;
             CommonSignal blockAst = null;
@@ -23,15 +23,15 @@ public partial class SignalParser : ParserBase
                     try
                     {
                         ParseBlock();
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
-                            blockAst = (CommonSignal)base.U;
-                            base.V.H(currentAst, base.U);
+                            blockAst = (CommonSignal)base.returnAST;
+                            base.astFactory.addASTChild(currentAst, base.returnAST);
                         }
                     }
                     catch (RecognitionError blockError)
                     {
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
                             reportException(blockError);
                         }
@@ -40,26 +40,26 @@ public partial class SignalParser : ParserBase
                             throw;
                         }
                     }
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
                         blockAst.setType(NodeTypeBlock);
                     }
                 }
 
-                CommonSignal rootAst = (CommonSignal)base.V.O(LT(1));
-                base.V.U(currentAst, rootAst);
+                CommonSignal rootAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.makeASTRoot(currentAst, rootAst);
                 match(TokenPipe2);
 
                 try
                 {
                     nameToken = LT(1);
-                    nameAst = (CommonSignal)base.V.O(nameToken);
-                    base.V.H(currentAst, nameAst);
+                    nameAst = (CommonSignal)base.astFactory.create(nameToken);
+                    base.astFactory.addASTChild(currentAst, nameAst);
                     match(TokenType32);
                 }
                 catch (RecognitionError nameError)
                 {
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
                         reportException(nameError);
                     }
@@ -68,51 +68,51 @@ public partial class SignalParser : ParserBase
                         throw;
                     }
                 }
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
                     reportEvent(nameAst.getText());
                 }
 
                 if (LA(1) == TokenType53)
                 {
-                    CommonSignal openAst = (CommonSignal)base.V.O(LT(1));
-                    base.V.H(currentAst, openAst);
+                    CommonSignal openAst = (CommonSignal)base.astFactory.create(LT(1));
+                    base.astFactory.addASTChild(currentAst, openAst);
                     match(TokenType53);
                     if (ArgumentStartSet.member(LA(1)))
                     {
                         ParseSignalFactor();
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
-                            base.V.H(currentAst, base.U);
+                            base.astFactory.addASTChild(currentAst, base.returnAST);
                         }
                     }
                     else if (LA(1) != TokenType54)
                     {
                         throw new NestedErrorException(LT(1), getFilename());
                     }
-                    CommonSignal closeAst = (CommonSignal)base.V.O(LT(1));
-                    base.V.H(currentAst, closeAst);
+                    CommonSignal closeAst = (CommonSignal)base.astFactory.create(LT(1));
+                    base.astFactory.addASTChild(currentAst, closeAst);
                     match(TokenType54);
                 }
                 else
                 {
-                    CommonSignal firstAst = (CommonSignal)base.V.O(LT(1));
-                    base.V.H(currentAst, firstAst);
+                    CommonSignal firstAst = (CommonSignal)base.astFactory.create(LT(1));
+                    base.astFactory.addASTChild(currentAst, firstAst);
                     match(TokenSixtyTwo);
                     ParseStatement5();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                     while (LA(1) == TokenType56)
                     {
-                        CommonSignal nextAst = (CommonSignal)base.V.O(LT(1));
-                        base.V.H(currentAst, nextAst);
+                        CommonSignal nextAst = (CommonSignal)base.astFactory.create(LT(1));
+                        base.astFactory.addASTChild(currentAst, nextAst);
                         match(TokenType56);
                         ParseStatement5();
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
-                            base.V.H(currentAst, base.U);
+                            base.astFactory.addASTChild(currentAst, base.returnAST);
                         }
                     }
                 }
@@ -127,15 +127,15 @@ public partial class SignalParser : ParserBase
                 }
 
                 ParseOperand();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    base.V.H(currentAst, base.U);
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
-                resultAst = (CommonSignal)currentAst.B;
+                resultAst = (CommonSignal)currentAst.root;
             }
             catch (RecognitionError ex)
             {
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
                     reportException(ex);
                     consume();
@@ -146,7 +146,7 @@ public partial class SignalParser : ParserBase
                     throw;
                 }
             }
-            base.U = resultAst;
+            base.returnAST = resultAst;
         }
         finally
         {
@@ -159,7 +159,7 @@ public partial class SignalParser : ParserBase
         traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 670077099)));
         try
         {
-            base.U = null;
+            base.returnAST = null;
             TreeBuilder currentAst = new TreeBuilder();
             CommonSignal resultAst = null;
             try
@@ -168,26 +168,26 @@ public partial class SignalParser : ParserBase
                 {
                     case LastOperatorToken:
                     {
-                        CommonSignal lastAst = (CommonSignal)base.V.O(LT(1));
-                        base.V.H(currentAst, lastAst);
+                        CommonSignal lastAst = (CommonSignal)base.astFactory.create(LT(1));
+                        base.astFactory.addASTChild(currentAst, lastAst);
                         match(LastOperatorToken);
-                        resultAst = (CommonSignal)currentAst.B;
+                        resultAst = (CommonSignal)currentAst.root;
                         break;
                     }
                     case FirstOperatorToken:
                     {
-                        CommonSignal firstAst = (CommonSignal)base.V.O(LT(1));
-                        base.V.H(currentAst, firstAst);
+                        CommonSignal firstAst = (CommonSignal)base.astFactory.create(LT(1));
+                        base.astFactory.addASTChild(currentAst, firstAst);
                         match(FirstOperatorToken);
-                        resultAst = (CommonSignal)currentAst.B;
+                        resultAst = (CommonSignal)currentAst.root;
                         break;
                     }
                     case TokenInKeyword:
                     {
-                        CommonSignal inAst = (CommonSignal)base.V.O(LT(1));
-                        base.V.H(currentAst, inAst);
+                        CommonSignal inAst = (CommonSignal)base.astFactory.create(LT(1));
+                        base.astFactory.addASTChild(currentAst, inAst);
                         match(TokenInKeyword);
-                        resultAst = (CommonSignal)currentAst.B;
+                        resultAst = (CommonSignal)currentAst.root;
                         break;
                     }
                     default:
@@ -196,7 +196,7 @@ public partial class SignalParser : ParserBase
             }
             catch (RecognitionError ex)
             {
-                if (base.S.C != 0)
+                if (base.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -204,7 +204,7 @@ public partial class SignalParser : ParserBase
                 consume();
                 consumeUntil(BlockRecoverySet);
             }
-            base.U = resultAst;
+            base.returnAST = resultAst;
         }
         finally
         {
@@ -217,7 +217,7 @@ public partial class SignalParser : ParserBase
         traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1419153225)));
         try
         {
-            base.U = null;
+            base.returnAST = null;
             TreeBuilder currentAst = new TreeBuilder();
             CommonSignal resultAst = null;
             CommonSignal modifierAst = null;
@@ -227,21 +227,21 @@ public partial class SignalParser : ParserBase
                 while (LA(1) >= Limit && LA(1) <= TokenQuestion2)
                 {
                     ParseModifiers();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        modifierAst = (CommonSignal)base.U;
-                        base.V.H(currentAst, base.U);
+                        modifierAst = (CommonSignal)base.returnAST;
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
                         modifierAst.setType(NodeTypeBlock);
                     }
                 }
 
-                CommonSignal rootAst = (CommonSignal)base.V.O(LT(1));
-                base.V.U(currentAst, rootAst);
+                CommonSignal rootAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.makeASTRoot(currentAst, rootAst);
                 match(TokenBraceOpen);
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
                     reportDeclare();
                 }
@@ -249,9 +249,9 @@ public partial class SignalParser : ParserBase
                 if (LA(1) >= FirstOperatorToken && LA(1) <= LastOperatorToken)
                 {
                     ParseModifiers2();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
                 else if (LA(1) != BlockEndToken)
@@ -259,32 +259,32 @@ public partial class SignalParser : ParserBase
                     throw new NestedErrorException(LT(1), getFilename());
                 }
 
-                CommonSignal bodyAst = (CommonSignal)base.V.O(LT(1));
-                base.V.H(currentAst, bodyAst);
+                CommonSignal bodyAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.addASTChild(currentAst, bodyAst);
                 match(BlockEndToken);
                 ParseStatement3();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    nameAst = (CommonSignal)base.U;
-                    base.V.H(currentAst, base.U);
+                    nameAst = (CommonSignal)base.returnAST;
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
                     methodSymbol = SymbolTable.Methods.AddNewMethodRow(nameAst.getText(), false, false, false, activeScope);
                 }
 
                 ParseCall();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    base.V.H(currentAst, base.U);
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
 
                 if (LA(1) == TokenArrow2)
                 {
                     ParseMember();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
                 else if (LA(1) != TokenType53)
@@ -292,35 +292,35 @@ public partial class SignalParser : ParserBase
                     throw new NestedErrorException(LT(1), getFilename());
                 }
 
-                CommonSignal openAst = (CommonSignal)base.V.O(LT(1));
-                base.V.H(currentAst, openAst);
+                CommonSignal openAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.addASTChild(currentAst, openAst);
                 match(TokenType53);
                 if (ArgumentStartSet.member(LA(1)))
                 {
                     ParseSignalFactor();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
                 else if (LA(1) != TokenType54)
                 {
                     throw new NestedErrorException(LT(1), getFilename());
                 }
-                CommonSignal closeAst = (CommonSignal)base.V.O(LT(1));
-                base.V.H(currentAst, closeAst);
+                CommonSignal closeAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.addASTChild(currentAst, closeAst);
                 match(TokenType54);
 
                 ParseOperand();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    base.V.H(currentAst, base.U);
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
-                resultAst = (CommonSignal)currentAst.B;
+                resultAst = (CommonSignal)currentAst.root;
             }
             catch (RecognitionError ex)
             {
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
                     reportException(ex);
                     consume();
@@ -331,7 +331,7 @@ public partial class SignalParser : ParserBase
                     throw;
                 }
             }
-            base.U = resultAst;
+            base.returnAST = resultAst;
         }
         finally
         {
@@ -344,7 +344,7 @@ public partial class SignalParser : ParserBase
         traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 315540318)));
         try
         {
-            base.U = null;
+            base.returnAST = null;
             TreeBuilder currentAst = new TreeBuilder();
             CommonSignal resultAst = null;
             CommonSignal modifierAst = null;
@@ -354,21 +354,21 @@ public partial class SignalParser : ParserBase
                 while (LA(1) >= Limit && LA(1) <= TokenQuestion2)
                 {
                     ParseModifiers();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        modifierAst = (CommonSignal)base.U;
-                        base.V.H(currentAst, base.U);
+                        modifierAst = (CommonSignal)base.returnAST;
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
                         modifierAst.setType(NodeTypeBlock);
                     }
                 }
 
-                CommonSignal rootAst = (CommonSignal)base.V.O(LT(1));
-                base.V.U(currentAst, rootAst);
+                CommonSignal rootAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.makeASTRoot(currentAst, rootAst);
                 match(TokenBraceOpen);
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
                     reportDeclare();
                 }
@@ -376,9 +376,9 @@ public partial class SignalParser : ParserBase
                 if (LA(1) >= FirstOperatorToken && LA(1) <= LastOperatorToken)
                 {
                     ParseModifiers2();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
                 else if (LA(1) != ArrowToken)
@@ -386,32 +386,32 @@ public partial class SignalParser : ParserBase
                     throw new NestedErrorException(LT(1), getFilename());
                 }
 
-                CommonSignal arrowAst = (CommonSignal)base.V.O(LT(1));
-                base.V.H(currentAst, arrowAst);
+                CommonSignal arrowAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.addASTChild(currentAst, arrowAst);
                 match(ArrowToken);
                 ParseStatement3();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    nameAst = (CommonSignal)base.U;
-                    base.V.H(currentAst, base.U);
+                    nameAst = (CommonSignal)base.returnAST;
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
                     methodSymbol = SymbolTable.Methods.AddNewMethodRow(nameAst.getText(), false, false, false, activeScope);
                 }
 
                 ParseCall();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    base.V.H(currentAst, base.U);
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
 
                 if (LA(1) == TokenArrow2)
                 {
                     ParseMember();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
                 else if (LA(1) != TokenType53)
@@ -419,29 +419,29 @@ public partial class SignalParser : ParserBase
                     throw new NestedErrorException(LT(1), getFilename());
                 }
 
-                CommonSignal openAst = (CommonSignal)base.V.O(LT(1));
-                base.V.H(currentAst, openAst);
+                CommonSignal openAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.addASTChild(currentAst, openAst);
                 match(TokenType53);
                 if (ArgumentStartSet.member(LA(1)))
                 {
                     ParseSignalFactor();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
                 else if (LA(1) != TokenType54)
                 {
                     throw new NestedErrorException(LT(1), getFilename());
                 }
-                CommonSignal closeAst = (CommonSignal)base.V.O(LT(1));
-                base.V.H(currentAst, closeAst);
+                CommonSignal closeAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.addASTChild(currentAst, closeAst);
                 match(TokenType54);
 
                 if (LA(1) == TokenSixtyTwo)
                 {
-                    CommonSignal separatorAst = (CommonSignal)base.V.O(LT(1));
-                    base.V.H(currentAst, separatorAst);
+                    CommonSignal separatorAst = (CommonSignal)base.astFactory.create(LT(1));
+                    base.astFactory.addASTChild(currentAst, separatorAst);
                     match(TokenSixtyTwo);
 
                     bool synPredMatched = false;
@@ -449,7 +449,7 @@ public partial class SignalParser : ParserBase
                     {
                         int marker = mark();
                         synPredMatched = true;
-                        base.S.C++;
+                        base.inputState.guessing++;
                         try
                         {
                             match(TokenEquals2);
@@ -459,14 +459,14 @@ public partial class SignalParser : ParserBase
                             synPredMatched = false;
                         }
                         rewind(marker);
-                        base.S.C--;
+                        base.inputState.guessing--;
                     }
                     if (synPredMatched)
                     {
                         ParseImportDirective();
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
-                            base.V.H(currentAst, base.U);
+                            base.astFactory.addASTChild(currentAst, base.returnAST);
                         }
                     }
                     else if (!ExpressionStartSet.member(LA(1)))
@@ -475,9 +475,9 @@ public partial class SignalParser : ParserBase
                     }
 
                     ParseDeclaration2();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
                 else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd)
@@ -486,15 +486,15 @@ public partial class SignalParser : ParserBase
                 }
 
                 ParseOperand();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    base.V.H(currentAst, base.U);
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
-                resultAst = (CommonSignal)currentAst.B;
+                resultAst = (CommonSignal)currentAst.root;
             }
             catch (RecognitionError ex)
             {
-                if (base.S.C != 0)
+                if (base.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -502,7 +502,7 @@ public partial class SignalParser : ParserBase
                 consume();
                 consumeUntil(MemberRecoverySet);
             }
-            base.U = resultAst;
+            base.returnAST = resultAst;
         }
         finally
         {
@@ -515,7 +515,7 @@ public partial class SignalParser : ParserBase
         traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 19246874)));
         try
         {
-            base.U = null;
+            base.returnAST = null;
             TreeBuilder currentAst = new TreeBuilder();
             CommonSignal resultAst = null;
             CommonSignal declarationAst = null;
@@ -526,25 +526,25 @@ public partial class SignalParser : ParserBase
                 while (DeclarationFirstSet.member(LA(1)))
                 {
                     ParseAssignment();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        declarationAst = (CommonSignal)base.U;
-                        base.V.H(currentAst, base.U);
+                        declarationAst = (CommonSignal)base.returnAST;
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
                         declarationAst.setType(NodeTypeBlock);
                     }
                 }
 
-                CommonSignal rootAst = (CommonSignal)base.V.O(LT(1));
-                base.V.U(currentAst, rootAst);
+                CommonSignal rootAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.makeASTRoot(currentAst, rootAst);
                 match(Ampersand);
 
                 Token nameToken = LT(1);
-                nameAst = (CommonSignal)base.V.O(LT(1));
-                base.V.H(currentAst, nameAst);
-                if (base.S.C == 0)
+                nameAst = (CommonSignal)base.astFactory.create(LT(1));
+                base.astFactory.addASTChild(currentAst, nameAst);
+                if (base.inputState.guessing == 0)
                 {
                     nameAst.setType(TokenType32);
                 }
@@ -589,37 +589,37 @@ public partial class SignalParser : ParserBase
 
                 if (LA(1) == TokenType53)
                 {
-                    CommonSignal openAst = (CommonSignal)base.V.O(LT(1));
-                    base.V.H(currentAst, openAst);
+                    CommonSignal openAst = (CommonSignal)base.astFactory.create(LT(1));
+                    base.astFactory.addASTChild(currentAst, openAst);
                     match(TokenType53);
                     if (ArgumentStartSet.member(LA(1)))
                     {
                         ParseSignalFactor();
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
-                            base.V.H(currentAst, base.U);
+                            base.astFactory.addASTChild(currentAst, base.returnAST);
                         }
                     }
                     else if (LA(1) != TokenType54)
                     {
                         throw new NestedErrorException(LT(1), getFilename());
                     }
-                    CommonSignal closeAst = (CommonSignal)base.V.O(LT(1));
-                    base.V.H(currentAst, closeAst);
+                    CommonSignal closeAst = (CommonSignal)base.astFactory.create(LT(1));
+                    base.astFactory.addASTChild(currentAst, closeAst);
                     match(TokenType54);
                 }
 
                 if (LA(1) == TokenSixtyTwo)
                 {
-                    CommonSignal separatorAst = (CommonSignal)base.V.O(LT(1));
-                    base.V.H(currentAst, separatorAst);
+                    CommonSignal separatorAst = (CommonSignal)base.astFactory.create(LT(1));
+                    base.astFactory.addASTChild(currentAst, separatorAst);
                     match(TokenSixtyTwo);
                     ParseDeclaration2();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
                         reportClassVarType(nameAst.getText(), accumulatedText, false);
                         registered = true;
@@ -630,7 +630,7 @@ public partial class SignalParser : ParserBase
                     throw new NestedErrorException(LT(1), getFilename());
                 }
 
-                if (base.S.C == 0 && !registered)
+                if (base.inputState.guessing == 0 && !registered)
                 {
                     reportClassVarType(nameAst.getText(), string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 529480972)), false);
                 }
@@ -645,9 +645,9 @@ public partial class SignalParser : ParserBase
                 }
 
                 ParseOperand();
-                if (base.S.C == 0)
+                if (base.inputState.guessing == 0)
                 {
-                    base.V.H(currentAst, base.U);
+                    base.astFactory.addASTChild(currentAst, base.returnAST);
                 }
 
                 for (;;)
@@ -655,17 +655,17 @@ public partial class SignalParser : ParserBase
                     if (LA(1) == BracketStartToken)
                     {
                         ParseMethodDeclaration(nameToken);
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
-                            base.V.H(currentAst, base.U);
+                            base.astFactory.addASTChild(currentAst, base.returnAST);
                         }
                     }
                     else if (LA(1) == KeywordOr)
                     {
                         ParseMemberAccess(nameToken);
-                        if (base.S.C == 0)
+                        if (base.inputState.guessing == 0)
                         {
-                            base.V.H(currentAst, base.U);
+                            base.astFactory.addASTChild(currentAst, base.returnAST);
                         }
                     }
                     else
@@ -677,17 +677,17 @@ public partial class SignalParser : ParserBase
                 if (LA(1) == TokenEnd)
                 {
                     ParseExpression();
-                    if (base.S.C == 0)
+                    if (base.inputState.guessing == 0)
                     {
-                        base.V.H(currentAst, base.U);
+                        base.astFactory.addASTChild(currentAst, base.returnAST);
                     }
                 }
 
-                resultAst = (CommonSignal)currentAst.B;
+                resultAst = (CommonSignal)currentAst.root;
             }
             catch (RecognitionError ex)
             {
-                if (base.S.C != 0)
+                if (base.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -695,7 +695,7 @@ public partial class SignalParser : ParserBase
                 consume();
                 consumeUntil(ExpectStatementFollow);
             }
-            base.U = resultAst;
+            base.returnAST = resultAst;
         }
         finally
         {

@@ -7,23 +7,23 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal result;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1490317621)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try {
 				switch (LA(1)) {
 					case 26: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenArrow3);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 24: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenYield);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 19:
@@ -38,31 +38,31 @@ public partial class SignalParser : Common.ParserBase {
 					case 15:
 					case 16: {
 						ParseSimpleExpression();
-						if (base.S.C == 0) {
-							base.V.H(builder, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(builder, base.returnAST);
 						}
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 25: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenZone);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					default:
 						throw new NestedErrorException(LT(1), getFilename());
 				}
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(ExpectExpressionStart);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 165363089)));
 		}
@@ -73,23 +73,23 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal result;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1467271607)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try {
 				switch (LA(1)) {
 					case 27: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenBar2);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 25: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenZone);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 11:
@@ -98,31 +98,31 @@ public partial class SignalParser : Common.ParserBase {
 					case 14:
 					case 16: {
 						ParseQualifiedName();
-						if (base.S.C == 0) {
-							base.V.H(builder, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(builder, base.returnAST);
 						}
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 19: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(StringToken);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					default:
 						throw new NestedErrorException(LT(1), getFilename());
 				}
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 399976761)));
 		}
@@ -133,91 +133,91 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal result;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 500964298)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try {
 				switch (LA(1)) {
 					case 25: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenZone);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 11: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(Limit);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 27: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenBar2);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 12: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenMinus3);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 13: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(ImportKeyword2);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 14: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenFourteen);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 16: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenQuestion2);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 29: {
 						match(EndToken);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 28: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(TokenCaret3);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					case 19: {
-						CommonSignal node = (CommonSignal) base.V.O(LT(1));
-						base.V.H(builder, node);
+						CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(builder, node);
 						match(StringToken);
-						result = (CommonSignal) builder.B;
+						result = (CommonSignal) builder.root;
 						break;
 					}
 					default:
 						throw new NestedErrorException(LT(1), getFilename());
 				}
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(ClauseSet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1177888705)));
 		}
@@ -228,33 +228,33 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal result;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1960770028)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try {
 				if (ClassBodyStart.member(LA(1))) {
 					ParseQualifiedName();
-					if (base.S.C == 0) {
-						base.V.H(builder, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(builder, base.returnAST);
 					}
-					result = (CommonSignal) builder.B;
+					result = (CommonSignal) builder.root;
 				} else if (LA(1) == StringToken) {
-					CommonSignal node = (CommonSignal) base.V.O(LT(1));
-					base.V.H(builder, node);
+					CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(builder, node);
 					match(StringToken);
-					result = (CommonSignal) builder.B;
+					result = (CommonSignal) builder.root;
 				} else {
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(ArgumentFollowSet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1698264852)));
 		}
@@ -265,33 +265,33 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal result;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1888447855)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try {
 				ParseBracketedOptional();
-				if (base.S.C == 0) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 				while (LA(1) == TokenType31) {
-					CommonSignal node = (CommonSignal) base.V.O(LT(1));
-					base.V.H(builder, node);
+					CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(builder, node);
 					match(TokenType31);
 					ParseBracketedOptional();
-					if (base.S.C == 0) {
-						base.V.H(builder, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(builder, base.returnAST);
 					}
 				}
-				result = (CommonSignal) builder.B;
+				result = (CommonSignal) builder.root;
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(RecoverSetOne);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 768352005)));
 		}
@@ -304,7 +304,7 @@ public partial class SignalParser : Common.ParserBase {
 		int marker;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 218422969)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try {
@@ -312,12 +312,12 @@ public partial class SignalParser : Common.ParserBase {
 				if (LA(1) == TokenType32) {
 					marker = mark();
 					synPredMatched = true;
-					base.S.C++;
+					base.inputState.guessing++;
 					try {
 						try {
 							match(TokenType32);
 						} catch (RecognitionError ex) {
-							if (base.S.C != 0) {
+							if (base.inputState.guessing != 0) {
 								throw;
 							}
 							reportException(ex);
@@ -327,32 +327,32 @@ public partial class SignalParser : Common.ParserBase {
 						synPredMatched = false;
 					}
 					rewind(marker);
-					base.S.C--;
+					base.inputState.guessing--;
 				}
 				if (synPredMatched) {
 					ParseTypeSuffix();
-					if (base.S.C == 0) {
-						base.V.H(builder, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(builder, base.returnAST);
 					}
-					result = (CommonSignal) builder.B;
+					result = (CommonSignal) builder.root;
 				} else if (ArgumentFirstSet.member(LA(1))) {
 					ParseQuietly();
-					if (base.S.C == 0) {
-						base.V.H(builder, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(builder, base.returnAST);
 					}
-					result = (CommonSignal) builder.B;
+					result = (CommonSignal) builder.root;
 				} else {
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(ExpressionRecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 262851995)));
 		}
@@ -365,7 +365,7 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal firstNode;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1921710725)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			firstToken = null;
@@ -373,32 +373,32 @@ public partial class SignalParser : Common.ParserBase {
 			try {
 				try {
 					firstToken = LT(1);
-					firstNode = (CommonSignal) base.V.O(firstToken);
-					base.V.H(builder, firstNode);
+					firstNode = (CommonSignal) base.astFactory.create(firstToken);
+					base.astFactory.addASTChild(builder, firstNode);
 					match(TokenType32);
 				} catch (RecognitionError ex) {
-					if (base.S.C != 0) {
+					if (base.inputState.guessing != 0) {
 						throw;
 					}
 					reportException(ex);
 				}
-				CommonSignal hyphenNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(builder, hyphenNode);
+				CommonSignal hyphenNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, hyphenNode);
 				match(TokenHyphen);
 				ParseQualifiedName3();
-				if (base.S.C == 0) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
-				result = (CommonSignal) builder.B;
+				result = (CommonSignal) builder.root;
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(ExpressionRecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1886685771)));
 		}
@@ -409,24 +409,24 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal result;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1671552914)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try {
 				ParseQualifiedName3();
-				if (base.S.C == 0) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
-				result = (CommonSignal) builder.B;
+				result = (CommonSignal) builder.root;
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(ExpressionRecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 517132161)));
 		}
@@ -438,41 +438,41 @@ public partial class SignalParser : Common.ParserBase {
 		CommonSignal nameNode;
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 47250433)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			nameNode = null;
 			try {
 				ParseStatement5();
-				if (base.S.C == 0) {
-					nameNode = (CommonSignal) base.U;
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing == 0) {
+					nameNode = (CommonSignal) base.returnAST;
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
-				if (base.S.C == 0) {
+				if (base.inputState.guessing == 0) {
 					this.accumulatedText += nameNode.getText();
 				}
 				while (LA(1) == TokenType56) {
-					CommonSignal node = (CommonSignal) base.V.O(LT(1));
-					base.V.H(builder, node);
+					CommonSignal node = (CommonSignal) base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(builder, node);
 					match(TokenType56);
-					if (base.S.C == 0) {
+					if (base.inputState.guessing == 0) {
 						this.accumulatedText = this.accumulatedText + string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 429830142));
 					}
 					ParseStatement3();
-					if (base.S.C == 0) {
-						base.V.H(builder, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(builder, base.returnAST);
 					}
 				}
-				result = (CommonSignal) builder.B;
+				result = (CommonSignal) builder.root;
 			} catch (RecognitionError ex) {
-				if (base.S.C != 0) {
+				if (base.inputState.guessing != 0) {
 					throw;
 				}
 				reportException(ex);
 				consume();
 				consumeUntil(LookaheadSetF4);
 			}
-			base.U = result;
+			base.returnAST = result;
 		} finally {
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1557520790)));
 		}

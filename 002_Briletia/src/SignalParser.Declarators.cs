@@ -15,7 +15,7 @@ public partial class SignalParser : ParserBase
     traceIn("member");
     try
     {
-      U = null;
+      returnAST = null;
       builder = new TreeBuilder();
       result = null;
       try
@@ -25,7 +25,7 @@ public partial class SignalParser : ParserBase
         {
           int marker = mark();
           blockPredicted = true;
-          S.C++;
+          inputState.guessing++;
           try
           {
             while (ArgFirstSet.member(LA(1)))
@@ -39,7 +39,7 @@ public partial class SignalParser : ParserBase
             blockPredicted = false;
           }
           rewind(marker);
-          S.C--;
+          inputState.guessing--;
         }
         if (blockPredicted)
         {
@@ -49,24 +49,24 @@ public partial class SignalParser : ParserBase
             if (LA(1) == TokenKeywordW)
               hasKeyword = true;
             ParseSimpleExpression();
-            if (S.C == 0)
+            if (inputState.guessing == 0)
             {
-              element = (CommonSignal)U;
-              V.H(builder, U);
+              element = (CommonSignal)returnAST;
+              astFactory.addASTChild(builder, returnAST);
             }
-            if (S.C == 0)
+            if (inputState.guessing == 0)
               element.setType(NodeTypeBlock);
           }
-          CommonSignal endNode = (CommonSignal)V.O(LT(1));
-          V.U(builder, endNode);
+          CommonSignal endNode = (CommonSignal)astFactory.create(LT(1));
+          astFactory.makeASTRoot(builder, endNode);
           match(BlockEndToken);
           if (LA(1) == TokenType32)
           {
             Token nameToken = LT(1);
-            CommonSignal nameNode = (CommonSignal)V.O(nameToken);
-            V.H(builder, nameNode);
+            CommonSignal nameNode = (CommonSignal)astFactory.create(nameToken);
+            astFactory.addASTChild(builder, nameNode);
             match(TokenType32);
-            if (S.C == 0)
+            if (inputState.guessing == 0)
             {
               nameNode.setType(NodeTypeField2);
               methodSymbol = SymbolTable.Methods.AddNewMethodRow(
@@ -76,10 +76,10 @@ public partial class SignalParser : ParserBase
           else if (LA(1) == TokenType60)
           {
             Token altToken = LT(1);
-            CommonSignal altNode = (CommonSignal)V.O(altToken);
-            V.H(builder, altNode);
+            CommonSignal altNode = (CommonSignal)astFactory.create(altToken);
+            astFactory.addASTChild(builder, altNode);
             match(TokenType60);
-            if (S.C == 0)
+            if (inputState.guessing == 0)
             {
               altNode.setType(NodeTypeField2);
               methodSymbol = SymbolTable.Methods.AddNewMethodRow(
@@ -90,49 +90,49 @@ public partial class SignalParser : ParserBase
           {
             throw new NestedErrorException(LT(1), getFilename());
           }
-          CommonSignal openNode = (CommonSignal)V.O(LT(1));
-          V.H(builder, openNode);
+          CommonSignal openNode = (CommonSignal)astFactory.create(LT(1));
+          astFactory.addASTChild(builder, openNode);
           match(TokenType53);
           if (ArgumentStartSet.member(LA(1)))
           {
             ParseSignalFactor();
-            if (S.C == 0)
-              V.H(builder, U);
+            if (inputState.guessing == 0)
+              astFactory.addASTChild(builder, returnAST);
           }
           else if (LA(1) != TokenType54)
           {
             throw new NestedErrorException(LT(1), getFilename());
           }
-          CommonSignal closeNode = (CommonSignal)V.O(LT(1));
-          V.H(builder, closeNode);
+          CommonSignal closeNode = (CommonSignal)astFactory.create(LT(1));
+          astFactory.addASTChild(builder, closeNode);
           match(TokenType54);
           if (LA(1) == TokenArrow || LA(1) == TokenCompoundMark)
           {
             ParseAlternative();
-            if (S.C == 0)
-              V.H(builder, U);
+            if (inputState.guessing == 0)
+              astFactory.addASTChild(builder, returnAST);
           }
           else if (!(LA(1) >= TokenThirtyFour && LA(1) <= TokenRangeEnd))
           {
             throw new NestedErrorException(LT(1), getFilename());
           }
           ParseOperand();
-          if (S.C == 0)
-            V.H(builder, U);
-          if (S.C == 0)
+          if (inputState.guessing == 0)
+            astFactory.addASTChild(builder, returnAST);
+          if (inputState.guessing == 0)
             errorReported = true;
           if (!hasKeyword)
           {
             while (ExpressionFirstSet2.member(LA(1)))
             {
               ParseStatementBody();
-              if (S.C == 0)
-                V.H(builder, U);
+              if (inputState.guessing == 0)
+                astFactory.addASTChild(builder, returnAST);
             }
             ParseExpression();
-            if (S.C == 0)
-              V.H(builder, U);
-            if (S.C == 0)
+            if (inputState.guessing == 0)
+              astFactory.addASTChild(builder, returnAST);
+            if (inputState.guessing == 0)
               errorReported = false;
           }
         }
@@ -143,7 +143,7 @@ public partial class SignalParser : ParserBase
           {
             int marker = mark();
             arrowPredicted = true;
-            S.C++;
+            inputState.guessing++;
             try
             {
               while (ArgFirstSet.member(LA(1)))
@@ -157,7 +157,7 @@ public partial class SignalParser : ParserBase
               arrowPredicted = false;
             }
             rewind(marker);
-            S.C--;
+            inputState.guessing--;
           }
           if (!arrowPredicted)
             throw new NestedErrorException(LT(1), getFilename());
@@ -168,59 +168,59 @@ public partial class SignalParser : ParserBase
             if (LA(1) == TokenKeywordW)
               hasKeyword = true;
             ParseSimpleExpression();
-            if (S.C == 0)
+            if (inputState.guessing == 0)
             {
-              element = (CommonSignal)U;
-              V.H(builder, U);
+              element = (CommonSignal)returnAST;
+              astFactory.addASTChild(builder, returnAST);
             }
-            if (S.C == 0)
+            if (inputState.guessing == 0)
               element.setType(NodeTypeBlock);
           }
-          CommonSignal arrowNode = (CommonSignal)V.O(LT(1));
-          V.U(builder, arrowNode);
+          CommonSignal arrowNode = (CommonSignal)astFactory.create(LT(1));
+          astFactory.makeASTRoot(builder, arrowNode);
           match(ArrowToken);
           Token methodToken = LT(1);
-          CommonSignal methodNode = (CommonSignal)V.O(methodToken);
-          V.H(builder, methodNode);
+          CommonSignal methodNode = (CommonSignal)astFactory.create(methodToken);
+          astFactory.addASTChild(builder, methodNode);
           match(TokenType32);
-          if (S.C == 0)
+          if (inputState.guessing == 0)
           {
             methodNode.setType(NodeTypeField2);
             methodSymbol = SymbolTable.Methods.AddNewMethodRow(
                 methodNode.getText(), false, false, false, activeScope);
           }
-          CommonSignal openNode = (CommonSignal)V.O(LT(1));
-          V.H(builder, openNode);
+          CommonSignal openNode = (CommonSignal)astFactory.create(LT(1));
+          astFactory.addASTChild(builder, openNode);
           match(TokenType53);
           if (ArgumentStartSet.member(LA(1)))
           {
             ParseSignalFactor();
-            if (S.C == 0)
-              V.H(builder, U);
+            if (inputState.guessing == 0)
+              astFactory.addASTChild(builder, returnAST);
           }
           else if (LA(1) != TokenType54)
           {
             throw new NestedErrorException(LT(1), getFilename());
           }
-          CommonSignal closeNode = (CommonSignal)V.O(LT(1));
-          V.H(builder, closeNode);
+          CommonSignal closeNode = (CommonSignal)astFactory.create(LT(1));
+          astFactory.addASTChild(builder, closeNode);
           match(TokenType54);
-          if (S.C == 0)
+          if (inputState.guessing == 0)
           {
             accumulatedText = "";
             flagged = false;
           }
           if (LA(1) == TokenSixtyTwo)
           {
-            CommonSignal bodyNode = (CommonSignal)V.O(LT(1));
-            V.H(builder, bodyNode);
+            CommonSignal bodyNode = (CommonSignal)astFactory.create(LT(1));
+            astFactory.addASTChild(builder, bodyNode);
             match(TokenSixtyTwo);
             bool importPredicted = false;
             if (LA(1) == TokenEquals2)
             {
               int marker = mark();
               importPredicted = true;
-              S.C++;
+              inputState.guessing++;
               try
               {
                 match(TokenEquals2);
@@ -230,67 +230,67 @@ public partial class SignalParser : ParserBase
                 importPredicted = false;
               }
               rewind(marker);
-              S.C--;
+              inputState.guessing--;
             }
             if (importPredicted)
             {
               ParseImportDirective();
-              if (S.C == 0)
-                V.H(builder, U);
+              if (inputState.guessing == 0)
+                astFactory.addASTChild(builder, returnAST);
             }
             else if (!ExpressionStartSet.member(LA(1)))
             {
               throw new NestedErrorException(LT(1), getFilename());
             }
             ParseSequence5();
-            if (S.C == 0)
-              V.H(builder, U);
+            if (inputState.guessing == 0)
+              astFactory.addASTChild(builder, returnAST);
           }
           else if (!RecoverSetSequence.member(LA(1)))
           {
             throw new NestedErrorException(LT(1), getFilename());
           }
-          if (S.C == 0)
+          if (inputState.guessing == 0)
             reportClassVarType(methodNode.getText(), accumulatedText, flagged);
           if (LA(1) == TokenArrow || LA(1) == TokenCompoundMark)
           {
             ParseAlternative();
-            if (S.C == 0)
-              V.H(builder, U);
+            if (inputState.guessing == 0)
+              astFactory.addASTChild(builder, returnAST);
           }
           else if (!(LA(1) >= TokenThirtyFour && LA(1) <= TokenRangeEnd))
           {
             throw new NestedErrorException(LT(1), getFilename());
           }
           ParseOperand();
-          if (S.C == 0)
-            V.H(builder, U);
-          if (S.C == 0)
+          if (inputState.guessing == 0)
+            astFactory.addASTChild(builder, returnAST);
+          if (inputState.guessing == 0)
             errorReported = true;
           if (!hasKeyword)
           {
             while (ExpressionFirstSet2.member(LA(1)))
             {
               ParseStatementBody();
-              if (S.C == 0)
-                V.H(builder, U);
+              if (inputState.guessing == 0)
+                astFactory.addASTChild(builder, returnAST);
             }
             ParseExpression();
-            if (S.C == 0)
-              V.H(builder, U);
+            if (inputState.guessing == 0)
+              astFactory.addASTChild(builder, returnAST);
           }
         }
-        result = (CommonSignal)builder.B;
+        result = (CommonSignal)builder.root;
       }
       catch (RecognitionError ex)
       {
-        if (S.C != 0)
+        if (inputState.guessing != 0)
           throw;
         reportException(ex);
         consume();
         consumeUntil(MemberRecoverySet);
       }
-      U = result;
+      returnAST = result;
     }
     finally
     {
@@ -308,28 +308,28 @@ public partial class SignalParser : ParserBase
     traceIn("simpleType");
     try
     {
-      U = null;
+      returnAST = null;
       builder = new TreeBuilder();
       result = null;
       try
       {
         ParseExpression3();
-        if (S.C == 0)
-          V.H(builder, U);
+        if (inputState.guessing == 0)
+          astFactory.addASTChild(builder, returnAST);
         while (LA(1) == TokenType31)
         {
-          CommonSignal separator = (CommonSignal)V.O(LT(1));
-          V.H(builder, separator);
+          CommonSignal separator = (CommonSignal)astFactory.create(LT(1));
+          astFactory.addASTChild(builder, separator);
           match(TokenType31);
           ParseExpression3();
-          if (S.C == 0)
-            V.H(builder, U);
+          if (inputState.guessing == 0)
+            astFactory.addASTChild(builder, returnAST);
         }
-        result = (CommonSignal)builder.B;
+        result = (CommonSignal)builder.root;
       }
       catch (RecognitionError ex)
       {
-        if (S.C == 0)
+        if (inputState.guessing == 0)
         {
           reportException(ex);
           consume();
@@ -340,7 +340,7 @@ public partial class SignalParser : ParserBase
           throw;
         }
       }
-      U = result;
+      returnAST = result;
     }
     finally
     {
@@ -358,7 +358,7 @@ public partial class SignalParser : ParserBase
     traceIn("complexType");
     try
     {
-      U = null;
+      returnAST = null;
       builder = new TreeBuilder();
       result = null;
       accumulatedText = "";
@@ -368,30 +368,30 @@ public partial class SignalParser : ParserBase
         while (DeclFirstSet.member(LA(1)))
         {
           ParseDeclarator2();
-          if (S.C == 0)
-            V.H(builder, U);
+          if (inputState.guessing == 0)
+            astFactory.addASTChild(builder, returnAST);
           count++;
         }
         if (count < 1)
           throw new NestedErrorException(LT(1), getFilename());
 
         ParseExpression2();
-        if (S.C == 0)
-          V.H(builder, U);
-        if (S.C == 0)
+        if (inputState.guessing == 0)
+          astFactory.addASTChild(builder, returnAST);
+        if (inputState.guessing == 0)
         {
-          result = (CommonSignal)builder.B;
-          result = (CommonSignal)V.T(new TokenSets.SetTable.SubtreeBuilder(1).E(
-              (CommonSignal)V.K(TokenDeclDd, "")));
-          V.U(builder, result);
-          builder.B = result;
+          result = (CommonSignal)builder.root;
+          result = (CommonSignal)astFactory.make(new TokenSets.SetTable.SubtreeBuilder(1).add(
+              (CommonSignal)astFactory.create(TokenDeclDd, "")));
+          astFactory.makeASTRoot(builder, result);
+          builder.root = result;
           if (result != null && result.getFirstChild() != null)
-            builder.C = result.getFirstChild();
+            builder.child = result.getFirstChild();
           else
-            builder.C = result;
-          builder.D();
+            builder.child = result;
+          builder.advanceChildToEnd();
         }
-        if (S.C == 0)
+        if (inputState.guessing == 0)
         {
           while (scopeStack.Count > 0)
           {
@@ -403,19 +403,19 @@ public partial class SignalParser : ParserBase
           }
         }
         ParseOperand();
-        if (S.C == 0)
-          V.H(builder, U);
-        result = (CommonSignal)builder.B;
+        if (inputState.guessing == 0)
+          astFactory.addASTChild(builder, returnAST);
+        result = (CommonSignal)builder.root;
       }
       catch (RecognitionError ex)
       {
-        if (S.C != 0)
+        if (inputState.guessing != 0)
           throw;
         reportException(ex);
         consume();
         consumeUntil(RecoverSetThree);
       }
-      U = result;
+      returnAST = result;
     }
     finally
     {
@@ -436,7 +436,7 @@ public partial class SignalParser : ParserBase
     traceIn("defineVariable");
     try
     {
-      U = null;
+      returnAST = null;
       builder = new TreeBuilder();
       result = null;
       qualifiedNode = null;
@@ -447,48 +447,48 @@ public partial class SignalParser : ParserBase
         while (ClassBodyStart.member(LA(1)))
         {
           ParseQualifiedName();
-          if (S.C == 0)
+          if (inputState.guessing == 0)
           {
-            qualifiedNode = (CommonSignal)U;
-            V.H(builder, U);
+            qualifiedNode = (CommonSignal)returnAST;
+            astFactory.addASTChild(builder, returnAST);
           }
-          if (S.C == 0)
+          if (inputState.guessing == 0)
             qualifiedNode.setType(NodeTypeBlock);
         }
-        CommonSignal rootNode = (CommonSignal)V.O(LT(1));
-        V.U(builder, rootNode);
+        CommonSignal rootNode = (CommonSignal)astFactory.create(LT(1));
+        astFactory.makeASTRoot(builder, rootNode);
         match(TokenBracketOpen2);
         nameToken = LT(1);
-        nameNode = (CommonSignal)V.O(nameToken);
-        V.H(builder, nameNode);
+        nameNode = (CommonSignal)astFactory.create(nameToken);
+        astFactory.addASTChild(builder, nameNode);
         match(TokenType32);
         if (LA(1) == TokenSixtyTwo)
         {
-          CommonSignal bodyNode = (CommonSignal)V.O(LT(1));
-          V.H(builder, bodyNode);
+          CommonSignal bodyNode = (CommonSignal)astFactory.create(LT(1));
+          astFactory.addASTChild(builder, bodyNode);
           match(TokenSixtyTwo);
           ParseDeclaration2();
-          if (S.C == 0)
-            V.H(builder, U);
+          if (inputState.guessing == 0)
+            astFactory.addASTChild(builder, returnAST);
         }
         else if (LA(1) != TokenHyphen)
         {
           throw new NestedErrorException(LT(1), getFilename());
         }
-        CommonSignal hyphenNode = (CommonSignal)V.O(LT(1));
-        V.H(builder, hyphenNode);
+        CommonSignal hyphenNode = (CommonSignal)astFactory.create(LT(1));
+        astFactory.addASTChild(builder, hyphenNode);
         match(TokenHyphen);
         ParseTerminal();
-        if (S.C == 0)
-          V.H(builder, U);
+        if (inputState.guessing == 0)
+          astFactory.addASTChild(builder, returnAST);
         ParseOperand();
-        if (S.C == 0)
-          V.H(builder, U);
-        result = (CommonSignal)builder.B;
+        if (inputState.guessing == 0)
+          astFactory.addASTChild(builder, returnAST);
+        result = (CommonSignal)builder.root;
       }
       catch (RecognitionError ex)
       {
-        if (S.C == 0)
+        if (inputState.guessing == 0)
         {
           reportException(ex);
           consume();
@@ -499,7 +499,7 @@ public partial class SignalParser : ParserBase
           throw;
         }
       }
-      U = result;
+      returnAST = result;
     }
     finally
     {

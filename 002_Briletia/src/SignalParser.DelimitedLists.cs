@@ -7,7 +7,7 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1171);
 base.traceIn("primitiveExpr");
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
@@ -41,10 +41,10 @@ case TokenDecide:
 case TokenNot:
 case TokenDeclare:
 {
-Common.CommonSignal node = (Common.CommonSignal)(object)base.V.O(base.LT(1));
-base.V.H(currentTree, node);
+Common.CommonSignal node = (Common.CommonSignal)(object)base.astFactory.create(base.LT(1));
+base.astFactory.addASTChild(currentTree, node);
 base.match(la);
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 break;
 }
 case TokenType32:
@@ -52,19 +52,19 @@ case TokenType32:
 try
 {
 Common.Token token = base.LT(1);
-Common.CommonSignal node = (Common.CommonSignal)(object)base.V.O(token);
-base.V.H(currentTree, node);
+Common.CommonSignal node = (Common.CommonSignal)(object)base.astFactory.create(token);
+base.astFactory.addASTChild(currentTree, node);
 base.match(TokenType32);
 }
 catch (Common.RecognitionError tokenError)
 {
-if (base.S.C != 0)
+if (base.inputState.guessing != 0)
 {
 throw;
 }
 reportException(tokenError);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 break;
 }
 default:
@@ -75,7 +75,7 @@ throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 catch (Common.RecognitionError ex)
 {
-if (base.S.C != 0)
+if (base.inputState.guessing != 0)
 {
 throw;
 }
@@ -83,7 +83,7 @@ reportException(ex);
 base.consume();
 base.consumeUntil(FollowStatementEnd);
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {
@@ -98,7 +98,7 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1172);
 base.traceIn("labeledExprList");
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
@@ -106,9 +106,9 @@ try
 if (FirstTerm.member(base.LA(1)))
 {
 ParseOperand4();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 }
 else if (!FirstFactor.member(base.LA(1)))
@@ -117,15 +117,15 @@ throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 while (base.LA(1) == TokenType31)
 {
-Common.CommonSignal separator = (Common.CommonSignal)(object)base.V.O(base.LT(1));
-base.V.H(currentTree, separator);
+Common.CommonSignal separator = (Common.CommonSignal)(object)base.astFactory.create(base.LT(1));
+base.astFactory.addASTChild(currentTree, separator);
 base.match(TokenType31);
 if (FirstTerm.member(base.LA(1)))
 {
 ParseOperand4();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 }
 else if (!FirstFactor.member(base.LA(1)))
@@ -133,11 +133,11 @@ else if (!FirstFactor.member(base.LA(1)))
 throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 catch (Common.RecognitionError ex)
 {
-if (0 == base.S.C)
+if (0 == base.inputState.guessing)
 {
 reportException(ex);
 base.consume();
@@ -148,7 +148,7 @@ else
 throw;
 }
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {
@@ -163,32 +163,32 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1173);
 base.traceIn("labeledExprDotlist");
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
 {
 ParseChainedTerms();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 while (base.LA(1) == TokenType31)
 {
-Common.CommonSignal separator = (Common.CommonSignal)(object)base.V.O(base.LT(1));
-base.V.H(currentTree, separator);
+Common.CommonSignal separator = (Common.CommonSignal)(object)base.astFactory.create(base.LT(1));
+base.astFactory.addASTChild(currentTree, separator);
 base.match(TokenType31);
 ParseChainedTerms();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 catch (Common.RecognitionError ex)
 {
-if (0 == base.S.C)
+if (0 == base.inputState.guessing)
 {
 reportException(ex);
 base.consume();
@@ -199,7 +199,7 @@ else
 throw;
 }
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {
@@ -214,7 +214,7 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1174);
 base.traceIn("labeledExpr");
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
@@ -222,32 +222,32 @@ try
 if (OperandStartSet.member(base.LA(1)))
 {
 ParseTerminal();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 else if (ArgumentStartSet4.member(base.LA(1)))
 {
 ParseAction();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 else if (base.LA(1) == AtToken)
 {
-Common.CommonSignal atNode = (Common.CommonSignal)(object)base.V.O(base.LT(1));
-base.V.H(currentTree, atNode);
+Common.CommonSignal atNode = (Common.CommonSignal)(object)base.astFactory.create(base.LT(1));
+base.astFactory.addASTChild(currentTree, atNode);
 base.match(AtToken);
 ParseExpression6();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 else
 {
@@ -256,7 +256,7 @@ throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 catch (Common.RecognitionError ex)
 {
-if (0 == base.S.C)
+if (0 == base.inputState.guessing)
 {
 reportException(ex);
 base.consume();
@@ -267,7 +267,7 @@ else
 throw;
 }
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {
@@ -282,34 +282,34 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1175);
 base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1636777880)));
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
 {
 ParseStatement5();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 Common.Token joinToken = base.LT(1);
-Common.CommonSignal joinNode = (Common.CommonSignal)(object)base.V.O(joinToken);
-base.V.H(currentTree, joinNode);
+Common.CommonSignal joinNode = (Common.CommonSignal)(object)base.astFactory.create(joinToken);
+base.astFactory.addASTChild(currentTree, joinNode);
 base.match(TokenJoin);
 Common.Token hyphenToken = base.LT(1);
-Common.CommonSignal hyphenNode = (Common.CommonSignal)(object)base.V.O(hyphenToken);
-base.V.H(currentTree, hyphenNode);
+Common.CommonSignal hyphenNode = (Common.CommonSignal)(object)base.astFactory.create(hyphenToken);
+base.astFactory.addASTChild(currentTree, hyphenNode);
 base.match(TokenHyphen);
 ParseTerminal();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 catch (Common.RecognitionError ex)
 {
-if (0 == base.S.C)
+if (0 == base.inputState.guessing)
 {
 reportException(ex);
 base.consume();
@@ -320,7 +320,7 @@ else
 throw;
 }
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {
@@ -335,7 +335,7 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1176);
 base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 506846069)));
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
@@ -343,20 +343,20 @@ try
 if (base.LA(1) == KeywordNot)
 {
 ParseGroup3();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 else if (base.LA(1) == TokenOpenBracket)
 {
 ParseSequence2();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 else
 {
@@ -365,7 +365,7 @@ throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 catch (Common.RecognitionError ex)
 {
-if (0 == base.S.C)
+if (0 == base.inputState.guessing)
 {
 reportException(ex);
 base.consume();
@@ -376,7 +376,7 @@ else
 throw;
 }
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {
@@ -391,7 +391,7 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1177);
 base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1325361235)));
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
@@ -401,7 +401,7 @@ if (base.LA(1) == KeywordNot)
 {
 int marker = base.mark();
 synPredMatched = true;
-base.S.C = base.S.C + 1;
+base.inputState.guessing = base.inputState.guessing + 1;
 try
 {
 base.match(KeywordNot);
@@ -414,25 +414,25 @@ catch (Common.RecognitionError)
 synPredMatched = false;
 }
 base.rewind(marker);
-base.S.C = base.S.C - 1;
+base.inputState.guessing = base.inputState.guessing - 1;
 }
 if (synPredMatched)
 {
 ParseBlock4();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 else if (base.LA(1) == KeywordNot)
 {
 ParseAssignment6();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 else
 {
@@ -441,7 +441,7 @@ throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 catch (Common.RecognitionError ex)
 {
-if (base.S.C != 0)
+if (base.inputState.guessing != 0)
 {
 throw;
 }
@@ -449,7 +449,7 @@ reportException(ex);
 base.consume();
 base.consumeUntil(RecoverySet);
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {
@@ -464,13 +464,13 @@ long onEntry = XenoCode.User.Profile.Profile.OnEntry(1178);
 base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 2078025871)));
 try
 {
-base.U = null;
+base.returnAST = null;
 Common.TreeBuilder currentTree = new Common.TreeBuilder();
 Common.CommonSignal result = null;
 try
 {
-Common.CommonSignal rootNode = (Common.CommonSignal)(object)base.V.O(base.LT(1));
-base.V.U(currentTree, rootNode);
+Common.CommonSignal rootNode = (Common.CommonSignal)(object)base.astFactory.create(base.LT(1));
+base.astFactory.makeASTRoot(currentTree, rootNode);
 base.match(TokenOpenBracket);
 if (base.LA(1) == TokenCloseBracket)
 {
@@ -481,22 +481,22 @@ else if (!OperandStartSet.member(base.LA(1)))
 throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 ParseTerminal();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 ParseOperand();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 int count = 0;
 while (base.LA(1) == TokenCloseBracket)
 {
 ParseCondition2();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
 count++;
 }
@@ -505,15 +505,15 @@ if (count < 1)
 throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 }
 ParseExpression();
-if (base.S.C == 0)
+if (base.inputState.guessing == 0)
 {
-base.V.H(currentTree, base.U);
+base.astFactory.addASTChild(currentTree, base.returnAST);
 }
-result = (Common.CommonSignal)(object)currentTree.B;
+result = (Common.CommonSignal)(object)currentTree.root;
 }
 catch (Common.RecognitionError ex)
 {
-if (base.S.C != 0)
+if (base.inputState.guessing != 0)
 {
 throw;
 }
@@ -521,7 +521,7 @@ reportException(ex);
 base.consume();
 base.consumeUntil(RecoverySet);
 }
-base.U = result;
+base.returnAST = result;
 }
 finally
 {

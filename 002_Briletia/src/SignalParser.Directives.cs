@@ -9,7 +9,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("method_definition", 242871881)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder ast28 = new Common.TreeBuilder();
 			Common.CommonSignal phd4Ast = null;
 			Common.Token phd1 = null;
@@ -18,19 +18,19 @@ public partial class SignalParser : Common.ParserBase
 			
 			try {      // for error handling
 				phd1 = LT(1);
-				phd1Ast = (Common.CommonSignal)base.V.O(phd1);
-				base.V.U(ast28, phd1Ast);
+				phd1Ast = (Common.CommonSignal)base.astFactory.create(phd1);
+				base.astFactory.makeASTRoot(ast28, phd1Ast);
 				match(EndToken);
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					phd1Ast.setType(TokenDeclDd);
 				}
 				ParseExpression2();
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
-					base.V.H(ast28, base.U);
+					base.astFactory.addASTChild(ast28, base.returnAST);
 				}
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					while (scopeStack.Count > 0)
 					{
@@ -42,15 +42,15 @@ public partial class SignalParser : Common.ParserBase
 					}
 				}
 				ParseOperand();
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
-					base.V.H(ast28, base.U);
+					base.astFactory.addASTChild(ast28, base.returnAST);
 				}
-				phd4Ast = (Common.CommonSignal)ast28.B;
+				phd4Ast = (Common.CommonSignal)ast28.root;
 			}
 			catch (Common.RecognitionError ex)
 			{
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					reportException(ex);
 					consume();
@@ -62,7 +62,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			//Return the CommonAST.
-			base.U = phd4Ast;
+			base.returnAST = phd4Ast;
 		} finally { // debugging
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("method_definition", 1542487334)));
 		}
@@ -74,7 +74,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("semaphore_declaration", 909226728)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.CommonSignal phd12x11Ast = null;
 			
 			try {      // for error handling
@@ -86,7 +86,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 			catch (Common.RecognitionError ex)
 			{
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					reportException(ex);
 					consume();
@@ -98,7 +98,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			//Return the CommonAST.
-			base.U = phd12x11Ast;
+			base.returnAST = phd12x11Ast;
 		} finally { // debugging
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("semaphore_declaration", 1052787701)));
 		}
@@ -110,7 +110,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("message_declaration", 518999546)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.CommonSignal phd12x9Ast = null;
 			
 			try {      // for error handling
@@ -122,7 +122,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 			catch (Common.RecognitionError ex)
 			{
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					reportException(ex);
 					consume();
@@ -134,7 +134,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			//Return the CommonAST.
-			base.U = phd12x9Ast;
+			base.returnAST = phd12x9Ast;
 		} finally { // debugging
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("message_declaration", 675475525)));
 		}
@@ -146,7 +146,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("definition_body", 1131129577)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder ast17 = new Common.TreeBuilder();
 			Common.CommonSignal phd4Ast = null;
 			Common.CommonSignal scopeAST = null;
@@ -158,7 +158,7 @@ public partial class SignalParser : Common.ParserBase
 				{
 					int _m25 = mark();
 					synPredMatched25 = true;
-					base.S.C++;
+					base.inputState.guessing++;
 					try {
 						ParseStatement3();
 						match(TokenType53);
@@ -168,16 +168,16 @@ public partial class SignalParser : Common.ParserBase
 						synPredMatched25 = false;
 					}
 					rewind(_m25);
-					base.S.C--;
+					base.inputState.guessing--;
 				}
 				if (synPredMatched25)
 				{
 					ParseTerm2();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast17, base.U);
+						base.astFactory.addASTChild(ast17, base.returnAST);
 					}
-					phd4Ast = (Common.CommonSignal)ast17.B;
+					phd4Ast = (Common.CommonSignal)ast17.root;
 				}
 				else
 				{
@@ -186,7 +186,7 @@ public partial class SignalParser : Common.ParserBase
 					{
 						int _m41 = mark();
 						synPredMatched41 = true;
-						base.S.C++;
+						base.inputState.guessing++;
 						try {
 							ParseStatement3();
 							match(TokenSixtyTwo);
@@ -198,16 +198,16 @@ public partial class SignalParser : Common.ParserBase
 							synPredMatched41 = false;
 						}
 						rewind(_m41);
-						base.S.C--;
+						base.inputState.guessing--;
 					}
 					if (synPredMatched41)
 					{
 						ParseTerm2();
-						if (0 == base.S.C)
+						if (0 == base.inputState.guessing)
 						{
-							base.V.H(ast17, base.U);
+							base.astFactory.addASTChild(ast17, base.returnAST);
 						}
-						phd4Ast = (Common.CommonSignal)ast17.B;
+						phd4Ast = (Common.CommonSignal)ast17.root;
 					}
 					else
 					{
@@ -216,7 +216,7 @@ public partial class SignalParser : Common.ParserBase
 						{
 							int _m57 = mark();
 							synPredMatched57 = true;
-							base.S.C++;
+							base.inputState.guessing++;
 							try {
 								ParseStatement3();
 								match(TokenSixtyTwo);
@@ -227,26 +227,26 @@ public partial class SignalParser : Common.ParserBase
 								synPredMatched57 = false;
 							}
 							rewind(_m57);
-							base.S.C--;
+							base.inputState.guessing--;
 						}
 						if (synPredMatched57)
 						{
 							ParseWhereClause();
-							if (0 == base.S.C)
+							if (0 == base.inputState.guessing)
 							{
-								base.V.H(ast17, base.U);
+								base.astFactory.addASTChild(ast17, base.returnAST);
 							}
-							phd4Ast = (Common.CommonSignal)ast17.B;
+							phd4Ast = (Common.CommonSignal)ast17.root;
 						}
 						else if (ClauseSet.member(LA(1)))
 						{
 							ParseStatement3();
-							if (0 == base.S.C)
+							if (0 == base.inputState.guessing)
 							{
-								scopeAST = (Common.CommonSignal)base.U;
-								base.V.H(ast17, base.U);
+								scopeAST = (Common.CommonSignal)base.returnAST;
+								base.astFactory.addASTChild(ast17, base.returnAST);
 							}
-							if (0 == base.S.C)
+							if (0 == base.inputState.guessing)
 							{
 								scopeStack.Push(scopeAST.getText());
 							}
@@ -254,16 +254,16 @@ public partial class SignalParser : Common.ParserBase
 							if (FollowSetFW.member(LA(1)))
 							{
 								accumulatedText = ParseName();
-								if (0 == base.S.C)
+								if (0 == base.inputState.guessing)
 								{
-									base.V.H(ast17, base.U);
+									base.astFactory.addASTChild(ast17, base.returnAST);
 								}
 							}
 							else if (!ArgumentStartSet2.member(LA(1)))
 							{
 								throw new Common.NestedErrorException(LT(1), getFilename());
 							}
-							if (0 == base.S.C)
+							if (0 == base.inputState.guessing)
 							{
 								if (LA(1) == TokenType31 || LA(1) == TokenHyphen)
 								{
@@ -273,16 +273,16 @@ public partial class SignalParser : Common.ParserBase
 							
 							if (LA(1) == TokenSixtyTwo)
 							{
-								Common.CommonSignal phd5Ast = (Common.CommonSignal)base.V.O(LT(1));
-								base.V.H(ast17, phd5Ast);
+								Common.CommonSignal phd5Ast = (Common.CommonSignal)base.astFactory.create(LT(1));
+								base.astFactory.addASTChild(ast17, phd5Ast);
 								match(TokenSixtyTwo);
 								ParseValue();
-								if (0 == base.S.C)
+								if (0 == base.inputState.guessing)
 								{
-									valueAST = (Common.CommonSignal)base.U;
-									base.V.H(ast17, base.U);
+									valueAST = (Common.CommonSignal)base.returnAST;
+									base.astFactory.addASTChild(ast17, base.returnAST);
 								}
-								if (0 == base.S.C)
+								if (0 == base.inputState.guessing)
 								{
 									valueAST.setType(TokenType221);
 								}
@@ -292,7 +292,7 @@ public partial class SignalParser : Common.ParserBase
 								throw new Common.NestedErrorException(LT(1), getFilename());
 							}
 							
-							if (0 == base.S.C)
+							if (0 == base.inputState.guessing)
 							{
 								while (scopeStack.Count > 0 && accumulatedText != "")
 								{
@@ -302,28 +302,28 @@ public partial class SignalParser : Common.ParserBase
 							
 							if (LA(1) == TokenHyphen)
 							{
-								Common.CommonSignal phd6Ast = (Common.CommonSignal)base.V.O(LT(1));
-								base.V.H(ast17, phd6Ast);
+								Common.CommonSignal phd6Ast = (Common.CommonSignal)base.astFactory.create(LT(1));
+								base.astFactory.addASTChild(ast17, phd6Ast);
 								match(TokenHyphen);
 								ParseArguments();
-								if (0 == base.S.C)
+								if (0 == base.inputState.guessing)
 								{
-									base.V.H(ast17, base.U);
+									base.astFactory.addASTChild(ast17, base.returnAST);
 								}
 							}
 							else if (LA(1) == PlusToken)
 							{
 								ParseAssignment4();
-								if (0 == base.S.C)
+								if (0 == base.inputState.guessing)
 								{
-									base.V.H(ast17, base.U);
+									base.astFactory.addASTChild(ast17, base.returnAST);
 								}
 							}
 							else if (!ExpressionRecoverySet.member(LA(1)))
 							{
 								throw new Common.NestedErrorException(LT(1), getFilename());
 							}
-							phd4Ast = (Common.CommonSignal)ast17.B;
+							phd4Ast = (Common.CommonSignal)ast17.root;
 						}
 						else
 						{
@@ -332,7 +332,7 @@ public partial class SignalParser : Common.ParserBase
 							{
 								int _m60 = mark();
 								synPredMatched60 = true;
-								base.S.C++;
+								base.inputState.guessing++;
 								try {
 									ParseOperand2();
 									match(TokenType31);
@@ -343,27 +343,27 @@ public partial class SignalParser : Common.ParserBase
 									synPredMatched60 = false;
 								}
 								rewind(_m60);
-								base.S.C--;
+								base.inputState.guessing--;
 							}
 							if (!synPredMatched60)
 							{
 								throw new Common.NestedErrorException(LT(1), getFilename());
 							}
 							ParseChain();
-							if (0 == base.S.C)
+							if (0 == base.inputState.guessing)
 							{
-								base.V.H(ast17, base.U);
+								base.astFactory.addASTChild(ast17, base.returnAST);
 							}
 							
 							if (LA(1) == TokenSixtyTwo)
 							{
-								Common.CommonSignal declAst = (Common.CommonSignal)base.V.O(LT(1));
-								base.V.H(ast17, declAst);
+								Common.CommonSignal declAst = (Common.CommonSignal)base.astFactory.create(LT(1));
+								base.astFactory.addASTChild(ast17, declAst);
 								match(TokenSixtyTwo);
 								ParseDeclaration2();
-								if (0 == base.S.C)
+								if (0 == base.inputState.guessing)
 								{
-									base.V.H(ast17, base.U);
+									base.astFactory.addASTChild(ast17, base.returnAST);
 								}
 							}
 							else if (!ExpressionRecoverySet.member(LA(1)))
@@ -371,21 +371,21 @@ public partial class SignalParser : Common.ParserBase
 								throw new Common.NestedErrorException(LT(1), getFilename());
 							}
 							
-							if (0 == base.S.C)
+							if (0 == base.inputState.guessing)
 							{
 								while (scopeStack.Count > 0 && accumulatedText != "")
 								{
 									reportClassVarType((string) scopeStack.Pop(), accumulatedText, false);
 								}
 							}
-							phd4Ast = (Common.CommonSignal)ast17.B;
+							phd4Ast = (Common.CommonSignal)ast17.root;
 						}
 					}
 				}
 			}
 			catch (Common.RecognitionError ex)
 			{
-				if (0 != base.S.C)
+				if (0 != base.inputState.guessing)
 				{
 					throw;
 				}
@@ -397,7 +397,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			//Return the CommonAST.
-			base.U = phd4Ast;
+			base.returnAST = phd4Ast;
 		} finally { // debugging
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("definition_body", 1992665722)));
 		}
@@ -409,7 +409,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("UBS_Name1", 12302257)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder ast189 = new Common.TreeBuilder();
 			Common.CommonSignal resultAST = null;
 			Common.Token nomen1 = null;
@@ -419,19 +419,19 @@ public partial class SignalParser : Common.ParserBase
 			try {      // for error handling
 				try {
 					nomen1 = LT(1);
-					nameAST1 = (Common.CommonSignal)base.V.O(nomen1);
-					base.V.H(ast189, nameAST1);
+					nameAST1 = (Common.CommonSignal)base.astFactory.create(nomen1);
+					base.astFactory.addASTChild(ast189, nameAST1);
 					match(TokenType32);
 				}
 				catch (Common.RecognitionError ex)
 				{
-					if (0 != base.S.C)
+					if (0 != base.inputState.guessing)
 					{
 						throw;
 					}
 					reportException(ex);
 				}
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					nameStack.Push(nameAST1.getText());
 				}
@@ -441,7 +441,7 @@ public partial class SignalParser : Common.ParserBase
 				{
 					int _m113 = mark();
 					synPredMatched113 = true;
-					base.S.C++;
+					base.inputState.guessing++;
 					try {
 						match(TokenType53);
 					}
@@ -450,14 +450,14 @@ public partial class SignalParser : Common.ParserBase
 						synPredMatched113 = false;
 					}
 					rewind(_m113);
-					base.S.C--;
+					base.inputState.guessing--;
 				}
 				if (synPredMatched113)
 				{
 					ParseUnary();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast189, base.U);
+						base.astFactory.addASTChild(ast189, base.returnAST);
 					}
 				}
 				else if (!ArgumentStartSet2.member(LA(1)))
@@ -468,27 +468,27 @@ public partial class SignalParser : Common.ParserBase
 				//_____________ scope ______________
 				if (LA(1) == TokenSixtyTwo)
 				{
-					Common.CommonSignal scopeNomAST = (Common.CommonSignal)base.V.O(LT(1));
-					base.V.H(ast189, scopeNomAST);
+					Common.CommonSignal scopeNomAST = (Common.CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(ast189, scopeNomAST);
 					match(TokenSixtyTwo);
 					ParseValue();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						scopeAST = (Common.CommonSignal)base.U;
-						base.V.H(ast189, base.U);
+						scopeAST = (Common.CommonSignal)base.returnAST;
+						base.astFactory.addASTChild(ast189, base.returnAST);
 					}
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
 						scopeAST.setType(TokenDefaultType);
 					}
 					
 					if (LA(1) == TokenType53)
 					{
-						Common.CommonSignal andAST = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(ast189, andAST);
+						Common.CommonSignal andAST = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(ast189, andAST);
 						match(TokenType53);
-						Common.CommonSignal closeAST = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(ast189, closeAST);
+						Common.CommonSignal closeAST = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(ast189, closeAST);
 						match(TokenType54);
 					}
 					else if (!OperatorFirstSet.member(LA(1)))
@@ -501,7 +501,7 @@ public partial class SignalParser : Common.ParserBase
 					throw new Common.NestedErrorException(LT(1), getFilename());
 				}
 				
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					while (nameStack.Count > 0 && accumulatedText != "")
 					{
@@ -511,32 +511,32 @@ public partial class SignalParser : Common.ParserBase
 				
 				if (LA(1) == TokenHyphen)
 				{
-					Common.CommonSignal nameAST2 = (Common.CommonSignal)base.V.O(LT(1));
-					base.V.H(ast189, nameAST2);
+					Common.CommonSignal nameAST2 = (Common.CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(ast189, nameAST2);
 					match(TokenHyphen);
 					ParseArguments();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast189, base.U);
+						base.astFactory.addASTChild(ast189, base.returnAST);
 					}
 				}
 				else if (LA(1) == PlusToken)
 				{
 					ParseAssignment4();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast189, base.U);
+						base.astFactory.addASTChild(ast189, base.returnAST);
 					}
 				}
 				else if (!ExpressionRecoverySet.member(LA(1)))
 				{
 					throw new Common.NestedErrorException(LT(1), getFilename());
 				}
-				resultAST = (Common.CommonSignal)ast189.B;
+				resultAST = (Common.CommonSignal)ast189.root;
 			}
 			catch (Common.RecognitionError ex)
 			{
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					reportException(ex);
 					consume();
@@ -548,7 +548,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			//Return the CommonAST.
-			base.U = resultAST;
+			base.returnAST = resultAST;
 		} finally { // debugging
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("UBS_Name1", 1189845103)));
 		}
@@ -562,7 +562,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("LexeetBe", 1417729590)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder a600 = new Common.TreeBuilder();
 			Common.CommonSignal aboyAST = null;
 			string lexeetstring = "";
@@ -573,7 +573,7 @@ public partial class SignalParser : Common.ParserBase
 				case 112:
 					{
 						match(112);
-						if (0 == base.S.C)
+						if (0 == base.inputState.guessing)
 						{
 							lexeetstring = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 783057598));
 						}
@@ -582,7 +582,7 @@ public partial class SignalParser : Common.ParserBase
 				case FirstNameToken:
 					{
 						match(FirstNameToken);
-						if (0 == base.S.C)
+						if (0 == base.inputState.guessing)
 						{
 							lexeetstring = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("public", 1038939122));
 						}
@@ -591,7 +591,7 @@ public partial class SignalParser : Common.ParserBase
 				case SecondNameToken:
 					{
 						match(SecondNameToken);
-						if (0 == base.S.C)
+						if (0 == base.inputState.guessing)
 						{
 							lexeetstring = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("protected", 239120979));
 						}
@@ -600,7 +600,7 @@ public partial class SignalParser : Common.ParserBase
 				case ThirdNameToken:
 					{
 						match(ThirdNameToken);
-						if (0 == base.S.C)
+						if (0 == base.inputState.guessing)
 						{
 							lexeetstring = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("private", 1242495727));
 						}
@@ -609,7 +609,7 @@ public partial class SignalParser : Common.ParserBase
 				case 145:
 					{
 						match(145);
-						if (0 == base.S.C)
+						if (0 == base.inputState.guessing)
 						{
 							lexeetstring = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 135495566));
 						}
@@ -618,7 +618,7 @@ public partial class SignalParser : Common.ParserBase
 				case 146:
 					{
 						match(146);
-						if (0 == base.S.C)
+						if (0 == base.inputState.guessing)
 						{
 							lexeetstring = string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1302570329));
 						}
@@ -632,7 +632,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 			catch (Common.RecognitionError ex)
 			{
-				if (0 != base.S.C)
+				if (0 != base.inputState.guessing)
 				{
 					throw;
 				}
@@ -644,7 +644,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			//Return the CommonAST.
-			base.U = aboyAST;
+			base.returnAST = aboyAST;
 			returnString = lexeetstring;
 		} finally { // debugging
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("LexeetBe", 1429951327)));
@@ -659,7 +659,7 @@ public partial class SignalParser : Common.ParserBase
 		
 		traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("results_parameters", 1921117293)));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder ast47 = new Common.TreeBuilder();
 			Common.CommonSignal resultAST = null;
 			
@@ -667,24 +667,24 @@ public partial class SignalParser : Common.ParserBase
 			{
 			case AtToken:
 				{
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast47, base.V.O(LT(1)));
+						base.astFactory.addASTChild(ast47, base.astFactory.create(LT(1)));
 					}
 					match(AtToken);
 				}
 				break;
 			case NewlineToken:
 				{
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast47, base.V.O(LT(1)));
+						base.astFactory.addASTChild(ast47, base.astFactory.create(LT(1)));
 					}
 					match(NewlineToken);
 					if (LA(1) == TokenType56)
 					{
-						Common.CommonSignal nomen = (Common.CommonSignal)base.V.O(LT(1));
-						base.V.H(ast47, nomen);
+						Common.CommonSignal nomen = (Common.CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(ast47, nomen);
 						match(TokenType56);
 					}
 				}
@@ -699,7 +699,7 @@ public partial class SignalParser : Common.ParserBase
 				{
 					int _m65 = mark();
 					synPredMatched65 = true;
-					base.S.C++;
+					base.inputState.guessing++;
 					try {
 						match(TokenType60);
 					}
@@ -708,34 +708,34 @@ public partial class SignalParser : Common.ParserBase
 						synPredMatched65 = false;
 					}
 					rewind(_m65);
-					base.S.C--;
+					base.inputState.guessing--;
 				}
 				if (synPredMatched65)
 				{
 					ParseCastOrCall();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast47, base.U);
+						base.astFactory.addASTChild(ast47, base.returnAST);
 					}
-					resultAST = (Common.CommonSignal)ast47.B;
+					resultAST = (Common.CommonSignal)ast47.root;
 				}
 				else if (OperandStartSet.member(LA(1)))
 				{
 					ParseTerminal();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast47, base.U);
+						base.astFactory.addASTChild(ast47, base.returnAST);
 					}
-					resultAST = (Common.CommonSignal)ast47.B;
+					resultAST = (Common.CommonSignal)ast47.root;
 				}
 				else if (LA(1) == PlusToken)
 				{
 					ParseAssignment4();
-					if (0 == base.S.C)
+					if (0 == base.inputState.guessing)
 					{
-						base.V.H(ast47, base.U);
+						base.astFactory.addASTChild(ast47, base.returnAST);
 					}
-					resultAST = (Common.CommonSignal)ast47.B;
+					resultAST = (Common.CommonSignal)ast47.root;
 				}
 				else
 				{
@@ -744,7 +744,7 @@ public partial class SignalParser : Common.ParserBase
 			}
 			catch (Common.RecognitionError ex)
 			{
-				if (0 == base.S.C)
+				if (0 == base.inputState.guessing)
 				{
 					reportException(ex);
 					consume();
@@ -756,7 +756,7 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			//Return the CommonAST
-			base.U = resultAST;
+			base.returnAST = resultAST;
 		} finally { // debugging
 			traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("results_parameters", 1923357553)));
 		}

@@ -9,7 +9,7 @@ public partial class SignalParser : Common.ParserBase
 		traceIn(string.Intern("JJ"));
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder astPair = new Common.TreeBuilder();
 			Common.CommonSignal resultAst = null;
 			Common.Token firstToken = null;
@@ -377,13 +377,13 @@ public partial class SignalParser : Common.ParserBase
 						try
 						{
 							firstToken = LT(1);
-							firstNode = (Common.CommonSignal)base.V.O(firstToken);
-							base.V.U(astPair, firstNode);
+							firstNode = (Common.CommonSignal)base.astFactory.create(firstToken);
+							base.astFactory.makeASTRoot(astPair, firstNode);
 							match(TokenType32);
 						}
 						catch (Common.RecognitionError error)
 						{
-							if (base.S.C != 0)
+							if (base.inputState.guessing != 0)
 							{
 								throw;
 							}
@@ -392,17 +392,17 @@ public partial class SignalParser : Common.ParserBase
 						if (LA(1) == TokenType53)
 						{
 							ParseArgumentList5();
-							if (base.S.C == 0)
+							if (base.inputState.guessing == 0)
 							{
-								base.V.H(astPair, base.U);
+								base.astFactory.addASTChild(astPair, base.returnAST);
 								argumentsAttached = true;
 							}
 						}
-						if (base.S.C == 0 && !argumentsAttached)
+						if (base.inputState.guessing == 0 && !argumentsAttached)
 						{
 							firstNode.setText(addNameSuffix(firstNode.getText()));
 						}
-						resultAst = (Common.CommonSignal)astPair.B;
+						resultAst = (Common.CommonSignal)astPair.root;
 						break;
 					case 12:
 						AppendTokenNode(astPair, TokenMinus3);
@@ -506,16 +506,16 @@ public partial class SignalParser : Common.ParserBase
 				if (LA(1) == TokenType53)
 				{
 					ParseArgumentList5();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(astPair, base.U);
+						base.astFactory.addASTChild(astPair, base.returnAST);
 					}
 				}
-				resultAst = (Common.CommonSignal)astPair.B;
+				resultAst = (Common.CommonSignal)astPair.root;
 			}
 			catch (Common.RecognitionError bhs)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -523,7 +523,7 @@ public partial class SignalParser : Common.ParserBase
 				consume();
 				consumeUntil(ExpressionRecoverySet2);
 			}
-			base.U = resultAst;
+			base.returnAST = resultAst;
 		}
 		finally
 		{
@@ -533,8 +533,8 @@ public partial class SignalParser : Common.ParserBase
 
 	private void AppendTokenNode(Common.TreeBuilder astPair, int tokenType)
 	{
-		Common.CommonSignal node = (Common.CommonSignal)base.V.O(LT(1));
-		base.V.U(astPair, node);
+		Common.CommonSignal node = (Common.CommonSignal)base.astFactory.create(LT(1));
+		base.astFactory.makeASTRoot(astPair, node);
 		match(tokenType);
 	}
 }

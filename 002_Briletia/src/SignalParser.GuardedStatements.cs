@@ -8,43 +8,43 @@ public partial class SignalParser : ParserBase
 		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1785530739)));
 		try
 		{
-			U = null;
+			returnAST = null;
 			TreeBuilder currentAST = new TreeBuilder();
 			CommonSignal assignmentStatement_AST = null;
 			try
 			{
 				CommonSignal tmp1_AST = null;
-				tmp1_AST = (CommonSignal)V.O(LT(1));
-				V.U(currentAST, tmp1_AST);
+				tmp1_AST = (CommonSignal)astFactory.create(LT(1));
+				astFactory.makeASTRoot(currentAST, tmp1_AST);
 				match(NumberLiteral);
 				ParseExpressionList3();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
 				ParseOperand();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
 				while (ExpressionFirstSet2.member(LA(1)))
 				{
 					ParseStatementBody();
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H(currentAST, U);
+						astFactory.addASTChild(currentAST, returnAST);
 					}
 				}
 				ParseExpression();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
-				assignmentStatement_AST = (CommonSignal)currentAST.B;
+				assignmentStatement_AST = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
 					reportException(ex);
 					consume();
@@ -55,7 +55,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			U = assignmentStatement_AST;
+			returnAST = assignmentStatement_AST;
 		}
 		finally
 		{
@@ -74,7 +74,7 @@ public partial class SignalParser : ParserBase
 		{
 			int marker = mark();
 			synPredMatched = true;
-			S.C++;
+			inputState.guessing++;
 			try
 			{
 				match(Bang);
@@ -85,11 +85,11 @@ public partial class SignalParser : ParserBase
 				synPredMatched = false;
 			}
 			rewind(marker);
-			S.C--;
+			inputState.guessing--;
 		}
 		if (!synPredMatched)
 		{
-			LT(1).P(TokenType32);
+			LT(1).setType(TokenType32);
 		}
 	}
 
@@ -98,7 +98,7 @@ public partial class SignalParser : ParserBase
 		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 676104254)));
 		try
 		{
-			U = null;
+			returnAST = null;
 			TreeBuilder currentAST = new TreeBuilder();
 			CommonSignal statementBody_AST = null;
 			try
@@ -108,7 +108,7 @@ public partial class SignalParser : ParserBase
 				{
 					int marker = mark();
 					synPredMatched = true;
-					S.C++;
+					inputState.guessing++;
 					try
 					{
 						match(TokenType32);
@@ -119,17 +119,17 @@ public partial class SignalParser : ParserBase
 						synPredMatched = false;
 					}
 					rewind(marker);
-					S.C--;
+					inputState.guessing--;
 				}
 				if (synPredMatched)
 				{
 					CommonSignal tmp1_AST = null;
-					tmp1_AST = (CommonSignal)V.O(LT(1));
-					V.H(currentAST, tmp1_AST);
+					tmp1_AST = (CommonSignal)astFactory.create(LT(1));
+					astFactory.addASTChild(currentAST, tmp1_AST);
 					match(TokenType32);
 					CommonSignal tmp2_AST = null;
-					tmp2_AST = (CommonSignal)V.O(LT(1));
-					V.H(currentAST, tmp2_AST);
+					tmp2_AST = (CommonSignal)astFactory.create(LT(1));
+					astFactory.addASTChild(currentAST, tmp2_AST);
 					match(TokenJoin);
 				}
 				else if (!ExpressionFirstSet2.member(LA(1)))
@@ -146,14 +146,14 @@ public partial class SignalParser : ParserBase
 						try
 						{
 							ParseOperand();
-							if (S.C == 0)
+							if (inputState.guessing == 0)
 							{
-								V.H(currentAST, U);
+								astFactory.addASTChild(currentAST, returnAST);
 							}
 						}
 						catch (RecognitionError ex)
 						{
-							if (S.C != 0)
+							if (inputState.guessing != 0)
 							{
 								throw;
 							}
@@ -163,18 +163,18 @@ public partial class SignalParser : ParserBase
 					case TokenType56:
 					{
 						CommonSignal tmp3_AST = null;
-						tmp3_AST = (CommonSignal)V.O(LT(1));
-						V.H(currentAST, tmp3_AST);
+						tmp3_AST = (CommonSignal)astFactory.create(LT(1));
+						astFactory.addASTChild(currentAST, tmp3_AST);
 						match(TokenType56);
 						int nextType = LT(1).TokenType;
 						if (nextType == TokenEightyFour || nextType == TokenLiteralNumber)
 						{
-							LT(1).P(TokenType32);
+							LT(1).setType(TokenType32);
 						}
 						ParseStatementBody();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					}
@@ -182,83 +182,83 @@ public partial class SignalParser : ParserBase
 					case 58:
 					case TokenColon:
 						ParseTerm();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case KeywordNot:
 					case TokenOpenBracket:
 						ParseBlockBody();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case ElementStart:
 					case 90:
 					case 91:
 						ParseSignalTerm2();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case StringLiteral:
 						ParseTerminalList();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case NumberLiteral:
 						ParseAssignmentStatement();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case TokenBacktick:
 						ParseStatement6();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case 139:
 						ParseLabelled();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case 150:
 						ParseRuleRef();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case 151:
 						ParseBlock7();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case 153:
 						ParseSubrule();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					case 154:
 					case 156:
 						ParseSimpleElement();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H(currentAST, U);
+							astFactory.addASTChild(currentAST, returnAST);
 						}
 						break;
 					default:
@@ -268,7 +268,7 @@ public partial class SignalParser : ParserBase
 						{
 							int marker1 = mark();
 							synPredMatched1 = true;
-							S.C++;
+							inputState.guessing++;
 							try
 							{
 								ParseDeclarators();
@@ -278,30 +278,30 @@ public partial class SignalParser : ParserBase
 								synPredMatched1 = false;
 							}
 							rewind(marker1);
-							S.C--;
+							inputState.guessing--;
 						}
 						if (synPredMatched1)
 						{
 							ParseDeclarators();
-							if (S.C == 0)
+							if (inputState.guessing == 0)
 							{
-								V.H(currentAST, U);
+								astFactory.addASTChild(currentAST, returnAST);
 							}
 						}
 						else if (DefaultFirstSet.member(LA(1)))
 						{
 							ParseBlock5();
-							if (S.C == 0)
+							if (inputState.guessing == 0)
 							{
-								V.H(currentAST, U);
+								astFactory.addASTChild(currentAST, returnAST);
 							}
 						}
 						else if (LA(1) == Pipe2 || LA(1) == TokenBody || LA(1) == TokenBar)
 						{
 							ParseUnary3();
-							if (S.C == 0)
+							if (inputState.guessing == 0)
 							{
-								V.H(currentAST, U);
+								astFactory.addASTChild(currentAST, returnAST);
 							}
 						}
 						else
@@ -311,7 +311,7 @@ public partial class SignalParser : ParserBase
 							{
 								int marker2 = mark();
 								synPredMatched2 = true;
-								S.C++;
+								inputState.guessing++;
 								try
 								{
 									if (LA(1) == TokenAt2)
@@ -330,14 +330,14 @@ public partial class SignalParser : ParserBase
 									synPredMatched2 = false;
 								}
 								rewind(marker2);
-								S.C--;
+								inputState.guessing--;
 							}
 							if (synPredMatched2)
 							{
 								ParseRule();
-								if (S.C == 0)
+								if (inputState.guessing == 0)
 								{
-									V.H(currentAST, U);
+									astFactory.addASTChild(currentAST, returnAST);
 								}
 							}
 							else
@@ -347,7 +347,7 @@ public partial class SignalParser : ParserBase
 								{
 									int marker3 = mark();
 									synPredMatched3 = true;
-									S.C++;
+									inputState.guessing++;
 									try
 									{
 										ParseTerms();
@@ -358,14 +358,14 @@ public partial class SignalParser : ParserBase
 										synPredMatched3 = false;
 									}
 									rewind(marker3);
-									S.C--;
+									inputState.guessing--;
 								}
 								if (synPredMatched3)
 								{
 									ParseAssignmentList();
-									if (S.C == 0)
+									if (inputState.guessing == 0)
 									{
-										V.H(currentAST, U);
+										astFactory.addASTChild(currentAST, returnAST);
 									}
 								}
 								else
@@ -375,7 +375,7 @@ public partial class SignalParser : ParserBase
 									{
 										int marker4 = mark();
 										synPredMatched4 = true;
-										S.C++;
+										inputState.guessing++;
 										try
 										{
 											ParseTerminal();
@@ -387,14 +387,14 @@ public partial class SignalParser : ParserBase
 											synPredMatched4 = false;
 										}
 										rewind(marker4);
-										S.C--;
+										inputState.guessing--;
 									}
 									if (synPredMatched4)
 									{
 										ParseTernary();
-										if (S.C == 0)
+										if (inputState.guessing == 0)
 										{
-											V.H(currentAST, U);
+											astFactory.addASTChild(currentAST, returnAST);
 										}
 									}
 									else
@@ -404,7 +404,7 @@ public partial class SignalParser : ParserBase
 										{
 											int marker5 = mark();
 											synPredMatched5 = true;
-											S.C++;
+											inputState.guessing++;
 											try
 											{
 												ParseTerms();
@@ -415,14 +415,14 @@ public partial class SignalParser : ParserBase
 												synPredMatched5 = false;
 											}
 											rewind(marker5);
-											S.C--;
+											inputState.guessing--;
 										}
 										if (synPredMatched5)
 										{
 											ParseConditional2();
-											if (S.C == 0)
+											if (inputState.guessing == 0)
 											{
-												V.H(currentAST, U);
+												astFactory.addASTChild(currentAST, returnAST);
 											}
 										}
 										else
@@ -432,7 +432,7 @@ public partial class SignalParser : ParserBase
 											{
 												int marker6 = mark();
 												synPredMatched6 = true;
-												S.C++;
+												inputState.guessing++;
 												try
 												{
 													match(Bang);
@@ -451,14 +451,14 @@ public partial class SignalParser : ParserBase
 													synPredMatched6 = false;
 												}
 												rewind(marker6);
-												S.C--;
+												inputState.guessing--;
 											}
 											if (synPredMatched6)
 											{
 												ParseDeclaration5();
-												if (S.C == 0)
+												if (inputState.guessing == 0)
 												{
-													V.H(currentAST, U);
+													astFactory.addASTChild(currentAST, returnAST);
 												}
 											}
 											else
@@ -468,7 +468,7 @@ public partial class SignalParser : ParserBase
 												{
 													int marker7 = mark();
 													synPredMatched7 = true;
-													S.C++;
+													inputState.guessing++;
 													try
 													{
 														ParseTerminal();
@@ -479,27 +479,27 @@ public partial class SignalParser : ParserBase
 														synPredMatched7 = false;
 													}
 													rewind(marker7);
-													S.C--;
+													inputState.guessing--;
 												}
 												if (synPredMatched7)
 												{
 													ParseTerminal();
-													if (S.C == 0)
+													if (inputState.guessing == 0)
 													{
-														V.H(currentAST, U);
+														astFactory.addASTChild(currentAST, returnAST);
 													}
 													ParseOperand();
-													if (S.C == 0)
+													if (inputState.guessing == 0)
 													{
-														V.H(currentAST, U);
+														astFactory.addASTChild(currentAST, returnAST);
 													}
 												}
 												else if (ExpectCallStart.member(LA(1)))
 												{
 													ParseSignalList2();
-													if (S.C == 0)
+													if (inputState.guessing == 0)
 													{
-														V.H(currentAST, U);
+														astFactory.addASTChild(currentAST, returnAST);
 													}
 												}
 												else
@@ -515,11 +515,11 @@ public partial class SignalParser : ParserBase
 						break;
 					}
 				}
-				statementBody_AST = (CommonSignal)currentAST.B;
+				statementBody_AST = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -527,7 +527,7 @@ public partial class SignalParser : ParserBase
 				consume();
 				consumeUntil(RecoverySet);
 			}
-			U = statementBody_AST;
+			returnAST = statementBody_AST;
 		}
 		finally
 		{
@@ -540,38 +540,38 @@ public partial class SignalParser : ParserBase
 		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1254662920)));
 		try
 		{
-			U = null;
+			returnAST = null;
 			TreeBuilder currentAST = new TreeBuilder();
 			CommonSignal guardedStatement_AST = null;
 			try
 			{
 				CommonSignal tmp1_AST = null;
-				tmp1_AST = (CommonSignal)V.O(LT(1));
-				V.H(currentAST, tmp1_AST);
+				tmp1_AST = (CommonSignal)astFactory.create(LT(1));
+				astFactory.addASTChild(currentAST, tmp1_AST);
 				match(KeywordOr);
 				ParseOperand();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
 				while (ExpressionFirstSet2.member(LA(1)))
 				{
 					ParseStatementBody();
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H(currentAST, U);
+						astFactory.addASTChild(currentAST, returnAST);
 					}
 				}
 				ParseExpression();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
-				guardedStatement_AST = (CommonSignal)currentAST.B;
+				guardedStatement_AST = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
 					reportException(ex);
 					consume();
@@ -582,7 +582,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			U = guardedStatement_AST;
+			returnAST = guardedStatement_AST;
 		}
 		finally
 		{
@@ -595,7 +595,7 @@ public partial class SignalParser : ParserBase
 		traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1090576642)));
 		try
 		{
-			U = null;
+			returnAST = null;
 			TreeBuilder currentAST = new TreeBuilder();
 			CommonSignal switchCase_AST = null;
 			Token caseToken = null;
@@ -603,32 +603,32 @@ public partial class SignalParser : ParserBase
 			try
 			{
 				CommonSignal tmp1_AST = null;
-				tmp1_AST = (CommonSignal)V.O(LT(1));
-				V.H(currentAST, tmp1_AST);
+				tmp1_AST = (CommonSignal)astFactory.create(LT(1));
+				astFactory.addASTChild(currentAST, tmp1_AST);
 				match(KeywordOr);
 				CommonSignal tmp2_AST = null;
-				tmp2_AST = (CommonSignal)V.O(LT(1));
-				V.H(currentAST, tmp2_AST);
+				tmp2_AST = (CommonSignal)astFactory.create(LT(1));
+				astFactory.addASTChild(currentAST, tmp2_AST);
 				match(TokenType53);
 				caseToken = LT(1);
-				caseToken_AST = (CommonSignal)V.O(caseToken);
-				V.H(currentAST, caseToken_AST);
+				caseToken_AST = (CommonSignal)astFactory.create(caseToken);
+				astFactory.addASTChild(currentAST, caseToken_AST);
 				match(TokenMinus2);
 				ParseStatement5();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
 				if (LA(1) == TokenSixtyTwo)
 				{
 					CommonSignal tmp3_AST = null;
-					tmp3_AST = (CommonSignal)V.O(LT(1));
-					V.H(currentAST, tmp3_AST);
+					tmp3_AST = (CommonSignal)astFactory.create(LT(1));
+					astFactory.addASTChild(currentAST, tmp3_AST);
 					match(TokenSixtyTwo);
 					ParseDeclaration2();
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H(currentAST, U);
+						astFactory.addASTChild(currentAST, returnAST);
 					}
 				}
 				else if (LA(1) != TokenType54)
@@ -636,32 +636,32 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 				CommonSignal tmp4_AST = null;
-				tmp4_AST = (CommonSignal)V.O(LT(1));
-				V.H(currentAST, tmp4_AST);
+				tmp4_AST = (CommonSignal)astFactory.create(LT(1));
+				astFactory.addASTChild(currentAST, tmp4_AST);
 				match(TokenType54);
 				ParseOperand();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
 				while (ExpressionFirstSet2.member(LA(1)))
 				{
 					ParseStatementBody();
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H(currentAST, U);
+						astFactory.addASTChild(currentAST, returnAST);
 					}
 				}
 				ParseExpression();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H(currentAST, U);
+					astFactory.addASTChild(currentAST, returnAST);
 				}
-				switchCase_AST = (CommonSignal)currentAST.B;
+				switchCase_AST = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
 					reportException(ex);
 					consume();
@@ -672,7 +672,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			U = switchCase_AST;
+			returnAST = switchCase_AST;
 		}
 		finally
 		{

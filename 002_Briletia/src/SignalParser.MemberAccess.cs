@@ -16,7 +16,7 @@ public partial class SignalParser : ParserBase
 		this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 1977498882)));
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			_AST_in = new TreeBuilder();
 			result = null;
 			modifiers = null;
@@ -27,10 +27,10 @@ public partial class SignalParser : ParserBase
 				while (LA(1) >= Limit && LA(1) <= TokenQuestion2)
 				{
 					ParseModifiers();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						modifiers = (CommonSignal) base.U;
-						base.V.H(_AST_in, base.U);
+						modifiers = (CommonSignal) base.returnAST;
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 						modifiers.setType(NodeTypeBlock);
 					}
 				}
@@ -38,9 +38,9 @@ public partial class SignalParser : ParserBase
 				if (LA(1) >= FirstOperatorToken && LA(1) <= LastOperatorToken)
 				{
 					ParseModifiers2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) != BlockEndToken)
@@ -49,31 +49,31 @@ public partial class SignalParser : ParserBase
 				}
 
 				operatorToken = LT(1);
-				root = (CommonSignal) base.V.O(operatorToken);
-				base.V.U(_AST_in, root);
+				root = (CommonSignal) base.astFactory.create(operatorToken);
+				base.astFactory.makeASTRoot(_AST_in, root);
 				match(BlockEndToken);
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					root.setText(string.Intern(Common.Lines.StringDecoder.Decode("", 1642993674)));
 					root.setType(NodeTypeCall);
 				}
 
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
 
-				CommonSignal openNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, openNode);
+				CommonSignal openNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, openNode);
 				match(TokenType53);
 
 				if (ArgumentStartSet.member(LA(1)))
 				{
 					ParseSignalFactor();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) != TokenType54)
@@ -81,14 +81,14 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 
-				CommonSignal argumentNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, argumentNode);
+				CommonSignal argumentNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, argumentNode);
 				match(TokenType54);
 
 				if (LA(1) == TokenSixtyTwo)
 				{
-					CommonSignal separatorNode = (CommonSignal) base.V.O(LT(1));
-					base.V.H(_AST_in, separatorNode);
+					CommonSignal separatorNode = (CommonSignal) base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(_AST_in, separatorNode);
 					match(TokenSixtyTwo);
 
 					bool synPredMatched = false;
@@ -96,7 +96,7 @@ public partial class SignalParser : ParserBase
 					{
 						int marker = mark();
 						synPredMatched = true;
-						base.S.C++;
+						base.inputState.guessing++;
 						try
 						{
 							match(TokenEquals2);
@@ -106,15 +106,15 @@ public partial class SignalParser : ParserBase
 							synPredMatched = false;
 						}
 						rewind(marker);
-						base.S.C--;
+						base.inputState.guessing--;
 					}
 
 					if (synPredMatched)
 					{
 						ParseImportDirective();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(_AST_in, base.U);
+							base.astFactory.addASTChild(_AST_in, base.returnAST);
 						}
 					}
 					else if (!ExpressionStartSet.member(LA(1)))
@@ -123,9 +123,9 @@ public partial class SignalParser : ParserBase
 					}
 
 					ParseDeclaration2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd)
@@ -134,15 +134,15 @@ public partial class SignalParser : ParserBase
 				}
 
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
-				result = (CommonSignal) _AST_in.B;
+				result = (CommonSignal) _AST_in.root;
 			}
 			catch (RecognitionError local_ex)
 			{
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					this.reportException(local_ex);
 					this.consume();
@@ -153,7 +153,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -173,7 +173,7 @@ public partial class SignalParser : ParserBase
 		this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 334145321)));
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			_AST_in = new TreeBuilder();
 			result = null;
 			modifiers = null;
@@ -184,10 +184,10 @@ public partial class SignalParser : ParserBase
 				while (LA(1) >= Limit && LA(1) <= TokenQuestion2)
 				{
 					ParseModifiers();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						modifiers = (CommonSignal) base.U;
-						base.V.H(_AST_in, base.U);
+						modifiers = (CommonSignal) base.returnAST;
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 						modifiers.setType(NodeTypeBlock);
 					}
 				}
@@ -195,9 +195,9 @@ public partial class SignalParser : ParserBase
 				if (LA(1) >= FirstOperatorToken && LA(1) <= LastOperatorToken)
 				{
 					ParseModifiers2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) != ArrowToken)
@@ -206,31 +206,31 @@ public partial class SignalParser : ParserBase
 				}
 
 				operatorToken = LT(1);
-				root = (CommonSignal) base.V.O(operatorToken);
-				base.V.U(_AST_in, root);
+				root = (CommonSignal) base.astFactory.create(operatorToken);
+				base.astFactory.makeASTRoot(_AST_in, root);
 				match(ArrowToken);
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					root.setText(string.Intern(Common.Lines.StringDecoder.Decode("", 2137950559)));
 					root.setType(NodeTypeAssign);
 				}
 
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
 
-				CommonSignal openNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, openNode);
+				CommonSignal openNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, openNode);
 				match(TokenType53);
 
 				if (ArgumentStartSet.member(LA(1)))
 				{
 					ParseSignalFactor();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) != TokenType54)
@@ -238,14 +238,14 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 
-				CommonSignal argumentNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, argumentNode);
+				CommonSignal argumentNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, argumentNode);
 				match(TokenType54);
 
 				if (LA(1) == TokenSixtyTwo)
 				{
-					CommonSignal separatorNode = (CommonSignal) base.V.O(LT(1));
-					base.V.H(_AST_in, separatorNode);
+					CommonSignal separatorNode = (CommonSignal) base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(_AST_in, separatorNode);
 					match(TokenSixtyTwo);
 
 					bool synPredMatched = false;
@@ -253,7 +253,7 @@ public partial class SignalParser : ParserBase
 					{
 						int marker = mark();
 						synPredMatched = true;
-						base.S.C++;
+						base.inputState.guessing++;
 						try
 						{
 							match(TokenEquals2);
@@ -263,15 +263,15 @@ public partial class SignalParser : ParserBase
 							synPredMatched = false;
 						}
 						rewind(marker);
-						base.S.C--;
+						base.inputState.guessing--;
 					}
 
 					if (synPredMatched)
 					{
 						ParseImportDirective();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(_AST_in, base.U);
+							base.astFactory.addASTChild(_AST_in, base.returnAST);
 						}
 					}
 					else if (!ExpressionStartSet.member(LA(1)))
@@ -280,9 +280,9 @@ public partial class SignalParser : ParserBase
 					}
 
 					ParseDeclaration2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd)
@@ -291,15 +291,15 @@ public partial class SignalParser : ParserBase
 				}
 
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
-				result = (CommonSignal) _AST_in.B;
+				result = (CommonSignal) _AST_in.root;
 			}
 			catch (RecognitionError local_ex)
 			{
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					this.reportException(local_ex);
 					this.consume();
@@ -310,7 +310,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -330,7 +330,7 @@ public partial class SignalParser : ParserBase
 		this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 1973429253)));
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			_AST_in = new TreeBuilder();
 			result = null;
 			declaration = null;
@@ -341,40 +341,40 @@ public partial class SignalParser : ParserBase
 				while (DeclarationFirstSet.member(LA(1)))
 				{
 					ParseAssignment();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						declaration = (CommonSignal) base.U;
-						base.V.H(_AST_in, base.U);
+						declaration = (CommonSignal) base.returnAST;
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 						declaration.setType(NodeTypeBlock);
 					}
 				}
 
 				operatorToken = LT(1);
-				root = (CommonSignal) base.V.O(operatorToken);
-				base.V.U(_AST_in, root);
+				root = (CommonSignal) base.astFactory.create(operatorToken);
+				base.astFactory.makeASTRoot(_AST_in, root);
 				match(Ampersand);
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					root.setText(string.Intern(Common.Lines.StringDecoder.Decode("", 416550115)));
 					root.setType(NodeTypeImport);
 				}
 
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
 
-				CommonSignal openNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, openNode);
+				CommonSignal openNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, openNode);
 				match(TokenType53);
 
 				if (ArgumentStartSet.member(LA(1)))
 				{
 					ParseSignalFactor();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) != TokenType54)
@@ -382,30 +382,30 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 
-				CommonSignal argumentNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, argumentNode);
+				CommonSignal argumentNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, argumentNode);
 				match(TokenType54);
 
-				CommonSignal separatorNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, separatorNode);
+				CommonSignal separatorNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, separatorNode);
 				match(TokenSixtyTwo);
 
 				ParseDeclaration2();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
 
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
-				result = (CommonSignal) _AST_in.B;
+				result = (CommonSignal) _AST_in.root;
 			}
 			catch (RecognitionError local_ex)
 			{
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					this.reportException(local_ex);
 					this.consume();
@@ -416,7 +416,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -436,7 +436,7 @@ public partial class SignalParser : ParserBase
 		this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 706257913)));
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			_AST_in = new TreeBuilder();
 			result = null;
 			modifiers = null;
@@ -447,40 +447,40 @@ public partial class SignalParser : ParserBase
 				while (LA(1) >= Limit && LA(1) <= TokenQuestion2)
 				{
 					ParseModifiers();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						modifiers = (CommonSignal) base.U;
-						base.V.H(_AST_in, base.U);
+						modifiers = (CommonSignal) base.returnAST;
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 						modifiers.setType(NodeTypeBlock);
 					}
 				}
 
 				operatorToken = LT(1);
-				root = (CommonSignal) base.V.O(operatorToken);
-				base.V.U(_AST_in, root);
+				root = (CommonSignal) base.astFactory.create(operatorToken);
+				base.astFactory.makeASTRoot(_AST_in, root);
 				match(TokenPipe2);
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					root.setText(string.Intern(Common.Lines.StringDecoder.Decode("", 894636178)));
 					root.setType(NodeTypeField);
 				}
 
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
 
-				CommonSignal openNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, openNode);
+				CommonSignal openNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, openNode);
 				match(TokenType53);
 
 				if (ArgumentStartSet.member(LA(1)))
 				{
 					ParseSignalFactor();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) != TokenType54)
@@ -488,20 +488,20 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 
-				CommonSignal argumentNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, argumentNode);
+				CommonSignal argumentNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, argumentNode);
 				match(TokenType54);
 
 				if (LA(1) == TokenSixtyTwo)
 				{
-					CommonSignal separatorNode = (CommonSignal) base.V.O(LT(1));
-					base.V.H(_AST_in, separatorNode);
+					CommonSignal separatorNode = (CommonSignal) base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(_AST_in, separatorNode);
 					match(TokenSixtyTwo);
 
 					ParseDeclaration2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 				else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd)
@@ -510,15 +510,15 @@ public partial class SignalParser : ParserBase
 				}
 
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
-				result = (CommonSignal) _AST_in.B;
+				result = (CommonSignal) _AST_in.root;
 			}
 			catch (RecognitionError local_ex)
 			{
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					this.reportException(local_ex);
 					this.consume();
@@ -529,7 +529,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -547,46 +547,46 @@ public partial class SignalParser : ParserBase
 		this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 1463329538)));
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			_AST_in = new TreeBuilder();
 			result = null;
 			try
 			{
 				bracketNode = null;
-				bracketNode = (CommonSignal) base.V.O(LT(1));
-				base.V.H(_AST_in, bracketNode);
+				bracketNode = (CommonSignal) base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(_AST_in, bracketNode);
 				match(BracketStartToken);
 
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
 
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					this.methodSymbol = SymbolTable.Methods.AddNewMethodRow(nameToken.O(), true, true, false, activeScope);
+					this.methodSymbol = SymbolTable.Methods.AddNewMethodRow(nameToken.getText(), true, true, false, activeScope);
 				}
 
 				while (ExpressionFirstSet2.member(LA(1)))
 				{
 					ParseStatementBody();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
 				}
 
 				ParseExpression();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(_AST_in, base.U);
+					base.astFactory.addASTChild(_AST_in, base.returnAST);
 				}
-				result = (CommonSignal) _AST_in.B;
+				result = (CommonSignal) _AST_in.root;
 			}
 			catch (RecognitionError local_ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -594,7 +594,7 @@ public partial class SignalParser : ParserBase
 				this.consume();
 				this.consumeUntil(MemberRecoverySet2);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -615,7 +615,7 @@ public partial class SignalParser : ParserBase
 		this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 1905381215)));
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			_AST_in = new TreeBuilder();
 			result = null;
 			try
@@ -625,7 +625,7 @@ public partial class SignalParser : ParserBase
 				{
 					marker = mark();
 					synPredMatched = true;
-					base.S.C++;
+					base.inputState.guessing++;
 					try
 					{
 						match(KeywordOr);
@@ -636,21 +636,21 @@ public partial class SignalParser : ParserBase
 						synPredMatched = false;
 					}
 					rewind(marker);
-					base.S.C--;
+					base.inputState.guessing--;
 				}
 
 				if (synPredMatched)
 				{
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						methodSymbol = SymbolTable.Methods.AddNewMethodRow(nameToken.O(), true, false, true, activeScope);
+						methodSymbol = SymbolTable.Methods.AddNewMethodRow(nameToken.getText(), true, false, true, activeScope);
 					}
 					ParseGuardedStatement();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
-					result = (CommonSignal) _AST_in.B;
+					result = (CommonSignal) _AST_in.root;
 				}
 				else
 				{
@@ -659,7 +659,7 @@ public partial class SignalParser : ParserBase
 					{
 						altMarker = mark();
 						altMatched = true;
-						base.S.C++;
+						base.inputState.guessing++;
 						try
 						{
 							match(KeywordOr);
@@ -670,7 +670,7 @@ public partial class SignalParser : ParserBase
 							altMatched = false;
 						}
 						rewind(altMarker);
-						base.S.C--;
+						base.inputState.guessing--;
 					}
 
 					if (!altMatched)
@@ -678,16 +678,16 @@ public partial class SignalParser : ParserBase
 						throw new NestedErrorException(LT(1), getFilename());
 					}
 					ParseSwitchCase();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(_AST_in, base.U);
+						base.astFactory.addASTChild(_AST_in, base.returnAST);
 					}
-					result = (CommonSignal) _AST_in.B;
+					result = (CommonSignal) _AST_in.root;
 				}
 			}
 			catch (RecognitionError local_ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -695,7 +695,7 @@ public partial class SignalParser : ParserBase
 				this.consume();
 				this.consumeUntil(MemberRecoverySet2);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{

@@ -5,41 +5,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 23253763)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseStatementList();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == ListSeparatorToken)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(ListSeparatorToken);
 						ParseStatementList();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 283767058)));
@@ -51,41 +51,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 222446956)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseAlternatives();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == 157)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(157);
 						ParseAlternatives();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 337202480)));
@@ -97,27 +97,27 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 471613842)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseSequence7();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				if (base.LA(1) == 158)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(158);
 						ParseSequence7();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
@@ -125,16 +125,16 @@ public partial class SignalParser : Common.ParserBase
 				else if (!FollowSetFk.member(base.LA(1)))
 				{	throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 904097673)));
@@ -146,27 +146,27 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 915365116)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseConditional3();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				if (base.LA(1) == 159)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(159);
 						ParseConditional3();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
@@ -174,16 +174,16 @@ public partial class SignalParser : Common.ParserBase
 				else if (!FollowSetFk.member(base.LA(1)))
 				{	throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 852454727)));
@@ -195,27 +195,27 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1418378075)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseLogicalOr();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				if (base.LA(1) == ComparisonOperatorToken)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(ComparisonOperatorToken);
 						ParseLogicalOr();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
@@ -223,16 +223,16 @@ public partial class SignalParser : Common.ParserBase
 				else if (!FollowSetFk.member(base.LA(1)))
 				{	throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1596886170)));
@@ -244,27 +244,27 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1544159530)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseLogicalAnd();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				if (base.LA(1) == 161)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(161);
 						ParseLogicalAnd();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
@@ -272,16 +272,16 @@ public partial class SignalParser : Common.ParserBase
 				else if (!FollowSetFk.member(base.LA(1)))
 				{	throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 465734933)));
@@ -293,13 +293,13 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 839564788)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseEquality();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				if (base.LA(1) != TokenHyphen && !FollowSetFk.member(base.LA(1)))
 				{	throw new Common.NestedErrorException(base.LT(1), base.getFilename());
@@ -307,30 +307,30 @@ public partial class SignalParser : Common.ParserBase
 				while (base.LA(1) == TokenHyphen)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(TokenHyphen);
 						ParseEquality();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 2059416036)));
@@ -342,41 +342,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 499226111)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseRelational();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == 4)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(4);
 						ParseRelational();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1178674987)));
@@ -388,41 +388,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 167801239)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseAdditive();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == KeywordSignal)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(KeywordSignal);
 						ParseAdditive();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 973230149)));
@@ -434,41 +434,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1413190848)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseMultiplicative();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == KeywordAlias)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(KeywordAlias);
 						ParseMultiplicative();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 97806629)));
@@ -480,41 +480,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1260935584)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseUnary4();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == AdditiveOperatorToken)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(AdditiveOperatorToken);
 						ParseUnary4();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1650903667)));
@@ -526,41 +526,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1028904684)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParsePostfix();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == KeywordDefine)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(KeywordDefine);
 						ParsePostfix();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 367302935)));
@@ -572,41 +572,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 720071061)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParsePrimary5();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == LogicalOperatorToken)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(LogicalOperatorToken);
 						ParsePrimary5();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1747068622)));
@@ -618,41 +618,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 678262545)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseAssignment9();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == 163)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(163);
 						ParseAssignment9();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 844607437)));
@@ -664,41 +664,41 @@ public partial class SignalParser : Common.ParserBase
 		Common.CommonSignal result, operatorNode;
 		base.traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1774837118)));
 		try
-		{	base.U = null;
+		{	base.returnAST = null;
 			currentAst = new Common.TreeBuilder();
 			result = null;
 			try
 			{	ParseSignal();
-				if (base.S.C == 0)
-				{	base.V.H(currentAst, base.U);
+				if (base.inputState.guessing == 0)
+				{	base.astFactory.addASTChild(currentAst, base.returnAST);
 				}
 				while (base.LA(1) == AssignmentOperatorToken)
 				{	try
 					{	operatorNode = null;
-						operatorNode = (Common.CommonSignal)base.V.O(base.LT(1));
-						base.V.U(currentAst, operatorNode);
+						operatorNode = (Common.CommonSignal)base.astFactory.create(base.LT(1));
+						base.astFactory.makeASTRoot(currentAst, operatorNode);
 						base.match(AssignmentOperatorToken);
 						ParseSignal();
-						if (base.S.C == 0)
-						{	base.V.H(currentAst, base.U);
+						if (base.inputState.guessing == 0)
+						{	base.astFactory.addASTChild(currentAst, base.returnAST);
 						}
 					}
 					catch (Common.RecognitionError error)
-					{	if (base.S.C != 0)
+					{	if (base.inputState.guessing != 0)
 							throw;
 						base.reportError(error.Message);
 					}
 				}
-				result = (Common.CommonSignal)currentAst.B;
+				result = (Common.CommonSignal)currentAst.root;
 			}
 			catch (Common.RecognitionError error)
-			{	if (base.S.C != 0)
+			{	if (base.inputState.guessing != 0)
 					throw;
 				reportException(error);
 				base.consume();
 				base.consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{	base.traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 2124179078)));

@@ -8,36 +8,36 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1118);
 		base.traceIn(("Unit"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 
 			try {					// for error handling
 				ParseBlock2();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				while (base.LA(1) == TokenType31)
 				{
 					Common.CommonSignal separatorNode = null;
-					separatorNode = (Common.CommonSignal) base.V.O(base.LT(1));
-					base.V.H(currentAST, separatorNode);
+					separatorNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+					base.astFactory.addASTChild(currentAST, separatorNode);
 					base.match(TokenType31);
 					ParseBlock2();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
-				result = (Common.CommonSignal) currentAST.B;
+				result = (Common.CommonSignal) currentAST.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverSetOne);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("Unit"));
@@ -51,36 +51,36 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1119);
 		base.traceIn(("FldSct"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 
 			try {					// for error handling
 				ParseDeclaration2();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				while (base.LA(1) == TokenType56)
 				{
 					Common.CommonSignal separatorNode = null;
-					separatorNode = (Common.CommonSignal) base.V.O(base.LT(1));
-					base.V.H(currentAST, separatorNode);
+					separatorNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+					base.astFactory.addASTChild(currentAST, separatorNode);
 					base.match(TokenType56);
 					ParseDeclaration2();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
-				result = (Common.CommonSignal) currentAST.B;
+				result = (Common.CommonSignal) currentAST.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(ExpressionRecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("FldSct"));
@@ -94,7 +94,7 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1120);
 		base.traceIn(("Expr"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			Common.CommonSignal valueNode = null;
@@ -105,7 +105,7 @@ public partial class SignalParser : Common.ParserBase
 				{
 					int marker16 = base.mark();
 					synPredMatched16 = true;
-					base.S.C++;
+					base.inputState.guessing++;
 					try {
 						ParseValue();
 						base.match(TokenType53);
@@ -116,15 +116,15 @@ public partial class SignalParser : Common.ParserBase
 						synPredMatched16 = false;
 					}
 					base.rewind(marker16);
-					base.S.C--;
+					base.inputState.guessing--;
 				}
 				if (synPredMatched16)
 				{
 					ParseDeclaration6();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
-					result = (Common.CommonSignal) currentAST.B;
+					result = (Common.CommonSignal) currentAST.root;
 				}
 				else
 				{
@@ -133,7 +133,7 @@ public partial class SignalParser : Common.ParserBase
 					{
 						int marker17 = base.mark();
 						synPredMatched17 = true;
-						base.S.C++;
+						base.inputState.guessing++;
 						try {
 							ParseTypedDeclaration();
 						}
@@ -141,21 +141,21 @@ public partial class SignalParser : Common.ParserBase
 							synPredMatched17 = false;
 						}
 						base.rewind(marker17);
-						base.S.C--;
+						base.inputState.guessing--;
 					}
 					if (synPredMatched17)
 					{
 						ParseTypedDeclaration();
-						if (base.S.C == 0) {
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
-						result = (Common.CommonSignal) currentAST.B;
+						result = (Common.CommonSignal) currentAST.root;
 					}
 					else
 					{
 						int marker18 = base.mark();
 						bool synPredMatched18 = true;
-						base.S.C++;
+						base.inputState.guessing++;
 						try {
 							ParseValue();
 							base.match(TokenType53);
@@ -165,42 +165,42 @@ public partial class SignalParser : Common.ParserBase
 							synPredMatched18 = false;
 						}
 						base.rewind(marker18);
-						base.S.C--;
+						base.inputState.guessing--;
 						if (synPredMatched18)
 						{
 							ParseValue();
-							if (base.S.C == 0) {
-								valueNode = (Common.CommonSignal) base.U;
-								base.V.H(currentAST, base.U);
+							if (base.inputState.guessing == 0) {
+								valueNode = (Common.CommonSignal) base.returnAST;
+								base.astFactory.addASTChild(currentAST, base.returnAST);
 							}
 							Common.CommonSignal openNode = null;
-							openNode = (Common.CommonSignal) base.V.O(base.LT(1));
-							base.V.H(currentAST, openNode);
+							openNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+							base.astFactory.addASTChild(currentAST, openNode);
 							base.match(TokenType53);
 							Common.CommonSignal nameNode = null;
-							nameNode = (Common.CommonSignal) base.V.O(base.LT(1));
-							base.V.H(currentAST, nameNode);
+							nameNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+							base.astFactory.addASTChild(currentAST, nameNode);
 							base.match(TokenType54);
-							result = (Common.CommonSignal) currentAST.B;
+							result = (Common.CommonSignal) currentAST.root;
 						}
 						else if (ExpressionStartSet.member(base.LA(1)))
 						{
 							try {					// for error handling
 								ParseValue();
-								if (base.S.C == 0) {
-									valueNode = (Common.CommonSignal) base.U;
-									base.V.H(currentAST, base.U);
+								if (base.inputState.guessing == 0) {
+									valueNode = (Common.CommonSignal) base.returnAST;
+									base.astFactory.addASTChild(currentAST, base.returnAST);
 								}
 							}
 							catch (Common.RecognitionError innerEx) {
-								if (base.S.C != 0)
+								if (base.inputState.guessing != 0)
 									throw ;
 								reportException(innerEx);
 							}
-							if (base.S.C == 0) {
+							if (base.inputState.guessing == 0) {
 								valueNode.setType(TokenType221);
 							}
-							result = (Common.CommonSignal) currentAST.B;
+							result = (Common.CommonSignal) currentAST.root;
 						}
 						else
 						{
@@ -212,13 +212,13 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverSetDeclaration);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("Expr"));
@@ -232,7 +232,7 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1121);
 		base.traceIn(("Fac"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 
@@ -242,26 +242,26 @@ public partial class SignalParser : Common.ParserBase
 					
 					case TokenColon:
 						ParseArgumentList();
-						if (base.S.C == 0) {
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
-						result = (Common.CommonSignal) currentAST.B;
+						result = (Common.CommonSignal) currentAST.root;
 						break;
 					
 					case TokenType57:
 						ParseAssignment2();
-						if (base.S.C == 0) {
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
-						result = (Common.CommonSignal) currentAST.B;
+						result = (Common.CommonSignal) currentAST.root;
 						break;
 					
 					case TokenType58:
 						ParseQualifiedName5();
-						if (base.S.C == 0) {
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
-						result = (Common.CommonSignal) currentAST.B;
+						result = (Common.CommonSignal) currentAST.root;
 						break;
 					
 					default:
@@ -271,13 +271,13 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("Fac"));
@@ -291,7 +291,7 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1122);
 		base.traceIn(("SByte"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			Common.Token nameToken = null;
@@ -299,29 +299,29 @@ public partial class SignalParser : Common.ParserBase
 
 			try {					// for error handling
 				Common.CommonSignal rootNode = null;
-				rootNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.U(currentAST, rootNode);
+				rootNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.makeASTRoot(currentAST, rootNode);
 				base.match(TokenType57);
 				try {					// for error handling
 					nameToken = base.LT(1);
-					nameNode = (Common.CommonSignal) base.V.O(nameToken);
-					base.V.H(currentAST, nameNode);
+					nameNode = (Common.CommonSignal) base.astFactory.create(nameToken);
+					base.astFactory.addASTChild(currentAST, nameNode);
 					base.match(TokenType32);
 				}
 				catch (Common.RecognitionError innerEx) {
-					if (base.S.C != 0)
+					if (base.inputState.guessing != 0)
 						throw ;
 					reportException(innerEx);
 				}
 				Common.CommonSignal openNode = null;
-				openNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.H(currentAST, openNode);
+				openNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.addASTChild(currentAST, openNode);
 				base.match(TokenType53);
 				if (ClauseFollowSet.member(base.LA(1)))
 				{
 					ParseOperatorChain();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				else if (base.LA(1) != TokenType54)
@@ -329,23 +329,23 @@ public partial class SignalParser : Common.ParserBase
 					throw new Common.NestedErrorException(base.LT(1), base.getFilename());
 				}
 				Common.CommonSignal closeNode = null;
-				closeNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.H(currentAST, closeNode);
+				closeNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.addASTChild(currentAST, closeNode);
 				base.match(TokenType54);
 				ParseOperand();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				result = (Common.CommonSignal) currentAST.B;
+				result = (Common.CommonSignal) currentAST.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("SByte"));
@@ -359,7 +359,7 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1123);
 		base.traceIn(("Par"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			Common.CommonSignal valueNode = null;
@@ -367,37 +367,37 @@ public partial class SignalParser : Common.ParserBase
 			
 			try {					// for error handling
 				Common.CommonSignal rootNode = null;
-				rootNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.U(currentAST, rootNode);
+				rootNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.makeASTRoot(currentAST, rootNode);
 				base.match(TokenType58);
-				if (base.S.C == 0) {
+				if (base.inputState.guessing == 0) {
 					accumulatedText = "";
 				}
 				ParseExpression4();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				while (base.LA(1) == TokenType56)
 				{
 					Common.CommonSignal separatorNode = null;
-					separatorNode = (Common.CommonSignal) base.V.O(base.LT(1));
-					base.V.H(currentAST, separatorNode);
+					separatorNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+					base.astFactory.addASTChild(currentAST, separatorNode);
 					base.match(TokenType56);
-					if (base.S.C == 0) {
+					if (base.inputState.guessing == 0) {
 						accumulatedText += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1907236690));
 					}
 					ParseExpression4();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
-				if (base.S.C == 0) {
+				if (base.inputState.guessing == 0) {
 					leftText = accumulatedText;
 					accumulatedText = "";
 				}
 				Common.CommonSignal operatorNode = null;
-				operatorNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.H(currentAST, operatorNode);
+				operatorNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.addASTChild(currentAST, operatorNode);
 				base.match(TokenType31);
 				
 				switch (base.LA(1))
@@ -405,8 +405,8 @@ public partial class SignalParser : Common.ParserBase
 					
 					case TokenType32:
 						ParseQualifiedName3();
-						if (base.S.C == 0) {
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 							rightText = accumulatedText;
 						}
 						break;
@@ -414,12 +414,12 @@ public partial class SignalParser : Common.ParserBase
 					case AtToken:
 					{
 						Common.CommonSignal atNode = null;
-						atNode = (Common.CommonSignal) base.V.O(base.LT(1));
-						base.V.H(currentAST, atNode);
+						atNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+						base.astFactory.addASTChild(currentAST, atNode);
 						base.match(AtToken);
 						ParseQualifiedName3();
-						if (base.S.C == 0) {
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 							rightText = accumulatedText;
 						}
 						break;
@@ -428,36 +428,36 @@ public partial class SignalParser : Common.ParserBase
 					case TokenType60:
 					{
 						Common.CommonSignal castNode = null;
-						castNode = (Common.CommonSignal) base.V.O(base.LT(1));
-						base.V.H(currentAST, castNode);
+						castNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+						base.astFactory.addASTChild(currentAST, castNode);
 						base.match(TokenType60);
 						ParseValue();
-						if (base.S.C == 0) {
-							valueNode = (Common.CommonSignal) base.U;
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							valueNode = (Common.CommonSignal) base.returnAST;
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
-						if (base.S.C == 0) {
+						if (base.inputState.guessing == 0) {
 							valueNode.setType(TokenType221);
 						}
 						Common.CommonSignal openNode = null;
-						openNode = (Common.CommonSignal) base.V.O(base.LT(1));
-						base.V.H(currentAST, openNode);
+						openNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+						base.astFactory.addASTChild(currentAST, openNode);
 						base.match(TokenType53);
 						Common.CommonSignal atNode = null;
-						atNode = (Common.CommonSignal) base.V.O(base.LT(1));
-						base.V.H(currentAST, atNode);
+						atNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+						base.astFactory.addASTChild(currentAST, atNode);
 						base.match(AtToken);
-						if (base.S.C == 0) {
+						if (base.inputState.guessing == 0) {
 							accumulatedText = "";
 						}
 						ParseQualifiedName3();
-						if (base.S.C == 0) {
-							base.V.H(currentAST, base.U);
+						if (base.inputState.guessing == 0) {
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 							rightText = accumulatedText;
 						}
 						Common.CommonSignal closeNode = null;
-						closeNode = (Common.CommonSignal) base.V.O(base.LT(1));
-						base.V.H(currentAST, closeNode);
+						closeNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+						base.astFactory.addASTChild(currentAST, closeNode);
 						base.match(TokenType54);
 						break;
 					}
@@ -468,10 +468,10 @@ public partial class SignalParser : Common.ParserBase
 				}
 				
 				ParseOperand();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					if (leftText.LastIndexOf("_") != -1)
 						leftText = leftText.Substring(leftText.LastIndexOf("_") + 1);
@@ -480,16 +480,16 @@ public partial class SignalParser : Common.ParserBase
 					reportEventHandler(leftText, rightText);
 					accumulatedText = "";
 				}
-				result = (Common.CommonSignal) currentAST.B;
+				result = (Common.CommonSignal) currentAST.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("Par"));
@@ -503,45 +503,45 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1124);
 		base.traceIn(("AtOp"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			accumulatedText = "";
 			try {					// for error handling
 				Common.CommonSignal rootNode = null;
-				rootNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.U(currentAST, rootNode);
+				rootNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.makeASTRoot(currentAST, rootNode);
 				base.match(TokenColon);
 				ParseQualifiedName3();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				Common.CommonSignal operatorNode = null;
-				operatorNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.H(currentAST, operatorNode);
+				operatorNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.addASTChild(currentAST, operatorNode);
 				base.match(TokenType31);
 				Common.CommonSignal atNode = null;
-				atNode = (Common.CommonSignal) base.V.O(base.LT(1));
-				base.V.H(currentAST, atNode);
+				atNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+				base.astFactory.addASTChild(currentAST, atNode);
 				base.match(AtToken);
 				ParseQualifiedName3();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				ParseOperand();
-				if (base.S.C == 0) {
-					base.V.H(currentAST, base.U);
+				if (base.inputState.guessing == 0) {
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				result = (Common.CommonSignal) currentAST.B;
+				result = (Common.CommonSignal) currentAST.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(RecoverySet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("AtOp"));
@@ -555,7 +555,7 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1125);
 		base.traceIn(("Steer"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			
@@ -563,8 +563,8 @@ public partial class SignalParser : Common.ParserBase
 				if (ClauseFollowSet.member(base.LA(1)))
 				{
 					ParseArgumentList3();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				else if (!ContinuationSet.member(base.LA(1)))
@@ -575,8 +575,8 @@ public partial class SignalParser : Common.ParserBase
 				if (ArgumentFirstSet.member(base.LA(1)))
 				{
 					ParseDelimitedList();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				else if (base.LA(1) != TokenType54)
@@ -584,16 +584,16 @@ public partial class SignalParser : Common.ParserBase
 					Common.Token errorToken = base.LT(1);
 					throw new Common.NestedErrorException(errorToken, base.getFilename());
 				}
-				result = (Common.CommonSignal) currentAST.B;
+				result = (Common.CommonSignal) currentAST.root;
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(ExpectSignalBlockEnd);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("Steer"));
@@ -607,7 +607,7 @@ public partial class SignalParser : Common.ParserBase
 		long __SYSTEM__ProfiledBegin = XenoCode.User.Profile.Profile.OnEntry(1126);
 		base.traceIn(("Term"));
 		try {
-			base.U = null;
+			base.returnAST = null;
 			Common.TreeBuilder currentAST = new Common.TreeBuilder();
 			Common.CommonSignal result = null;
 			accumulatedText = "";
@@ -615,40 +615,40 @@ public partial class SignalParser : Common.ParserBase
 				if (ArgumentFirstSet.member(base.LA(1)))
 				{
 					ParseQualifiedName3();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
-					result = (Common.CommonSignal) currentAST.B;
+					result = (Common.CommonSignal) currentAST.root;
 				}
 				else if (base.LA(1) == TokenCarry)
 				{
 					Common.CommonSignal carryNode = null;
-					carryNode = (Common.CommonSignal) base.V.O(base.LT(1));
-					base.V.H(currentAST, carryNode);
+					carryNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+					base.astFactory.addASTChild(currentAST, carryNode);
 					base.match(TokenCarry);
-					if (base.S.C == 0) {
+					if (base.inputState.guessing == 0) {
 						accumulatedText += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1766812631));
 					}
-					result = (Common.CommonSignal) currentAST.B;
+					result = (Common.CommonSignal) currentAST.root;
 				}
 				else if ((base.LA(1) >= TokenBracketClose && base.LA(1) <= TokenComma2))
 				{
 					ParsePrimary4();
-					if (base.S.C == 0) {
-						base.V.H(currentAST, base.U);
+					if (base.inputState.guessing == 0) {
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
-					result = (Common.CommonSignal) currentAST.B;
+					result = (Common.CommonSignal) currentAST.root;
 				}
 				else if (base.LA(1) == TokenCast)
 				{
 					Common.CommonSignal castNode = null;
-					castNode = (Common.CommonSignal) base.V.O(base.LT(1));
-					base.V.H(currentAST, castNode);
+					castNode = (Common.CommonSignal) base.astFactory.create(base.LT(1));
+					base.astFactory.addASTChild(currentAST, castNode);
 					base.match(TokenCast);
-					if (base.S.C == 0) {
+					if (base.inputState.guessing == 0) {
 						accumulatedText = accumulatedText + string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1161730381));
 					}
-					result = (Common.CommonSignal) currentAST.B;
+					result = (Common.CommonSignal) currentAST.root;
 				}
 				else
 				{
@@ -658,13 +658,13 @@ public partial class SignalParser : Common.ParserBase
 				}
 			}
 			catch (Common.RecognitionError ex) {
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw ;
 				reportException(ex);
 				base.consume();
 				base.consumeUntil(LookaheadSetF4);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally {
 			base.traceOut(("Term"));

@@ -6,7 +6,7 @@ public partial class SignalParser : ParserBase {
     public void ParseDeclarator4() {
         traceIn("Jf");
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
@@ -14,7 +14,7 @@ public partial class SignalParser : ParserBase {
                 if (FollowCall.member(LA(1))) {
                     int marker = mark();
                     synPredMatched = true;
-                    S.C++;
+                    inputState.guessing++;
                     try {
                         match(TokenType53);
                         if (FirstElementSet.member(LA(1))) {
@@ -28,44 +28,44 @@ public partial class SignalParser : ParserBase {
                         synPredMatched = false;
                     }
                     rewind(marker);
-                    S.C--;
+                    inputState.guessing--;
                 }
                 if (synPredMatched) {
                     ParseSuffix2();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
-                    ruleAST = (CommonSignal)currentAST.B;
+                    ruleAST = (CommonSignal)currentAST.root;
                 } else if (LA(1) == TokenType53) {
                     CommonSignal openAST = null;
-                    openAST = (CommonSignal)V.O(LT(1));
-                    V.H(currentAST, openAST);
+                    openAST = (CommonSignal)astFactory.create(LT(1));
+                    astFactory.addASTChild(currentAST, openAST);
                     match(TokenType53);
                     if (FirstElementSet.member(LA(1))) {
                         ParseElement();
-                        if (S.C == 0) {
-                            V.H(currentAST, U);
+                        if (inputState.guessing == 0) {
+                            astFactory.addASTChild(currentAST, returnAST);
                         }
                     } else if (LA(1) != TokenType54) {
                         throw new NestedErrorException(LT(1), getFilename());
                     }
                     CommonSignal closeAST = null;
-                    closeAST = (CommonSignal)V.O(LT(1));
-                    V.H(currentAST, closeAST);
+                    closeAST = (CommonSignal)astFactory.create(LT(1));
+                    astFactory.addASTChild(currentAST, closeAST);
                     match(TokenType54);
-                    ruleAST = (CommonSignal)currentAST.B;
+                    ruleAST = (CommonSignal)currentAST.root;
                 } else {
                     throw new NestedErrorException(LT(1), getFilename());
                 }
             } catch (RecognitionError ex) {
-                if (S.C != 0) {
+                if (inputState.guessing != 0) {
                     throw;
                 }
                 reportException(ex);
                 consume();
                 consumeUntil(FollowCall);
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jf");
         }
@@ -74,35 +74,35 @@ public partial class SignalParser : ParserBase {
     public void ParseGroup4() {
         traceIn("Jg");
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 CommonSignal openAST = null;
-                openAST = (CommonSignal)V.O(LT(1));
-                V.H(currentAST, openAST);
+                openAST = (CommonSignal)astFactory.create(LT(1));
+                astFactory.addASTChild(currentAST, openAST);
                 match(TokenType53);
                 ParseTerminal();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
                 while (LA(1) == TokenType31) {
                     CommonSignal separatorAST = null;
-                    separatorAST = (CommonSignal)V.O(LT(1));
-                    V.H(currentAST, separatorAST);
+                    separatorAST = (CommonSignal)astFactory.create(LT(1));
+                    astFactory.addASTChild(currentAST, separatorAST);
                     match(TokenType31);
                     ParseTerminal();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
                 }
                 CommonSignal closeAST = null;
-                closeAST = (CommonSignal)V.O(LT(1));
-                V.H(currentAST, closeAST);
+                closeAST = (CommonSignal)astFactory.create(LT(1));
+                astFactory.addASTChild(currentAST, closeAST);
                 match(TokenType54);
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(FollowItem);
@@ -110,7 +110,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jg");
         }
@@ -119,15 +119,15 @@ public partial class SignalParser : ParserBase {
     public void ParseElement() {
         traceIn("Jh");
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 if (LA(1) == TokenType31 || LA(1) == TokenType54) {
                     while (LA(1) == TokenType31) {
                         CommonSignal separatorAST = null;
-                        separatorAST = (CommonSignal)V.O(LT(1));
-                        V.H(currentAST, separatorAST);
+                        separatorAST = (CommonSignal)astFactory.create(LT(1));
+                        astFactory.addASTChild(currentAST, separatorAST);
                         match(TokenType31);
                     }
                 } else {
@@ -135,23 +135,23 @@ public partial class SignalParser : ParserBase {
                         throw new NestedErrorException(LT(1), getFilename());
                     }
                     ParseTerminal();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
                     while (LA(1) == TokenType31) {
                         CommonSignal separatorAST = null;
-                        separatorAST = (CommonSignal)V.O(LT(1));
-                        V.H(currentAST, separatorAST);
+                        separatorAST = (CommonSignal)astFactory.create(LT(1));
+                        astFactory.addASTChild(currentAST, separatorAST);
                         match(TokenType31);
                         ParseTerminal();
-                        if (S.C == 0) {
-                            V.H(currentAST, U);
+                        if (inputState.guessing == 0) {
+                            astFactory.addASTChild(currentAST, returnAST);
                         }
                     }
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(ExpectSignalBlockEnd);
@@ -159,7 +159,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jh");
         }
@@ -168,7 +168,7 @@ public partial class SignalParser : ParserBase {
     public void ParseSuffix2() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 525970395));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
@@ -181,18 +181,18 @@ public partial class SignalParser : ParserBase {
                     }
                     match(TokenType54);
                 }
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportWarning(StringTable.StringDecoder.cc381ffa3ede662f("", 345080521));
                 }
             } catch (RecognitionError ex) {
-                if (S.C != 0) {
+                if (inputState.guessing != 0) {
                     throw;
                 }
                 reportException(ex);
                 consume();
                 consumeUntil(FollowCall);
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Ji");
         }
@@ -201,7 +201,7 @@ public partial class SignalParser : ParserBase {
     public void ParseAlternative() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 1429781633));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
@@ -209,50 +209,50 @@ public partial class SignalParser : ParserBase {
                 if (LA(1) == TokenCompoundMark) {
                     int marker = mark();
                     synPredMatched = true;
-                    S.C++;
+                    inputState.guessing++;
                     try {
                         match(TokenCompoundMark);
                     } catch (RecognitionError) {
                         synPredMatched = false;
                     }
                     rewind(marker);
-                    S.C--;
+                    inputState.guessing--;
                 }
                 if (synPredMatched) {
                     ParseSequence6();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
-                    ruleAST = (CommonSignal)currentAST.B;
+                    ruleAST = (CommonSignal)currentAST.root;
                 } else {
                     bool arrowMatched = false;
                     if (LA(1) == TokenArrow) {
                         int arrowMarker = mark();
                         arrowMatched = true;
-                        S.C++;
+                        inputState.guessing++;
                         try {
                             match(TokenArrow);
                         } catch (RecognitionError) {
                             arrowMatched = false;
                         }
                         rewind(arrowMarker);
-                        S.C--;
+                        inputState.guessing--;
                     }
                     if (!arrowMatched) {
                         throw new NestedErrorException(LT(1), getFilename());
                     }
                     ParseSignalPrimary();
-                    ruleAST = (CommonSignal)currentAST.B;
+                    ruleAST = (CommonSignal)currentAST.root;
                 }
             } catch (RecognitionError ex) {
-                if (S.C != 0) {
+                if (inputState.guessing != 0) {
                     throw;
                 }
                 reportException(ex);
                 consume();
                 consumeUntil(RecoverSetOne);
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jj");
         }
@@ -261,29 +261,29 @@ public partial class SignalParser : ParserBase {
     public void ParseSubrule() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 771740222));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 CommonSignal rootAST = null;
-                rootAST = (CommonSignal)V.O(LT(1));
-                V.U(currentAST, rootAST);
+                rootAST = (CommonSignal)astFactory.create(LT(1));
+                astFactory.makeASTRoot(currentAST, rootAST);
                 match(TokenBang2);
                 try {
                     ParseOperand();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
                 } catch (RecognitionError innerEx) {
-                    if (S.C == 0) {
+                    if (inputState.guessing == 0) {
                         reportException(innerEx);
                     } else {
                         throw;
                     }
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(FollowList);
@@ -291,7 +291,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jk");
         }
@@ -300,25 +300,25 @@ public partial class SignalParser : ParserBase {
     public void ParseTerminalList() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 1420242783));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 CommonSignal rootAST = null;
-                rootAST = (CommonSignal)V.O(LT(1));
-                V.U(currentAST, rootAST);
+                rootAST = (CommonSignal)astFactory.create(LT(1));
+                astFactory.makeASTRoot(currentAST, rootAST);
                 match(StringLiteral);
                 ParseName2();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
                 ParseOperand();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(FollowList);
@@ -326,7 +326,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jl");
         }
@@ -335,25 +335,25 @@ public partial class SignalParser : ParserBase {
     public void ParseRuleRef() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 1055784774));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 CommonSignal rootAST = null;
-                rootAST = (CommonSignal)V.O(LT(1));
-                V.U(currentAST, rootAST);
+                rootAST = (CommonSignal)astFactory.create(LT(1));
+                astFactory.makeASTRoot(currentAST, rootAST);
                 match(TokenArrowOp);
                 ParseFilter();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
                 ParseOperand();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(FollowList);
@@ -361,7 +361,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jm");
         }
@@ -370,39 +370,39 @@ public partial class SignalParser : ParserBase {
     public void ParseBlock7() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 522275866));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 CommonSignal rootAST = null;
-                rootAST = (CommonSignal)V.O(LT(1));
-                V.U(currentAST, rootAST);
+                rootAST = (CommonSignal)astFactory.create(LT(1));
+                astFactory.makeASTRoot(currentAST, rootAST);
                 match(TokenColon3);
                 if (LA(1) == TokenEquals) {
                     CommonSignal equalsAST = null;
-                    equalsAST = (CommonSignal)V.O(LT(1));
-                    V.H(currentAST, equalsAST);
+                    equalsAST = (CommonSignal)astFactory.create(LT(1));
+                    astFactory.addASTChild(currentAST, equalsAST);
                     match(TokenEquals);
                     CommonSignal typeAST = null;
-                    typeAST = (CommonSignal)V.O(LT(1));
-                    V.H(currentAST, typeAST);
+                    typeAST = (CommonSignal)astFactory.create(LT(1));
+                    astFactory.addASTChild(currentAST, typeAST);
                     match(TokenType56);
                 }
                 if (OperandStartSet.member(LA(1))) {
                     ParseTerminal();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
                 } else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd) {
                     throw new NestedErrorException(LT(1), getFilename());
                 }
                 ParseOperand();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(FollowList);
@@ -410,7 +410,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jn");
         }
@@ -419,27 +419,27 @@ public partial class SignalParser : ParserBase {
     public void ParseSimpleElement() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 270134808));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 if (LA(1) == KeywordWhen) {
                     ParseQualifiedName8();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
-                    ruleAST = (CommonSignal)currentAST.B;
+                    ruleAST = (CommonSignal)currentAST.root;
                 } else if (LA(1) == KeywordCase) {
                     ParseCallChain();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
-                    ruleAST = (CommonSignal)currentAST.B;
+                    ruleAST = (CommonSignal)currentAST.root;
                 } else {
                     throw new NestedErrorException(LT(1), getFilename());
                 }
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(FollowList);
@@ -447,7 +447,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jo");
         }
@@ -456,26 +456,26 @@ public partial class SignalParser : ParserBase {
     public void ParseLabelled() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 1965647277));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             Token labelToken = null;
             CommonSignal labelAST = null;
             try {      // for error handling
                 labelToken = LT(1);
-                labelAST = (CommonSignal)V.O(labelToken);
-                V.H(currentAST, labelAST);
+                labelAST = (CommonSignal)astFactory.create(labelToken);
+                astFactory.addASTChild(currentAST, labelAST);
                 match(TokenType);
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     labelAST.setType(TokenDefault);
                 }
                 ParseOperand();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(RecoverySet);
@@ -483,7 +483,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jp");
         }
@@ -492,17 +492,17 @@ public partial class SignalParser : ParserBase {
     public void ParseAction() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 945721573));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 ParseExpression6();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(FollowClause);
@@ -510,7 +510,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jq");
         }
@@ -519,48 +519,48 @@ public partial class SignalParser : ParserBase {
     public void ParseRule() {
         traceIn(StringTable.StringDecoder.cc381ffa3ede662f("", 1585492880));
         try {
-            U = null;
+            returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal ruleAST = null;
             try {      // for error handling
                 if (LA(1) == TokenAt2) {
                     CommonSignal atAST = null;
-                    atAST = (CommonSignal)V.O(LT(1));
-                    V.H(currentAST, atAST);
+                    atAST = (CommonSignal)astFactory.create(LT(1));
+                    astFactory.addASTChild(currentAST, atAST);
                     match(TokenAt2);
                 } else if (!ArgumentStartSet4.member(LA(1))) {
                     throw new NestedErrorException(LT(1), getFilename());
                 }
-                if (S.C == 0) {
-                    ruleAST = (CommonSignal)currentAST.B;
-                    ruleAST = (CommonSignal)V.T(new TokenSets.SetTable.SubtreeBuilder(1).E((CommonSignal)V.K(TokenLabel, StringTable.StringDecoder.cc381ffa3ede662f("", 1479354864))));
-                    currentAST.B = ruleAST;
+                if (inputState.guessing == 0) {
+                    ruleAST = (CommonSignal)currentAST.root;
+                    ruleAST = (CommonSignal)astFactory.make(new TokenSets.SetTable.SubtreeBuilder(1).add((CommonSignal)astFactory.create(TokenLabel, StringTable.StringDecoder.cc381ffa3ede662f("", 1479354864))));
+                    currentAST.root = ruleAST;
                     if (ruleAST != null && ruleAST.getFirstChild() != null) {
-                        currentAST.C = ruleAST.getFirstChild();
+                        currentAST.child = ruleAST.getFirstChild();
                     } else {
-                        currentAST.C = ruleAST;
+                        currentAST.child = ruleAST;
                     }
-                    currentAST.D();
+                    currentAST.advanceChildToEnd();
                 }
                 ParseAction();
-                if (S.C == 0) {
-                    V.H(currentAST, U);
+                if (inputState.guessing == 0) {
+                    astFactory.addASTChild(currentAST, returnAST);
                 }
                 try {
                     ParseOperand();
-                    if (S.C == 0) {
-                        V.H(currentAST, U);
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
                     }
                 } catch (RecognitionError innerEx) {
-                    if (S.C == 0) {
+                    if (inputState.guessing == 0) {
                         reportException(innerEx);
                     } else {
                         throw;
                     }
                 }
-                ruleAST = (CommonSignal)currentAST.B;
+                ruleAST = (CommonSignal)currentAST.root;
             } catch (RecognitionError ex) {
-                if (S.C == 0) {
+                if (inputState.guessing == 0) {
                     reportException(ex);
                     consume();
                     consumeUntil(RecoverySet);
@@ -568,7 +568,7 @@ public partial class SignalParser : ParserBase {
                     throw;
                 }
             }
-            U = ruleAST;
+            returnAST = ruleAST;
         } finally {
             traceOut("Jr");
         }

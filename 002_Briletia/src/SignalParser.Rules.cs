@@ -3,7 +3,7 @@ using Common;
 // The rule methods of SignalParser that its other parts call but that no file defined: the type declarations
 // (Class, Module, Structure, Interface, Enum, Delegate, Namespace), the modifier, attribute and declarator rules,
 // and the expression entry points. Written in the generated style of the parts beside them: each builds its AST
-// in a TreeBuilder, leaves it in U, and on a RecognitionError (when not guessing) reports it, consumes and
+// in a TreeBuilder, leaves it in returnAST, and on a RecognitionError (when not guessing) reports it, consumes and
 // resynchronises on its follow set.
 public partial class SignalParser : ParserBase
 {
@@ -22,27 +22,27 @@ public partial class SignalParser : ParserBase
 		traceIn("expression");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
 				ParseProgram4();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -88,7 +88,7 @@ public partial class SignalParser : ParserBase
 		traceIn(rule);
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
@@ -97,20 +97,20 @@ public partial class SignalParser : ParserBase
 				{
 					throw new NestedErrorException(LT(1), getFilename());
 				}
-				CommonSignal node = (CommonSignal)base.V.O(LT(1));
-				base.V.H(currentAST, node);
+				CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(currentAST, node);
 				match(LA(1));
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(follow);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -126,7 +126,7 @@ public partial class SignalParser : ParserBase
 		traceIn("attributeTarget");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
@@ -135,32 +135,32 @@ public partial class SignalParser : ParserBase
 				{
 					case SixValue:
 					{
-						CommonSignal node = (CommonSignal)base.V.O(LT(1));
-						base.V.H(currentAST, node);
+						CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(currentAST, node);
 						match(SixValue);
 						break;
 					}
 					case TokenBegin:
 					{
-						CommonSignal node = (CommonSignal)base.V.O(LT(1));
-						base.V.H(currentAST, node);
+						CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(currentAST, node);
 						match(TokenBegin);
 						break;
 					}
 					default:
 						throw new NestedErrorException(LT(1), getFilename());
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(TailFollow);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -176,33 +176,33 @@ public partial class SignalParser : ParserBase
 		traceIn("attributes");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
-				CommonSignal open = (CommonSignal)base.V.O(LT(1));
-				base.V.U(currentAST, open);
+				CommonSignal open = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.makeASTRoot(currentAST, open);
 				match(TokenEquals2);
 				ParseBlock3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				CommonSignal close = (CommonSignal)base.V.O(LT(1));
-				base.V.H(currentAST, close);
+				CommonSignal close = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(currentAST, close);
 				match(AdditiveOperatorToken);
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(FollowSetFO);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -231,10 +231,10 @@ public partial class SignalParser : ParserBase
 				ParseLiteralExpression();
 			else
 				ParseQualifiedName();
-			if (base.S.C == 0)
+			if (base.inputState.guessing == 0)
 			{
-				modifier = (CommonSignal)base.U;
-				base.V.H(currentAST, base.U);
+				modifier = (CommonSignal)base.returnAST;
+				base.astFactory.addASTChild(currentAST, base.returnAST);
 				modifier.setType(NodeTypeBlock);
 			}
 		}
@@ -280,24 +280,24 @@ public partial class SignalParser : ParserBase
 		traceIn(rule);
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
 				ParseTypeModifiers(currentAST, modifiers);
-				CommonSignal root = (CommonSignal)base.V.O(LT(1));
-				base.V.U(currentAST, root);
+				CommonSignal root = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.makeASTRoot(currentAST, root);
 				match(keyword);
 				nameToken = LT(1);
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				// Class, Module and Structure get their Classes row (the scope of their members' rows);
 				// FirstClass keeps the first Class or Module of the file
-				if (base.S.C == 0 && (keyword == TokenFive || keyword == SixValue || keyword == TokenHash))
+				if (base.inputState.guessing == 0 && (keyword == TokenFive || keyword == SixValue || keyword == TokenHash))
 				{
 					string first = FirstClass;
 					getNamespace(nameToken);
@@ -308,36 +308,36 @@ public partial class SignalParser : ParserBase
 				}
 				if (keyword == TokenType9 && LA(1) == TokenSixtyTwo)
 				{
-					CommonSignal asNode = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, asNode);
+					CommonSignal asNode = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, asNode);
 					match(TokenSixtyTwo);
 					ParseDeclaration2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				if (keyword == TokenFive)
 				{
 					while (LA(1) >= TokenThirtyFour && LA(1) <= TokenRangeEnd)
 					{
 						ParseOperand();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(currentAST, base.U);
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
 					}
 					if (LA(1) == TokenBracketOpen)
 					{
 						ParseSignalReference();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(currentAST, base.U);
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
 					}
 				}
@@ -346,9 +346,9 @@ public partial class SignalParser : ParserBase
 					while (LA(1) == TokenBracketOpen)
 					{
 						ParseBinding();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(currentAST, base.U);
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
 					}
 				}
@@ -386,27 +386,27 @@ public partial class SignalParser : ParserBase
 					{
 						break;
 					}
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				ParseExpression();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(keyword == SixValue ? RecoverAfterStatement : ClassRecovery);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -425,19 +425,19 @@ public partial class SignalParser
 		traceIn("delegateDeclaration");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
 				ParseTypeModifiers(currentAST, 3);
-				CommonSignal root = (CommonSignal)base.V.O(LT(1));
-				base.V.U(currentAST, root);
+				CommonSignal root = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.makeASTRoot(currentAST, root);
 				match(TokenKeyword);
 				if (LA(1) == BlockEndToken || LA(1) == ArrowToken)
 				{
-					CommonSignal kind = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, kind);
+					CommonSignal kind = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, kind);
 					match(LA(1));
 				}
 				else
@@ -445,54 +445,54 @@ public partial class SignalParser
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				if (LA(1) == TokenType53)
 				{
-					CommonSignal open = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, open);
+					CommonSignal open = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, open);
 					match(TokenType53);
 					if (ArgumentStartSet.member(LA(1)))
 					{
 						ParseSignalFactor();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(currentAST, base.U);
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
 					}
-					CommonSignal close = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, close);
+					CommonSignal close = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, close);
 					match(TokenType54);
 				}
 				if (LA(1) == TokenSixtyTwo)
 				{
-					CommonSignal asNode = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, asNode);
+					CommonSignal asNode = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, asNode);
 					match(TokenSixtyTwo);
 					ParseDeclaration2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(ClassRecovery);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -508,23 +508,23 @@ public partial class SignalParser
 		traceIn("namespaceDeclaration");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
-				CommonSignal root = (CommonSignal)base.V.O(LT(1));
-				base.V.U(currentAST, root);
+				CommonSignal root = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.makeASTRoot(currentAST, root);
 				match(Bang2);
 				ParseQualifiedName3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				ParseOperand();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				while (true)
 				{
@@ -555,27 +555,27 @@ public partial class SignalParser
 					{
 						break;
 					}
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				ParseExpression();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(RecoverAfterStatement);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -602,27 +602,27 @@ public partial class SignalParser
 		traceIn(rule);
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
 				ParseTerminal();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(follow);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -638,38 +638,38 @@ public partial class SignalParser
 		traceIn("eraseList");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
 				ParseTerminal();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				while (LA(1) == TokenType31)
 				{
-					CommonSignal comma = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, comma);
+					CommonSignal comma = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, comma);
 					match(TokenType31);
 					ParseTerminal();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(ValueFollowSet);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -685,13 +685,13 @@ public partial class SignalParser
 		traceIn("arrayInitializer");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
-				CommonSignal root = (CommonSignal)base.V.O(LT(1));
-				base.V.U(currentAST, root);
+				CommonSignal root = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.makeASTRoot(currentAST, root);
 				match(PlusToken);
 				if (ExpressionStart.member(LA(1)))
 				{
@@ -705,33 +705,33 @@ public partial class SignalParser
 						{
 							ParseTerminal();
 						}
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(currentAST, base.U);
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
 						if (LA(1) != TokenType31)
 						{
 							break;
 						}
-						CommonSignal comma = (CommonSignal)base.V.O(LT(1));
-						base.V.H(currentAST, comma);
+						CommonSignal comma = (CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(currentAST, comma);
 						match(TokenType31);
 					}
 				}
-				CommonSignal close = (CommonSignal)base.V.O(LT(1));
-				base.V.H(currentAST, close);
+				CommonSignal close = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(currentAST, close);
 				match(MinusToken);
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(AlternativeFollow);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -748,41 +748,41 @@ public partial class SignalParser
 		traceIn("declaratorName");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			nameAST = null;
 			try
 			{
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					nameAST = (CommonSignal)base.U;
-					base.V.H(currentAST, base.U);
+					nameAST = (CommonSignal)base.returnAST;
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					scopeStack.Push(nameAST.getText());
 				}
 				if (FollowSetFW.member(LA(1)))
 				{
 					accumulatedText = ParseName();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(ListFollow);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -798,39 +798,39 @@ public partial class SignalParser
 		traceIn("declaratorNames");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
 				ParseOperand2();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				do
 				{
-					CommonSignal comma = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, comma);
+					CommonSignal comma = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, comma);
 					match(TokenType31);
 					ParseOperand2();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				while (LA(1) == TokenType31);
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(ComparisonOperators);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -846,46 +846,46 @@ public partial class SignalParser
 		traceIn("arrayBounds");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
 			{
-				CommonSignal open = (CommonSignal)base.V.O(LT(1));
-				base.V.H(currentAST, open);
+				CommonSignal open = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(currentAST, open);
 				match(TokenType53);
 				while (true)
 				{
 					if (OperandStartSet.member(LA(1)))
 					{
 						ParseTerminal();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(currentAST, base.U);
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
 					}
 					if (LA(1) != TokenType31)
 					{
 						break;
 					}
-					CommonSignal comma = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, comma);
+					CommonSignal comma = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, comma);
 					match(TokenType31);
 				}
-				CommonSignal close = (CommonSignal)base.V.O(LT(1));
-				base.V.H(currentAST, close);
+				CommonSignal close = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(currentAST, close);
 				match(TokenType54);
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(BlockFollow);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -902,52 +902,52 @@ public partial class SignalParser
 		traceIn("newDeclarator");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			nameAST = null;
 			try
 			{
 				ParseStatement3();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					nameAST = (CommonSignal)base.U;
-					base.V.H(currentAST, base.U);
+					nameAST = (CommonSignal)base.returnAST;
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					scopeStack.Push(nameAST.getText());
 				}
-				CommonSignal asNode = (CommonSignal)base.V.O(LT(1));
-				base.V.H(currentAST, asNode);
+				CommonSignal asNode = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(currentAST, asNode);
 				match(TokenSixtyTwo);
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					accumulatedText = "";
 				}
 				ParseCastOrCall();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					base.V.H(currentAST, base.U);
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
 					while (scopeStack.Count > 0 && accumulatedText != "")
 					{
 						reportClassVarType((string)scopeStack.Pop(), accumulatedText, false);
 					}
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(ValueStart);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -964,7 +964,7 @@ public partial class SignalParser
 		traceIn("invocationExpression");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			try
@@ -972,59 +972,59 @@ public partial class SignalParser
 				if (LA(1) == TokenType60)
 				{
 					ParseCastOrCall();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				else if (LA(1) >= TokenType174 && LA(1) <= TokenType186)
 				{
 					ParseOperand6();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				else if (LA(1) == TokenType141 || LA(1) == TokenEquals)
 				{
-					CommonSignal start = (CommonSignal)base.V.O(LT(1));
-					base.V.H(currentAST, start);
+					CommonSignal start = (CommonSignal)base.astFactory.create(LT(1));
+					base.astFactory.addASTChild(currentAST, start);
 					match(LA(1));
 					while (LA(1) == TokenType56)
 					{
-						CommonSignal dot = (CommonSignal)base.V.O(LT(1));
-						base.V.H(currentAST, dot);
+						CommonSignal dot = (CommonSignal)base.astFactory.create(LT(1));
+						base.astFactory.addASTChild(currentAST, dot);
 						match(TokenType56);
 						ParseExpression4();
-						if (base.S.C == 0)
+						if (base.inputState.guessing == 0)
 						{
-							base.V.H(currentAST, base.U);
+							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
 					}
 				}
 				else if (ContinueTokens.member(LA(1)))
 				{
 					ParseStatement8();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
 				else
 				{
 					throw new NestedErrorException(LT(1), getFilename());
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(FollowClause);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{
@@ -1041,56 +1041,56 @@ public partial class SignalParser
 		traceIn("newExpression");
 		try
 		{
-			base.U = null;
+			base.returnAST = null;
 			currentAST = new TreeBuilder();
 			result = null;
 			typeAST = null;
 			try
 			{
-				CommonSignal root = (CommonSignal)base.V.O(LT(1));
-				base.V.U(currentAST, root);
+				CommonSignal root = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.makeASTRoot(currentAST, root);
 				match(TokenType60);
 				ParseValue();
-				if (base.S.C == 0)
+				if (base.inputState.guessing == 0)
 				{
-					typeAST = (CommonSignal)base.U;
-					base.V.H(currentAST, base.U);
+					typeAST = (CommonSignal)base.returnAST;
+					base.astFactory.addASTChild(currentAST, base.returnAST);
 				}
 				if (LA(1) == TokenType53)
 				{
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
 						typeAST.setType(TokenDefaultType);
 					}
 					ParseArgumentList5();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
-				else if (base.S.C == 0)
+				else if (base.inputState.guessing == 0)
 				{
 					typeAST.setType(TokenType221);
 				}
 				if (LA(1) == PlusToken)
 				{
 					ParseAssignment4();
-					if (base.S.C == 0)
+					if (base.inputState.guessing == 0)
 					{
-						base.V.H(currentAST, base.U);
+						base.astFactory.addASTChild(currentAST, base.returnAST);
 					}
 				}
-				result = (CommonSignal)currentAST.B;
+				result = (CommonSignal)currentAST.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (base.S.C != 0)
+				if (base.inputState.guessing != 0)
 					throw;
 				reportException(ex);
 				consume();
 				consumeUntil(FollowSetFk);
 			}
-			base.U = result;
+			base.returnAST = result;
 		}
 		finally
 		{

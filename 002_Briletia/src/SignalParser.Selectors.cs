@@ -5,7 +5,7 @@ public partial class SignalParser : Common.ParserBase
         this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 488254704)));
         try
         {
-            this.U = null;
+            this.returnAST = null;
             Common.TreeBuilder ast = new Common.TreeBuilder();
             Common.CommonSignal commonSignal = null;
             string text = "";
@@ -14,44 +14,44 @@ public partial class SignalParser : Common.ParserBase
                 if (OperandStartSet.member(this.LA(1)))
                 {
                     this.ParseTerminal();
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
-                        this.V.H(ast, this.U);
+                        this.astFactory.addASTChild(ast, this.returnAST);
                     }
                 }
                 else if (ArgumentFollowSet.member(this.LA(1)))
                 {
                     this.ParseQualifiedName4();
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
-                        this.V.H(ast, this.U);
+                        this.astFactory.addASTChild(ast, this.returnAST);
                     }
                 }
                 else if (this.LA(1) == KeywordWhen || this.LA(1) == KeywordCase)
                 {
                     this.ParseSimpleElement();
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
-                        this.V.H(ast, this.U);
+                        this.astFactory.addASTChild(ast, this.returnAST);
                     }
                 }
                 else if (this.LA(1) >= TokenThirtyFour && this.LA(1) <= TokenRangeEnd)
                 {
                     this.ParseOperand();
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
-                        this.V.H(ast, this.U);
+                        this.astFactory.addASTChild(ast, this.returnAST);
                     }
                 }
                 else
                 {
                     throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
-                commonSignal = (Common.CommonSignal) ast.B;
+                commonSignal = (Common.CommonSignal) ast.root;
             }
             catch (Common.RecognitionError e)
             {
-                if (this.S.C != 0)
+                if (this.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -59,7 +59,7 @@ public partial class SignalParser : Common.ParserBase
                 base.consume();
                 base.consumeUntil(DeclarationFollowSet);
             }
-            this.U = commonSignal;
+            this.returnAST = commonSignal;
             return text;
         }
         finally
@@ -72,7 +72,7 @@ public partial class SignalParser : Common.ParserBase
         this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 738437391)));
         try
         {
-            this.U = null;
+            this.returnAST = null;
             Common.TreeBuilder ast = new Common.TreeBuilder();
             Common.CommonSignal commonSignal = null;
             string text = "";
@@ -95,15 +95,15 @@ public partial class SignalParser : Common.ParserBase
                     default:
                         throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
-                if (this.S.C == 0)
+                if (this.inputState.guessing == 0)
                 {
-                    this.V.H(ast, this.U);
+                    this.astFactory.addASTChild(ast, this.returnAST);
                 }
-                commonSignal = (Common.CommonSignal) ast.B;
+                commonSignal = (Common.CommonSignal) ast.root;
             }
             catch (Common.RecognitionError ex)
             {
-                if (this.S.C != 0)
+                if (this.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -111,7 +111,7 @@ public partial class SignalParser : Common.ParserBase
                 base.consume();
                 base.consumeUntil(DeclarationFollowSet);
             }
-            this.U = commonSignal;
+            this.returnAST = commonSignal;
             return text;
         }
         finally
@@ -124,7 +124,7 @@ public partial class SignalParser : Common.ParserBase
         this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 1612951077)));
         try
         {
-            this.U = null;
+            this.returnAST = null;
             Common.TreeBuilder ast = new Common.TreeBuilder();
             Common.CommonSignal commonSignal = null;
             try
@@ -144,14 +144,14 @@ public partial class SignalParser : Common.ParserBase
                     default:
                         throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
-                Common.CommonSignal node = (Common.CommonSignal) this.V.O(this.LT(1));
-                this.V.H(ast, node);
+                Common.CommonSignal node = (Common.CommonSignal) this.astFactory.create(this.LT(1));
+                this.astFactory.addASTChild(ast, node);
                 base.match(tokenType);
-                commonSignal = (Common.CommonSignal) ast.B;
+                commonSignal = (Common.CommonSignal) ast.root;
             }
             catch (Common.RecognitionError ex)
             {
-                if (this.S.C != 0)
+                if (this.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -159,7 +159,7 @@ public partial class SignalParser : Common.ParserBase
                 base.consume();
                 base.consumeUntil(RecoverSetOne);
             }
-            this.U = commonSignal;
+            this.returnAST = commonSignal;
         }
         finally
         {
@@ -171,7 +171,7 @@ public partial class SignalParser : Common.ParserBase
         this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 381846846)));
         try
         {
-            this.U = null;
+            this.returnAST = null;
             Common.TreeBuilder ast = new Common.TreeBuilder();
             Common.CommonSignal commonSignal = null;
             string text = "";
@@ -232,18 +232,18 @@ public partial class SignalParser : Common.ParserBase
                     default:
                         throw new Common.NestedErrorException(this.LT(1), this.getFilename());
                 }
-                Common.CommonSignal node = (Common.CommonSignal) this.V.O(this.LT(1));
-                this.V.H(ast, node);
+                Common.CommonSignal node = (Common.CommonSignal) this.astFactory.create(this.LT(1));
+                this.astFactory.addASTChild(ast, node);
                 this.match(tokenType);
-                if (this.S.C == 0)
+                if (this.inputState.guessing == 0)
                 {
                     text = string.Intern(Common.Lines.StringDecoder.Decode("", nameKey));
                 }
-                commonSignal = (Common.CommonSignal) ast.B;
+                commonSignal = (Common.CommonSignal) ast.root;
             }
             catch (Common.RecognitionError ex)
             {
-                if (this.S.C != 0)
+                if (this.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -251,7 +251,7 @@ public partial class SignalParser : Common.ParserBase
                 base.consume();
                 base.consumeUntil(PathRecoverySet);
             }
-            this.U = commonSignal;
+            this.returnAST = commonSignal;
             return text;
         }
         finally
@@ -264,20 +264,20 @@ public partial class SignalParser : Common.ParserBase
         this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 1664439944)));
         try
         {
-            this.U = null;
+            this.returnAST = null;
             Common.TreeBuilder ast = new Common.TreeBuilder();
             Common.CommonSignal commonSignal = null;
             try
             {
-                Common.CommonSignal root = (Common.CommonSignal) this.V.O(this.LT(1));
-                this.V.U(ast, root);
+                Common.CommonSignal root = (Common.CommonSignal) this.astFactory.create(this.LT(1));
+                this.astFactory.makeASTRoot(ast, root);
                 this.match(KeywordWhen);
                 if (this.LA(1) == KeywordThen)
                 {
-                    Common.CommonSignal node = (Common.CommonSignal) this.V.O(this.LT(1));
-                    this.V.H(ast, node);
+                    Common.CommonSignal node = (Common.CommonSignal) this.astFactory.create(this.LT(1));
+                    this.astFactory.addASTChild(ast, node);
                     this.match(KeywordThen);
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
                         this.reportWarning(string.Intern(Common.Lines.StringDecoder.Decode("", 1113724966)));
                     }
@@ -290,9 +290,9 @@ public partial class SignalParser : Common.ParserBase
                 while (ArgumentFirstSet.member(this.LA(1)))
                 {
                     this.ParseArgumentList4();
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
-                        this.V.H(ast, this.U);
+                        this.astFactory.addASTChild(ast, this.returnAST);
                     }
                     count++;
                 }
@@ -303,24 +303,24 @@ public partial class SignalParser : Common.ParserBase
                 try
                 {
                     this.ParseOperand();
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
-                        this.V.H(ast, this.U);
+                        this.astFactory.addASTChild(ast, this.returnAST);
                     }
                 }
                 catch (Common.RecognitionError ex)
                 {
-                    if (this.S.C != 0)
+                    if (this.inputState.guessing != 0)
                     {
                         throw;
                     }
                     this.reportException(ex);
                 }
-                commonSignal = (Common.CommonSignal) ast.B;
+                commonSignal = (Common.CommonSignal) ast.root;
             }
             catch (Common.RecognitionError ex2)
             {
-                if (this.S.C != 0)
+                if (this.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -328,7 +328,7 @@ public partial class SignalParser : Common.ParserBase
                 base.consume();
                 base.consumeUntil(FollowList);
             }
-            this.U = commonSignal;
+            this.returnAST = commonSignal;
         }
         finally
         {
@@ -340,29 +340,29 @@ public partial class SignalParser : Common.ParserBase
         this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 214045607)));
         try
         {
-            this.U = null;
+            this.returnAST = null;
             Common.TreeBuilder ast = new Common.TreeBuilder();
             Common.CommonSignal commonSignal = null;
             try
             {
-                Common.CommonSignal root = (Common.CommonSignal) this.V.O(this.LT(1));
-                this.V.U(ast, root);
+                Common.CommonSignal root = (Common.CommonSignal) this.astFactory.create(this.LT(1));
+                this.astFactory.makeASTRoot(ast, root);
                 this.match(KeywordCase);
                 this.ParseFromClause();
-                if (this.S.C == 0)
+                if (this.inputState.guessing == 0)
                 {
-                    this.V.H(ast, this.U);
+                    this.astFactory.addASTChild(ast, this.returnAST);
                 }
                 this.ParseOperand();
-                if (this.S.C == 0)
+                if (this.inputState.guessing == 0)
                 {
-                    this.V.H(ast, this.U);
+                    this.astFactory.addASTChild(ast, this.returnAST);
                 }
-                commonSignal = (Common.CommonSignal) ast.B;
+                commonSignal = (Common.CommonSignal) ast.root;
             }
             catch (Common.RecognitionError ex)
             {
-                if (this.S.C != 0)
+                if (this.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -370,7 +370,7 @@ public partial class SignalParser : Common.ParserBase
                 base.consume();
                 base.consumeUntil(FollowList);
             }
-            this.U = commonSignal;
+            this.returnAST = commonSignal;
         }
         finally
         {
@@ -382,32 +382,32 @@ public partial class SignalParser : Common.ParserBase
         this.traceIn(string.Intern(Common.Lines.StringDecoder.Decode("", 16169184)));
         try
         {
-            this.U = null;
+            this.returnAST = null;
             Common.TreeBuilder ast = new Common.TreeBuilder();
             Common.CommonSignal commonSignal = null;
             try
             {
                 this.ParseSelectStatement();
-                if (this.S.C == 0)
+                if (this.inputState.guessing == 0)
                 {
-                    this.V.H(ast, this.U);
+                    this.astFactory.addASTChild(ast, this.returnAST);
                 }
                 while (this.LA(1) == TokenType31)
                 {
-                    Common.CommonSignal node = (Common.CommonSignal) this.V.O(this.LT(1));
-                    this.V.H(ast, node);
+                    Common.CommonSignal node = (Common.CommonSignal) this.astFactory.create(this.LT(1));
+                    this.astFactory.addASTChild(ast, node);
                     this.match(TokenType31);
                     this.ParseSelectStatement();
-                    if (this.S.C == 0)
+                    if (this.inputState.guessing == 0)
                     {
-                        this.V.H(ast, this.U);
+                        this.astFactory.addASTChild(ast, this.returnAST);
                     }
                 }
-                commonSignal = (Common.CommonSignal) ast.B;
+                commonSignal = (Common.CommonSignal) ast.root;
             }
             catch (Common.RecognitionError ex)
             {
-                if (this.S.C != 0)
+                if (this.inputState.guessing != 0)
                 {
                     throw;
                 }
@@ -415,7 +415,7 @@ public partial class SignalParser : Common.ParserBase
                 base.consume();
                 base.consumeUntil(ArgumentRecoverySet3);
             }
-            this.U = commonSignal;
+            this.returnAST = commonSignal;
         }
         finally
         {

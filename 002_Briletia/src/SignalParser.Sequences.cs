@@ -13,7 +13,7 @@ public partial class SignalParser : ParserBase
 		base.traceIn("blockStatement");
 		try
 		{
-			this.U = null;
+			this.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			token = null;
@@ -23,66 +23,66 @@ public partial class SignalParser : ParserBase
 				switch (this.LA(1))
 				{
 				case 133:
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenFlagLow);
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
 						this.accumulatedText += "";
 					}
-					result = (CommonSignal)builder.B;
+					result = (CommonSignal)builder.root;
 					break;
 				case 135:
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenColon2);
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
 						this.accumulatedText += "";
 					}
-					result = (CommonSignal)builder.B;
+					result = (CommonSignal)builder.root;
 					break;
 				case 134:
 					token = this.LT(1);
-					node = (CommonSignal)this.V.O(token);
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(token);
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenCluster);
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
 						node.setType(TokenType221);
 						this.accumulatedText += "";
 					}
-					result = (CommonSignal)builder.B;
+					result = (CommonSignal)builder.root;
 					break;
 				case 132:
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(132);
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
 						this.accumulatedText += "";
 					}
-					result = (CommonSignal)builder.B;
+					result = (CommonSignal)builder.root;
 					break;
 				case 130:
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenAssign);
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
 						this.accumulatedText += "";
 					}
-					result = (CommonSignal)builder.B;
+					result = (CommonSignal)builder.root;
 					break;
 				case 131:
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenClip);
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
 						this.accumulatedText += "";
 					}
-					result = (CommonSignal)builder.B;
+					result = (CommonSignal)builder.root;
 					break;
 				default:
 					throw new NestedErrorException(this.LT(1), this.getFilename());
@@ -90,7 +90,7 @@ public partial class SignalParser : ParserBase
 			}
 			catch (RecognitionError error)
 			{
-				if (this.S.C != 0)
+				if (this.inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -101,7 +101,7 @@ public partial class SignalParser : ParserBase
 					this.consumeUntil(LookaheadSetF4);
 				}
 			}
-			this.U = result;
+			this.returnAST = result;
 		}
 		finally
 		{
@@ -122,7 +122,7 @@ public partial class SignalParser : ParserBase
 		base.traceIn("blockStatementVar");
 		try
 		{
-			this.U = null;
+			this.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			token = null;
@@ -134,7 +134,7 @@ public partial class SignalParser : ParserBase
 				{
 					marker = this.mark();
 					isImport = true;
-					this.S.C++;
+					this.inputState.guessing++;
 					try
 					{
 						this.match(4);
@@ -144,14 +144,14 @@ public partial class SignalParser : ParserBase
 						isImport = false;
 					}
 					this.rewind(marker);
-					this.S.C--;
+					this.inputState.guessing--;
 				}
 				if (isImport)
 				{
 					ParseImportDirective();
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
-						this.V.H(builder, this.U);
+						this.astFactory.addASTChild(builder, this.returnAST);
 					}
 				}
 				else if (this.LA(1) != TokenType32)
@@ -159,13 +159,13 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(this.LT(1), this.getFilename());
 				}
 				token = this.LT(1);
-				node = (CommonSignal)this.V.O(token);
-				this.V.U(builder, node);
+				node = (CommonSignal)this.astFactory.create(token);
+				this.astFactory.makeASTRoot(builder, node);
 				this.match(TokenType32);
 				if (this.LA(1) == TokenType31)
 				{
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenType31);
 				}
 				else if (this.LA(1) < TokenHyphen || this.LA(1) > TokenRangeEnd)
@@ -174,13 +174,13 @@ public partial class SignalParser : ParserBase
 				}
 				if (this.LA(1) == TokenHyphen)
 				{
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenHyphen);
 					ParseTerminal();
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
-						this.V.H(builder, this.U);
+						this.astFactory.addASTChild(builder, this.returnAST);
 					}
 				}
 				else if (this.LA(1) < TokenThirtyFour || this.LA(1) > TokenRangeEnd)
@@ -188,15 +188,15 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(this.LT(1), this.getFilename());
 				}
 				ParseOperand();
-				if (this.S.C == 0)
+				if (this.inputState.guessing == 0)
 				{
-					this.V.H(builder, this.U);
+					this.astFactory.addASTChild(builder, this.returnAST);
 				}
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 			}
 			catch (RecognitionError error)
 			{
-				if (this.S.C == 0)
+				if (this.inputState.guessing == 0)
 				{
 					reportException(error);
 					this.consume();
@@ -207,7 +207,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			this.U = result;
+			this.returnAST = result;
 		}
 		finally
 		{
@@ -226,42 +226,42 @@ public partial class SignalParser : ParserBase
 		base.traceIn("blockStatementConst");
 		try
 		{
-			this.U = null;
+			this.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try
 			{
 				rootNode = null;
-				rootNode = (CommonSignal)this.V.O(this.LT(1));
-				this.V.U(builder, rootNode);
+				rootNode = (CommonSignal)this.astFactory.create(this.LT(1));
+				this.astFactory.makeASTRoot(builder, rootNode);
 				this.match(TokenArrow);
 				ParseDeclaration2();
-				if (this.S.C == 0)
+				if (this.inputState.guessing == 0)
 				{
-					this.V.H(builder, this.U);
+					this.astFactory.addASTChild(builder, this.returnAST);
 				}
 				while (this.LA(1) == TokenType31)
 				{
 					node = null;
-					node = (CommonSignal)this.V.O(this.LT(1));
-					this.V.H(builder, node);
+					node = (CommonSignal)this.astFactory.create(this.LT(1));
+					this.astFactory.addASTChild(builder, node);
 					this.match(TokenType31);
 					ParseDeclaration2();
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
-						this.V.H(builder, this.U);
+						this.astFactory.addASTChild(builder, this.returnAST);
 					}
 				}
 				ParseOperand();
-				if (this.S.C == 0)
+				if (this.inputState.guessing == 0)
 				{
-					this.V.H(builder, this.U);
+					this.astFactory.addASTChild(builder, this.returnAST);
 				}
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 			}
 			catch (RecognitionError error)
 			{
-				if (this.S.C == 0)
+				if (this.inputState.guessing == 0)
 				{
 					reportException(error);
 					this.consume();
@@ -272,7 +272,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			this.U = result;
+			this.returnAST = result;
 		}
 		finally
 		{
@@ -289,7 +289,7 @@ public partial class SignalParser : ParserBase
 		base.traceIn("blockStatementStat");
 		try
 		{
-			this.U = null;
+			this.returnAST = null;
 			builder = new TreeBuilder();
 			result = null;
 			try
@@ -299,7 +299,7 @@ public partial class SignalParser : ParserBase
 				{
 					int importMark = this.mark();
 					hasImport = true;
-					this.S.C++;
+					this.inputState.guessing++;
 					try
 					{
 						this.match(4);
@@ -309,14 +309,14 @@ public partial class SignalParser : ParserBase
 						hasImport = false;
 					}
 					this.rewind(importMark);
-					this.S.C--;
+					this.inputState.guessing--;
 				}
 				if (hasImport)
 				{
 					ParseImportDirective();
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
-						this.V.H(builder, this.U);
+						this.astFactory.addASTChild(builder, this.returnAST);
 					}
 				}
 				else if (!ExpectBlockStart.member(this.LA(1)))
@@ -328,7 +328,7 @@ public partial class SignalParser : ParserBase
 				{
 					int signalMark = this.mark();
 					isSignalList = true;
-					this.S.C++;
+					this.inputState.guessing++;
 					try
 					{
 						while (ClassBodyStart.member(this.LA(1)))
@@ -342,14 +342,14 @@ public partial class SignalParser : ParserBase
 						isSignalList = false;
 					}
 					this.rewind(signalMark);
-					this.S.C--;
+					this.inputState.guessing--;
 				}
 				if (isSignalList)
 				{
 					ParseSignalList();
-					if (this.S.C == 0)
+					if (this.inputState.guessing == 0)
 					{
-						this.V.H(builder, this.U);
+						this.astFactory.addASTChild(builder, this.returnAST);
 					}
 				}
 				else
@@ -359,7 +359,7 @@ public partial class SignalParser : ParserBase
 					{
 						int declarationMark = this.mark();
 						isClassDeclaration = true;
-						this.S.C++;
+						this.inputState.guessing++;
 						try
 						{
 							while (ClassBodyStart.member(this.LA(1)))
@@ -373,14 +373,14 @@ public partial class SignalParser : ParserBase
 							isClassDeclaration = false;
 						}
 						this.rewind(declarationMark);
-						this.S.C--;
+						this.inputState.guessing--;
 					}
 					if (isClassDeclaration)
 					{
 						ParseClassDeclaration();
-						if (this.S.C == 0)
+						if (this.inputState.guessing == 0)
 						{
-							this.V.H(builder, this.U);
+							this.astFactory.addASTChild(builder, this.returnAST);
 						}
 					}
 					else
@@ -390,7 +390,7 @@ public partial class SignalParser : ParserBase
 						{
 							int clauseMark = this.mark();
 							isImportClause = true;
-							this.S.C++;
+							this.inputState.guessing++;
 							try
 							{
 								while (ClassBodyStart.member(this.LA(1)))
@@ -404,14 +404,14 @@ public partial class SignalParser : ParserBase
 								isImportClause = false;
 							}
 							this.rewind(clauseMark);
-							this.S.C--;
+							this.inputState.guessing--;
 						}
 						if (isImportClause)
 						{
 							ParseImportClause();
-							if (this.S.C == 0)
+							if (this.inputState.guessing == 0)
 							{
-								this.V.H(builder, this.U);
+								this.astFactory.addASTChild(builder, this.returnAST);
 							}
 						}
 						else
@@ -421,7 +421,7 @@ public partial class SignalParser : ParserBase
 							{
 								int definitionMark = this.mark();
 								isClassDefinition = true;
-								this.S.C++;
+								this.inputState.guessing++;
 								try
 								{
 									while (ArgumentSet.member(this.LA(1)))
@@ -435,14 +435,14 @@ public partial class SignalParser : ParserBase
 									isClassDefinition = false;
 								}
 								this.rewind(definitionMark);
-								this.S.C--;
+								this.inputState.guessing--;
 							}
 							if (isClassDefinition)
 							{
 								ParseClassDefinition();
-								if (this.S.C == 0)
+								if (this.inputState.guessing == 0)
 								{
-									this.V.H(builder, this.U);
+									this.astFactory.addASTChild(builder, this.returnAST);
 								}
 							}
 							else
@@ -452,7 +452,7 @@ public partial class SignalParser : ParserBase
 								{
 									int parameterMark = this.mark();
 									isParameterList = true;
-									this.S.C++;
+									this.inputState.guessing++;
 									try
 									{
 										while (ClassBodyStart.member(this.LA(1)))
@@ -466,14 +466,14 @@ public partial class SignalParser : ParserBase
 										isParameterList = false;
 									}
 									this.rewind(parameterMark);
-									this.S.C--;
+									this.inputState.guessing--;
 								}
 								if (isParameterList)
 								{
 									ParseParameterList();
-									if (this.S.C == 0)
+									if (this.inputState.guessing == 0)
 									{
-										this.V.H(builder, this.U);
+										this.astFactory.addASTChild(builder, this.returnAST);
 									}
 								}
 								else
@@ -483,7 +483,7 @@ public partial class SignalParser : ParserBase
 									{
 										int declaratorsMark = this.mark();
 										isDeclarators = true;
-										this.S.C++;
+										this.inputState.guessing++;
 										try
 										{
 											int declaratorCount = 0;
@@ -504,14 +504,14 @@ public partial class SignalParser : ParserBase
 											isDeclarators = false;
 										}
 										this.rewind(declaratorsMark);
-										this.S.C--;
+										this.inputState.guessing--;
 									}
 									if (isDeclarators)
 									{
 										ParseDeclarators();
-										if (this.S.C == 0)
+										if (this.inputState.guessing == 0)
 										{
-											this.V.H(builder, this.U);
+											this.astFactory.addASTChild(builder, this.returnAST);
 										}
 									}
 									else
@@ -521,7 +521,7 @@ public partial class SignalParser : ParserBase
 										{
 											int callMark = this.mark();
 											isSignalList2 = true;
-											this.S.C++;
+											this.inputState.guessing++;
 											try
 											{
 												while (ClassBodyStart.member(this.LA(1)))
@@ -535,14 +535,14 @@ public partial class SignalParser : ParserBase
 												isSignalList2 = false;
 											}
 											this.rewind(callMark);
-											this.S.C--;
+											this.inputState.guessing--;
 										}
 										if (isSignalList2)
 										{
 											ParseSignalList2();
-											if (this.S.C == 0)
+											if (this.inputState.guessing == 0)
 											{
-												this.V.H(builder, this.U);
+												this.astFactory.addASTChild(builder, this.returnAST);
 											}
 										}
 										else
@@ -552,7 +552,7 @@ public partial class SignalParser : ParserBase
 											{
 												int nameMark = this.mark();
 												isQualifiedName = true;
-												this.S.C++;
+												this.inputState.guessing++;
 												try
 												{
 													while (ExpectIndexStart.member(this.LA(1)))
@@ -566,14 +566,14 @@ public partial class SignalParser : ParserBase
 													isQualifiedName = false;
 												}
 												this.rewind(nameMark);
-												this.S.C--;
+												this.inputState.guessing--;
 											}
 											if (isQualifiedName)
 											{
 												ParseQualifiedName4();
-												if (this.S.C == 0)
+												if (this.inputState.guessing == 0)
 												{
-													this.V.H(builder, this.U);
+													this.astFactory.addASTChild(builder, this.returnAST);
 												}
 											}
 											else
@@ -583,7 +583,7 @@ public partial class SignalParser : ParserBase
 												{
 													int methodMark = this.mark();
 													isMethodDeclaration = true;
-													this.S.C++;
+													this.inputState.guessing++;
 													try
 													{
 														while (this.LA(1) >= Limit && this.LA(1) <= TokenQuestion2)
@@ -606,14 +606,14 @@ public partial class SignalParser : ParserBase
 														isMethodDeclaration = false;
 													}
 													this.rewind(methodMark);
-													this.S.C--;
+													this.inputState.guessing--;
 												}
 												if (isMethodDeclaration)
 												{
 													ParseMethodDeclaration();
-													if (this.S.C == 0)
+													if (this.inputState.guessing == 0)
 													{
-														this.V.H(builder, this.U);
+														this.astFactory.addASTChild(builder, this.returnAST);
 													}
 												}
 												else
@@ -623,7 +623,7 @@ public partial class SignalParser : ParserBase
 													{
 														int memberMark = this.mark();
 														isMemberList = true;
-														this.S.C++;
+														this.inputState.guessing++;
 														try
 														{
 															while (this.LA(1) >= Limit && this.LA(1) <= TokenQuestion2)
@@ -646,14 +646,14 @@ public partial class SignalParser : ParserBase
 															isMemberList = false;
 														}
 														this.rewind(memberMark);
-														this.S.C--;
+														this.inputState.guessing--;
 													}
 													if (isMemberList)
 													{
 														ParseMemberList();
-														if (this.S.C == 0)
+														if (this.inputState.guessing == 0)
 														{
-															this.V.H(builder, this.U);
+															this.astFactory.addASTChild(builder, this.returnAST);
 														}
 													}
 													else
@@ -663,7 +663,7 @@ public partial class SignalParser : ParserBase
 														{
 															int bodyMark = this.mark();
 															isClassBody = true;
-															this.S.C++;
+															this.inputState.guessing++;
 															try
 															{
 																while (DeclarationFirstSet.member(this.LA(1)))
@@ -677,14 +677,14 @@ public partial class SignalParser : ParserBase
 																isClassBody = false;
 															}
 															this.rewind(bodyMark);
-															this.S.C--;
+															this.inputState.guessing--;
 														}
 														if (isClassBody)
 														{
 															ParseClassBody();
-															if (this.S.C == 0)
+															if (this.inputState.guessing == 0)
 															{
-																this.V.H(builder, this.U);
+																this.astFactory.addASTChild(builder, this.returnAST);
 															}
 														}
 														else
@@ -694,7 +694,7 @@ public partial class SignalParser : ParserBase
 															{
 																int statementMark = this.mark();
 																isStatement = true;
-																this.S.C++;
+																this.inputState.guessing++;
 																try
 																{
 																	while (ArgFirstSet.member(this.LA(1)))
@@ -708,14 +708,14 @@ public partial class SignalParser : ParserBase
 																	isStatement = false;
 																}
 																this.rewind(statementMark);
-																this.S.C--;
+																this.inputState.guessing--;
 															}
 															if (isStatement)
 															{
 																ParseStatement2();
-																if (this.S.C == 0)
+																if (this.inputState.guessing == 0)
 																{
-																	this.V.H(builder, this.U);
+																	this.astFactory.addASTChild(builder, this.returnAST);
 																}
 															}
 															else
@@ -725,7 +725,7 @@ public partial class SignalParser : ParserBase
 																{
 																	int arrowMark = this.mark();
 																	isArrowStatement = true;
-																	this.S.C++;
+																	this.inputState.guessing++;
 																	try
 																	{
 																		while (ArgFirstSet.member(this.LA(1)))
@@ -739,14 +739,14 @@ public partial class SignalParser : ParserBase
 																		isArrowStatement = false;
 																	}
 																	this.rewind(arrowMark);
-																	this.S.C--;
+																	this.inputState.guessing--;
 																}
 																if (isArrowStatement)
 																{
 																	ParseStatement2();
-																	if (this.S.C == 0)
+																	if (this.inputState.guessing == 0)
 																	{
-																		this.V.H(builder, this.U);
+																		this.astFactory.addASTChild(builder, this.returnAST);
 																	}
 																}
 																else if (this.LA(1) >= TokenThirtyFour && this.LA(1) <= TokenRangeEnd)
@@ -754,14 +754,14 @@ public partial class SignalParser : ParserBase
 																	try
 																	{
 																		ParseOperand();
-																		if (this.S.C == 0)
+																		if (this.inputState.guessing == 0)
 																		{
-																			this.V.H(builder, this.U);
+																			this.astFactory.addASTChild(builder, this.returnAST);
 																		}
 																	}
 																	catch (RecognitionError operandError)
 																	{
-																		if (this.S.C != 0)
+																		if (this.inputState.guessing != 0)
 																		{
 																			throw;
 																		}
@@ -784,11 +784,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 			}
 			catch (RecognitionError error)
 			{
-				if (this.S.C != 0)
+				if (this.inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -799,7 +799,7 @@ public partial class SignalParser : ParserBase
 					this.consumeUntil(ExpectStatementFollow);
 				}
 			}
-			this.U = result;
+			this.returnAST = result;
 		}
 		finally
 		{

@@ -4,57 +4,57 @@ public partial class SignalParser : ParserBase {
 public void ParseSignalChain() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 2016150736)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
 			switch ( LA(1) ) {
 			case TokenEquals2:
 			{
-				CommonSignal node = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, node);
+				CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, node);
 				match(TokenEquals2);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			case TokenHyphen:
 			{
-				CommonSignal node = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, node);
+				CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, node);
 				match(TokenHyphen);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			case AdditiveOperatorToken:
 			{
-				CommonSignal node = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, node);
+				CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, node);
 				match(AdditiveOperatorToken);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			case KeywordSignal:
 			{
-				CommonSignal node = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, node);
+				CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, node);
 				match(KeywordSignal);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			case KeywordAlias:
 			{
-				CommonSignal node = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, node);
+				CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, node);
 				match(KeywordAlias);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			case KeywordDefine:
 			{
-				CommonSignal node = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, node);
+				CommonSignal node = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, node);
 				match(KeywordDefine);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			default:
@@ -64,7 +64,7 @@ public void ParseSignalChain() {
 			 } // switch
 		}
 		catch (RecognitionError ex) {
-			if ( base.S.C==0 ) {
+			if ( base.inputState.guessing==0 ) {
 				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(OperandStartSet);
@@ -72,7 +72,7 @@ public void ParseSignalChain() {
 				throw;
 			}
 		 } // catch
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 1055424054)));
@@ -82,7 +82,7 @@ public void ParseSignalChain() {
 public void ParseSignalTerm2() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1026595033)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
@@ -90,7 +90,7 @@ public void ParseSignalTerm2() {
 			if (LA(1) == ElementStart) {
 				int marker = mark();
 				synPredMatched = true;
-				base.S.C++;
+				base.inputState.guessing++;
 				try {
 					match(ElementStart);
 					match(ElementEnd);
@@ -99,42 +99,42 @@ public void ParseSignalTerm2() {
 					synPredMatched = false;
 				}
 				rewind(marker);
-				base.S.C--;
+				base.inputState.guessing--;
 			}
 			if (synPredMatched) {
 				ParseSignalFactor2();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 			}
 			else if (LA(1) == Comma) {
 				ParseSignalSuffix();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 			}
 			else if (LA(1) == Colon) {
 				ParseSignalSequence();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 			}
 			else if (LA(1) == ElementStart) {
 				ParseSignalPrimary2();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 			}
 			else {
 				throw new NestedErrorException(LT(1), getFilename());
 			}
 		}
 		catch (RecognitionError ex) {
-			if ( base.S.C==0 ) {
+			if ( base.inputState.guessing==0 ) {
 				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(RecoverySet);
@@ -142,7 +142,7 @@ public void ParseSignalTerm2() {
 				throw;
 			}
 		 } // catch
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 1164679286)));
@@ -152,60 +152,60 @@ public void ParseSignalTerm2() {
 public void ParseSignalFactor2() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 303233008)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
 			Token startToken = LT(1);
-			CommonSignal startNode = (CommonSignal)base.V.O(startToken);
-			base.V.U(builder, startNode);
+			CommonSignal startNode = (CommonSignal)base.astFactory.create(startToken);
+			base.astFactory.makeASTRoot(builder, startNode);
 			match(ElementStart);
 			Token endToken = LT(1);
-			CommonSignal endNode = (CommonSignal)base.V.O(endToken);
-			base.V.H(builder, endNode);
+			CommonSignal endNode = (CommonSignal)base.astFactory.create(endToken);
+			base.astFactory.addASTChild(builder, endNode);
 			match(ElementEnd);
 			ParseSignalAlias();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			CommonSignal pipeNode = (CommonSignal)base.V.O(LT(1));
-			base.V.H(builder, pipeNode);
+			CommonSignal pipeNode = (CommonSignal)base.astFactory.create(LT(1));
+			base.astFactory.addASTChild(builder, pipeNode);
 			match(Pipe);
 			ParseTerminal();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
 			ParseOperand();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
 			while (ExpressionFirstSet2.member(LA(1))) {
 				ParseStatementBody();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			Token equalsToken = LT(1);
-			CommonSignal equalsNode = (CommonSignal)base.V.O(equalsToken);
-			base.V.H(builder, equalsNode);
+			CommonSignal equalsNode = (CommonSignal)base.astFactory.create(equalsToken);
+			base.astFactory.addASTChild(builder, equalsNode);
 			match(Equals);
 			if (BlockStartSet.member(LA(1))) {
 				ParseSequence3();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd) {
 				throw new NestedErrorException(LT(1), getFilename());
 			}
 			ParseOperand();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			result = (CommonSignal)builder.B;
+			result = (CommonSignal)builder.root;
 		}
 		catch (RecognitionError ex) {
-			if (base.S.C==0 ) {
+			if (base.inputState.guessing==0 ) {
 				  reportException(ex);
 				  consume();
 				  consumeUntil(RecoverySet);
@@ -213,7 +213,7 @@ public void ParseSignalFactor2() {
 				throw;
 			}
 		 }
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 288910054)));
@@ -223,36 +223,36 @@ public void ParseSignalFactor2() {
 public void ParseSignalSuffix() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1633488673)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
 			Token startToken = LT(1);
-			CommonSignal startNode = (CommonSignal)base.V.O(startToken);
-			base.V.U(builder, startNode);
+			CommonSignal startNode = (CommonSignal)base.astFactory.create(startToken);
+			base.astFactory.makeASTRoot(builder, startNode);
 			match(Comma);
 			ParseTerminal();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
 			ParseOperand();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
 			while (ExpressionFirstSet2.member(LA(1))) {
 				ParseStatementBody();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			ParseExpression();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			result = (CommonSignal)builder.B;
+			result = (CommonSignal)builder.root;
 		}
 		catch (RecognitionError ex) {
-			if (base.S.C==0 ) {
+			if (base.inputState.guessing==0 ) {
 				  reportException(ex);
 				  consume();
 				  consumeUntil(RecoverySet);
@@ -260,7 +260,7 @@ public void ParseSignalSuffix() {
 				throw;
 			}
 		 }
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 1250620480)));
@@ -270,45 +270,45 @@ public void ParseSignalSuffix() {
 public void ParseSignalSequence() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 2007524322)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
 			Token startToken = LT(1);
-			CommonSignal startNode = (CommonSignal)base.V.O(startToken);
-			base.V.U(builder, startNode);
+			CommonSignal startNode = (CommonSignal)base.astFactory.create(startToken);
+			base.astFactory.makeASTRoot(builder, startNode);
 			match(Colon);
 			if (LA(1) == Comma || LA(1) == Dot) {
 				ParseSignalGroup();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 				ParseTerminal();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd) {
 				throw new NestedErrorException(LT(1), getFilename());
 			}
 			ParseOperand();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
 			while (ExpressionFirstSet2.member(LA(1))) {
 				ParseStatementBody();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			ParseSignalList3();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			result = (CommonSignal)builder.B;
+			result = (CommonSignal)builder.root;
 		}
 		catch (RecognitionError ex) {
-			if (base.S.C==0 ) {
+			if (base.inputState.guessing==0 ) {
 				  reportException(ex);
 				  consume();
 				  consumeUntil(RecoverySet);
@@ -316,7 +316,7 @@ public void ParseSignalSequence() {
 				throw;
 			}
 		 }
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 1258128620)));
@@ -326,75 +326,75 @@ public void ParseSignalSequence() {
 public void ParseSignalPrimary2() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 2084756635)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
 			Token startToken = LT(1);
-			CommonSignal startNode = (CommonSignal)base.V.O(startToken);
-			base.V.U(builder, startNode);
+			CommonSignal startNode = (CommonSignal)base.astFactory.create(startToken);
+			base.astFactory.makeASTRoot(builder, startNode);
 			match(ElementStart);
 			ParseSignalAlias();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			CommonSignal hyphenNode = (CommonSignal)base.V.O(LT(1));
-			base.V.H(builder, hyphenNode);
+			CommonSignal hyphenNode = (CommonSignal)base.astFactory.create(LT(1));
+			base.astFactory.addASTChild(builder, hyphenNode);
 			match(TokenHyphen);
 			ParseTerminal();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			CommonSignal markerNode = (CommonSignal)base.V.O(LT(1));
-			base.V.H(builder, markerNode);
+			CommonSignal markerNode = (CommonSignal)base.astFactory.create(LT(1));
+			base.astFactory.addASTChild(builder, markerNode);
 			match(TokenEightyFour);
 			ParseTerminal();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
 			if (LA(1) == Arrow) {
-				CommonSignal arrowNode = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, arrowNode);
+				CommonSignal arrowNode = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, arrowNode);
 				match(Arrow);
 				ParseAssignment7();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd) {
 				throw new NestedErrorException(LT(1), getFilename());
 			}
 			ParseOperand();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
 			while (ExpressionFirstSet2.member(LA(1))) {
 				ParseStatementBody();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			Token equalsToken = LT(1);
-			CommonSignal equalsNode = (CommonSignal)base.V.O(equalsToken);
-			base.V.H(builder, equalsNode);
+			CommonSignal equalsNode = (CommonSignal)base.astFactory.create(equalsToken);
+			base.astFactory.addASTChild(builder, equalsNode);
 			match(Equals);
 			if (BlockStartSet.member(LA(1))) {
 				ParseSequence3();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd) {
 				throw new NestedErrorException(LT(1), getFilename());
 			}
 			ParseOperand();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			result = (CommonSignal)builder.B;
+			result = (CommonSignal)builder.root;
 		}
 		catch (RecognitionError ex) {
-			if ( base.S.C==0 ) {
+			if ( base.inputState.guessing==0 ) {
 				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(RecoverySet);
@@ -402,7 +402,7 @@ public void ParseSignalPrimary2() {
 				throw;
 			}
 		 } // catch
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 525020815)));
@@ -412,7 +412,7 @@ public void ParseSignalPrimary2() {
 public void ParseSignalGroup() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 461803931)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
@@ -420,19 +420,19 @@ public void ParseSignalGroup() {
 			case Comma:
 			{
 				Token commaToken = LT(1);
-				CommonSignal commaNode = (CommonSignal)base.V.O(commaToken);
-				base.V.H(builder, commaNode);
+				CommonSignal commaNode = (CommonSignal)base.astFactory.create(commaToken);
+				base.astFactory.addASTChild(builder, commaNode);
 				match(Comma);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			case Dot:
 			{
 				Token dotToken = LT(1);
-				CommonSignal dotNode = (CommonSignal)base.V.O(dotToken);
-				base.V.H(builder, dotNode);
+				CommonSignal dotNode = (CommonSignal)base.astFactory.create(dotToken);
+				base.astFactory.addASTChild(builder, dotNode);
 				match(Dot);
-				result = (CommonSignal)builder.B;
+				result = (CommonSignal)builder.root;
 				break;
 			}
 			default:
@@ -442,7 +442,7 @@ public void ParseSignalGroup() {
 			 } // switch
 		}
 		catch (RecognitionError ex) {
-			if ( base.S.C==0 ) {
+			if ( base.inputState.guessing==0 ) {
 				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(OperandStartSet);
@@ -450,7 +450,7 @@ public void ParseSignalGroup() {
 				throw;
 			}
 		 } // catch
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 44851487)));
@@ -460,35 +460,35 @@ public void ParseSignalGroup() {
 public void ParseSignalList3() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1986719456)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
 			Token startToken = LT(1);
-			CommonSignal startNode = (CommonSignal)base.V.O(startToken);
-			base.V.U(builder, startNode);
+			CommonSignal startNode = (CommonSignal)base.astFactory.create(startToken);
+			base.astFactory.makeASTRoot(builder, startNode);
 			match(Semicolon);
 			if (LA(1) == Comma || LA(1) == Dot) {
 				ParseSignalGroup();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 				ParseTerminal();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			else if (LA(1) < TokenThirtyFour || LA(1) > TokenRangeEnd) {
 				throw new NestedErrorException(LT(1), getFilename());
 			}
 			ParseOperand();
-			if (base.S.C==0 ) {
-				base.V.H(builder, base.U);
+			if (base.inputState.guessing==0 ) {
+				base.astFactory.addASTChild(builder, base.returnAST);
 			}
-			result = (CommonSignal)builder.B;
+			result = (CommonSignal)builder.root;
 		}
 		catch (RecognitionError ex) {
-			if ( base.S.C==0 ) {
+			if ( base.inputState.guessing==0 ) {
 				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(RecoverySet);
@@ -496,7 +496,7 @@ public void ParseSignalList3() {
 				throw;
 			}
 		 } // catch
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 2141642883)));
@@ -506,39 +506,39 @@ public void ParseSignalList3() {
 public void ParseSignalAlias() {
 	traceIn(string.Intern(StringDecoder.cc381ffa3ede662f("", 1878516407)));
 	try {
-		base.U = null;
+		base.returnAST = null;
 		TreeBuilder builder = new TreeBuilder();
 		CommonSignal result = null;
 		try {   // for error handling
 			try {
 				Token nameToken = LT(1);
-				CommonSignal nameNode = (CommonSignal)base.V.O(nameToken);
-				base.V.H(builder, nameNode);
+				CommonSignal nameNode = (CommonSignal)base.astFactory.create(nameToken);
+				base.astFactory.addASTChild(builder, nameNode);
 				match(TokenType32);
 			}
 			catch (RecognitionError ex) {
-				if ( base.S.C==0 ) {
+				if ( base.inputState.guessing==0 ) {
 					reportException(ex);
 				} else {
 					throw;
 				}
 			}
 			if (LA(1) == TokenSixtyTwo) {
-				CommonSignal declarationNode = (CommonSignal)base.V.O(LT(1));
-				base.V.H(builder, declarationNode);
+				CommonSignal declarationNode = (CommonSignal)base.astFactory.create(LT(1));
+				base.astFactory.addASTChild(builder, declarationNode);
 				match(TokenSixtyTwo);
 				ParseDeclaration2();
-				if (base.S.C==0 ) {
-					base.V.H(builder, base.U);
+				if (base.inputState.guessing==0 ) {
+					base.astFactory.addASTChild(builder, base.returnAST);
 				}
 			}
 			else if (LA(1) != TokenHyphen && LA(1) != Pipe) {
 				throw new NestedErrorException(LT(1), getFilename());
 			}
-			result = (CommonSignal)builder.B;
+			result = (CommonSignal)builder.root;
 		}
 		catch (RecognitionError ex) {
-			if ( base.S.C==0 ) {
+			if ( base.inputState.guessing==0 ) {
 				  reportException(ex); 
 				  consume(); 
 				  consumeUntil(AliasRecoverySet);
@@ -546,7 +546,7 @@ public void ParseSignalAlias() {
 				throw;
 			}
 		 } // catch
-		base.U = result;
+		base.returnAST = result;
 	}
 	finally {
 		traceOut(string.Intern(StringDecoder.cc381ffa3ede662f("", 2071214861)));

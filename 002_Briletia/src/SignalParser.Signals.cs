@@ -14,41 +14,41 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
 			{
 				ParseSignalList4();
 
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 				while (TokenIdentifier == Convert.ToInt32(LA(1)))
 				{
 					try
 					{
 						CommonSignal_2Renamed = null;
-						TreeAdaptor tempVar_V = V;
+						TreeAdaptor tempVar_V = astFactory;
 						Token tempVar__Token = LT((1));
-						CommonSignal_2Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
-						V.U((t), (CommonSignal_2Renamed));
+						CommonSignal_2Renamed = (CommonSignal)tempVar_V.create((tempVar__Token));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 
 						match((Int32) TokenIdentifier);
 						ParseSignalList4();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V2 = V;
+							TreeAdaptor tempVar_V2 = astFactory;
 							TreeBuilder tempVar_t = t;
-							Common.TokenSets.SyntaxNode tempVar__AST = U;
-							tempVar_V2.H((tempVar_t), (tempVar__AST));
+							Common.TokenSets.SyntaxNode tempVar__AST = returnAST;
+							tempVar_V2.addASTChild((tempVar_t), (tempVar__AST));
 						}
 					}
 					catch (RecognitionError ex)
 					{
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							reportError(ex.Message);
 						}
@@ -58,11 +58,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				CommonSignal_Renamed = (CommonSignal) t.B;
+				CommonSignal_Renamed = (CommonSignal) t.root;
 			}
 			catch (RecognitionError ex_4)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -73,7 +73,7 @@ public partial class SignalParser : ParserBase
 					consumeUntil(tempVar_Fk);
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -94,38 +94,38 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
 			{
 				ParseSignalItem();
 
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 				while (TokenAmpersand2 == Convert.ToInt32(LA(1)))
 				{
 					try
 					{
 						CommonSignal_2Renamed = null;
-						TreeAdaptor tempVar_V = V;
+						TreeAdaptor tempVar_V = astFactory;
 						Token tempVar__Token = LT((1));
-						CommonSignal_2Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
-						V.U((t), (CommonSignal_2Renamed));
+						CommonSignal_2Renamed = (CommonSignal)tempVar_V.create((tempVar__Token));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 
 						match((Int32) TokenAmpersand2);
 						ParseSignalItem();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 					}
 					catch (RecognitionError ex)
 					{
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							reportError(ex.Message);
 						}
@@ -135,11 +135,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				CommonSignal_Renamed = (CommonSignal) t.B;
+				CommonSignal_Renamed = (CommonSignal) t.root;
 			}
 			catch (RecognitionError ex_4)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -150,7 +150,7 @@ public partial class SignalParser : ParserBase
 					consumeUntil(tempVar_Fk);
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -171,39 +171,39 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
 			{
 				ParseSignalTerm3();
 
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 				while (TokenCaret2 == Convert.ToInt32(LA(1)))
 				{
 					try
 					{
 						CommonSignal_2Renamed = null;
-						CommonSignal_2Renamed = (CommonSignal)V.O(LT((1)));
-						V.U((t), (CommonSignal_2Renamed));
+						CommonSignal_2Renamed = (CommonSignal)astFactory.create(LT((1)));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 
 						match((Int32) TokenCaret2);
 						ParseSignalTerm3();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V = V;
+							TreeAdaptor tempVar_V = astFactory;
 							TreeBuilder tempVar_t = t;
-							Common.TokenSets.SyntaxNode tempVar__AST = U;
-							tempVar_V.H((tempVar_t), (tempVar__AST));
+							Common.TokenSets.SyntaxNode tempVar__AST = returnAST;
+							tempVar_V.addASTChild((tempVar_t), (tempVar__AST));
 						}
 					}
 					catch (RecognitionError ex)
 					{
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							reportError(ex.Message);
 						}
@@ -213,11 +213,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				CommonSignal_Renamed = (CommonSignal)t.B;
+				CommonSignal_Renamed = (CommonSignal)t.root;
 			}
 			catch (RecognitionError ex_4)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -228,7 +228,7 @@ public partial class SignalParser : ParserBase
 					consumeUntil(tempVar_Fk);
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -249,35 +249,35 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
 			{
 				ParseSignalFactor3();
 
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 				while (TokenTilde == Convert.ToInt32(LA(1)))
 				{
 					try
 					{
 						CommonSignal_2Renamed = null;
-						CommonSignal_2Renamed = (CommonSignal)V.O(LT((1)));
-						V.U((t), (CommonSignal_2Renamed));
+						CommonSignal_2Renamed = (CommonSignal)astFactory.create(LT((1)));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 
 						match((Int32) TokenTilde);
 						ParseSignalFactor3();
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 					}
 					catch (RecognitionError ex)
 					{
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							reportError(ex.Message);
 						}
@@ -287,11 +287,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				CommonSignal_Renamed = (CommonSignal)t.B;
+				CommonSignal_Renamed = (CommonSignal)t.root;
 			}
 			catch (RecognitionError ex_3)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -302,7 +302,7 @@ public partial class SignalParser : ParserBase
 					consumeUntil(tempVar_Fk);
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -323,37 +323,37 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
 			{
 				ParseSignalPrimary3();
 
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 				while (169 == Convert.ToInt32(LA(1)))
 				{
 					try
 					{
 						CommonSignal_2Renamed = null;
-						Common.TokenSets.SyntaxNode tempVar__AST = V.O(LT((1)));
+						Common.TokenSets.SyntaxNode tempVar__AST = astFactory.create(LT((1)));
 						CommonSignal_2Renamed = (CommonSignal)tempVar__AST;
-						V.U((t), (CommonSignal_2Renamed));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 
 						match((Int32) 169);
 						ParseSignalPrimary3();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 					}
 					catch (RecognitionError ex)
 					{
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							reportError(ex.Message);
 						}
@@ -363,11 +363,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				CommonSignal_Renamed = (CommonSignal) t.B;
+				CommonSignal_Renamed = (CommonSignal) t.root;
 			}
 			catch (RecognitionError ex_3)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -378,7 +378,7 @@ public partial class SignalParser : ParserBase
 					consumeUntil(tempVar_Fk);
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -399,15 +399,15 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
 			{
 				ParseSignalStatement2();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 
 				while (170 == Convert.ToInt32(LA(1)))
@@ -415,21 +415,21 @@ public partial class SignalParser : ParserBase
 					try
 					{
 						CommonSignal_2Renamed = null;
-						TreeAdaptor tempVar_V = V;
+						TreeAdaptor tempVar_V = astFactory;
 						Token tempVar__Token = LT((1));
-						CommonSignal_2Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
-						V.U((t), (CommonSignal_2Renamed));
+						CommonSignal_2Renamed = (CommonSignal)tempVar_V.create((tempVar__Token));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 						match((Int32) 170);
 						ParseSignalStatement2();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 					}
 					catch (RecognitionError ex)
 					{
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							reportError(ex.Message);
 						}
@@ -439,11 +439,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				CommonSignal_Renamed = (CommonSignal)t.B;
+				CommonSignal_Renamed = (CommonSignal)t.root;
 			}
 			catch (RecognitionError ex_3)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -454,7 +454,7 @@ public partial class SignalParser : ParserBase
 					consumeUntil(tempVar_Fk);
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -475,15 +475,15 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
 			{
 				ParseSignalExpression2();
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 
 				while (TokenEightyThree == Convert.ToInt32(LA(1)))
@@ -492,20 +492,20 @@ public partial class SignalParser : ParserBase
 					{
 						CommonSignal_2Renamed = null;
 						Token tempVar__Token = LT((1));
-						CommonSignal_2Renamed = (CommonSignal)V.O((tempVar__Token));
-						V.U((t), (CommonSignal_2Renamed));
+						CommonSignal_2Renamed = (CommonSignal)astFactory.create((tempVar__Token));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 
 						match((Int32) TokenEightyThree);
 						ParseSignalExpression2();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 					}
 					catch (RecognitionError ex)
 					{
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							reportError(ex.Message);
 						}
@@ -515,11 +515,11 @@ public partial class SignalParser : ParserBase
 						}
 					}
 				}
-				CommonSignal_Renamed = (CommonSignal)t.B;
+				CommonSignal_Renamed = (CommonSignal)t.root;
 			}
 			catch (RecognitionError ex_3)
 			{
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
 					reportException(ex_3);
 					consume();
@@ -533,7 +533,7 @@ public partial class SignalParser : ParserBase
 					throw;
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -557,7 +557,7 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			tempVar__Token = null;
@@ -575,12 +575,12 @@ public partial class SignalParser : ParserBase
 
 						ParseCastOrCall();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V10 = V;
+							TreeAdaptor tempVar_V10 = astFactory;
 							TreeBuilder tempVar_t10 = t;
-							Common.TokenSets.SyntaxNode tempVar__AST_9 = U;
-							tempVar_V10.H((tempVar_t10), (tempVar__AST_9));
+							Common.TokenSets.SyntaxNode tempVar__AST_9 = returnAST;
+							tempVar_V10.addASTChild((tempVar_t10), (tempVar__AST_9));
 						}
 						break;
 					}
@@ -589,23 +589,23 @@ public partial class SignalParser : ParserBase
 					{
 
 						tempVar__Token = LT((1));
-						CommonSignal_2Renamed = (CommonSignal)(V.O((tempVar__Token)));
-						V.U((t), (CommonSignal_2Renamed));
+						CommonSignal_2Renamed = (CommonSignal)(astFactory.create((tempVar__Token)));
+						astFactory.makeASTRoot((t), (CommonSignal_2Renamed));
 						match((Int32) TokenDollar);
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							CommonSignal_2Renamed.setType((int) TokenSetKind);
 						}
 
 						ParseSignalExpression2();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V7 = V;
+							TreeAdaptor tempVar_V7 = astFactory;
 							TreeBuilder tempVar_t7 = t;
-							Common.TokenSets.SyntaxNode tempVar__AST_6 = U;
-							tempVar_V7.H((tempVar_t7), (tempVar__AST_6));
+							Common.TokenSets.SyntaxNode tempVar__AST_6 = returnAST;
+							tempVar_V7.addASTChild((tempVar_t7), (tempVar__AST_6));
 						}
 						break;
 					}
@@ -614,24 +614,24 @@ public partial class SignalParser : ParserBase
 					{
 
 						_Token = LT((1));
-						CommonSignal_3Renamed = (CommonSignal)(V.O((_Token)));
-						V.U((t), (CommonSignal_3Renamed));
+						CommonSignal_3Renamed = (CommonSignal)(astFactory.create((_Token)));
+						astFactory.makeASTRoot((t), (CommonSignal_3Renamed));
 
 						match((Int32) ListSeparatorToken);
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
 							CommonSignal_3Renamed.setType((int) TokenSetType);
 						}
 
 						ParseSignalExpression2();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V8 = V;
+							TreeAdaptor tempVar_V8 = astFactory;
 							TreeBuilder tempVar_t8 = t;
-							Common.TokenSets.SyntaxNode tempVar__AST_7 = U;
-							tempVar_V8.H((tempVar_t8), (tempVar__AST_7));
+							Common.TokenSets.SyntaxNode tempVar__AST_7 = returnAST;
+							tempVar_V8.addASTChild((tempVar_t8), (tempVar__AST_7));
 						}
 						break;
 					}
@@ -639,28 +639,28 @@ public partial class SignalParser : ParserBase
 					case TokenType141: 
 					{
 						CommonSignal_7Renamed = null;
-						CommonSignal_7Renamed = (CommonSignal)V.O(LT((1)));
+						CommonSignal_7Renamed = (CommonSignal)astFactory.create(LT((1)));
 						match((Int32) TokenType141);
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V2 = V;
+							TreeAdaptor tempVar_V2 = astFactory;
 							TreeBuilder tempVar_t2 = t;
-							Common.TokenSets.SyntaxNode tempVar__AST = U;
-							tempVar_V2.H((tempVar_t2), (tempVar__AST));
+							Common.TokenSets.SyntaxNode tempVar__AST = returnAST;
+							tempVar_V2.addASTChild((tempVar_t2), (tempVar__AST));
 						}
 
 						while (TokenType56 == Convert.ToInt32(LA(1)))
 						{
 							CommonSignal_6Renamed = null;
-							CommonSignal_6Renamed = (CommonSignal)V.O(LT((1)));
-							V.H((t), (CommonSignal_6Renamed));
+							CommonSignal_6Renamed = (CommonSignal)astFactory.create(LT((1)));
+							astFactory.addASTChild((t), (CommonSignal_6Renamed));
 							match((Int32) TokenType56);
 							ParseExpression4();
 
-							if (S.C == 0)
+							if (inputState.guessing == 0)
 							{
-								V.H((t), (U));
+								astFactory.addASTChild((t), (returnAST));
 							}
 						}
 						break;
@@ -670,12 +670,12 @@ public partial class SignalParser : ParserBase
 					{
 						ParseChainedExpression();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V6 = V;
+							TreeAdaptor tempVar_V6 = astFactory;
 							TreeBuilder tempVar_t6 = t;
-							Common.TokenSets.SyntaxNode tempVar__AST_5 = U;
-							tempVar_V6.H((tempVar_t6), (tempVar__AST_5));
+							Common.TokenSets.SyntaxNode tempVar__AST_5 = returnAST;
+							tempVar_V6.addASTChild((tempVar_t6), (tempVar__AST_5));
 						}
 						break;
 					}
@@ -683,14 +683,14 @@ public partial class SignalParser : ParserBase
 					case TokenOperatorStart: 
 					{
 						CommonSignal_4Renamed = null;
-						CommonSignal_4Renamed = (CommonSignal)V.O(LT((1)));
-						V.U((t), (CommonSignal_4Renamed));
+						CommonSignal_4Renamed = (CommonSignal)astFactory.create(LT((1)));
+						astFactory.makeASTRoot((t), (CommonSignal_4Renamed));
 						match((Int32) TokenOperatorStart);
 						ParseTerminal();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 						break;
 					}
@@ -698,15 +698,15 @@ public partial class SignalParser : ParserBase
 					case TokenColon4: 
 					{
 						CommonSignal_4Renamed = null;
-						Common.TokenSets.SyntaxNode tempVar__AST_4 = V.O(LT((1)));
+						Common.TokenSets.SyntaxNode tempVar__AST_4 = astFactory.create(LT((1)));
 						CommonSignal_4Renamed = (CommonSignal)tempVar__AST_4;
-						V.U((t), (CommonSignal_4Renamed));
+						astFactory.makeASTRoot((t), (CommonSignal_4Renamed));
 						match((Int32) TokenColon4);
 						ParseSignalExpression2();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 						break;
 					}
@@ -714,15 +714,15 @@ public partial class SignalParser : ParserBase
 					case TokenQuestion: 
 					{
 						CommonSignal_4Renamed = null;
-						CommonSignal_4Renamed = (CommonSignal)V.O(LT((1)));
-						V.U((t), (CommonSignal_4Renamed));
+						CommonSignal_4Renamed = (CommonSignal)astFactory.create(LT((1)));
+						astFactory.makeASTRoot((t), (CommonSignal_4Renamed));
 
 						match((Int32) TokenQuestion);
 						ParseSignalExpression2();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 						break;
 					}
@@ -730,16 +730,16 @@ public partial class SignalParser : ParserBase
 					case TokenBackslash: 
 					{
 						CommonSignal_5Renamed = null;
-						TreeAdaptor tempVar_V = V;
+						TreeAdaptor tempVar_V = astFactory;
 						Token tempVar__Token_2 = LT((1));
-						CommonSignal_5Renamed = (CommonSignal)tempVar_V.O((tempVar__Token_2));
-						V.U((t), (CommonSignal_5Renamed));
+						CommonSignal_5Renamed = (CommonSignal)tempVar_V.create((tempVar__Token_2));
+						astFactory.makeASTRoot((t), (CommonSignal_5Renamed));
 						match((Int32) TokenBackslash);
 						ParseSignalExpression2();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 						break;
 					}
@@ -750,28 +750,28 @@ public partial class SignalParser : ParserBase
 						{
 							ParseOperand6();
 
-							if (S.C == 0)
+							if (inputState.guessing == 0)
 							{
-								TreeAdaptor tempVar_V3 = V;
+								TreeAdaptor tempVar_V3 = astFactory;
 								TreeBuilder tempVar_t3 = t;
-								Common.TokenSets.SyntaxNode tempVar__AST_2 = U;
-								tempVar_V3.H((tempVar_t3), (tempVar__AST_2));
+								Common.TokenSets.SyntaxNode tempVar__AST_2 = returnAST;
+								tempVar_V3.addASTChild((tempVar_t3), (tempVar__AST_2));
 							}
 
 							while (TokenType56 == Convert.ToInt32(LA(1)))
 							{
 								CommonSignal_6Renamed = null;
-								CommonSignal_6Renamed = (CommonSignal)V.O(LT((1)));
-								V.H((t), (CommonSignal_6Renamed));
+								CommonSignal_6Renamed = (CommonSignal)astFactory.create(LT((1)));
+								astFactory.addASTChild((t), (CommonSignal_6Renamed));
 								match((Int32) TokenType56);
 								ParseExpression4();
 
-								if (S.C == 0)
+								if (inputState.guessing == 0)
 								{
-									TreeAdaptor tempVar_V4 = V;
+									TreeAdaptor tempVar_V4 = astFactory;
 									TreeBuilder tempVar_t4 = t;
-									Common.TokenSets.SyntaxNode tempVar__AST_3 = U;
-									tempVar_V4.H((tempVar_t4), (tempVar__AST_3));
+									Common.TokenSets.SyntaxNode tempVar__AST_3 = returnAST;
+									tempVar_V4.addASTChild((tempVar_t4), (tempVar__AST_3));
 								}
 							}
 						}
@@ -779,12 +779,12 @@ public partial class SignalParser : ParserBase
 						{
 							ParseStatement8();
 
-							if (S.C == 0)
+							if (inputState.guessing == 0)
 							{
-								TreeAdaptor tempVar_V9 = V;
+								TreeAdaptor tempVar_V9 = astFactory;
 								TreeBuilder tempVar_t9 = t;
-								Common.TokenSets.SyntaxNode tempVar__AST_8 = U;
-								tempVar_V9.H((tempVar_t9), (tempVar__AST_8));
+								Common.TokenSets.SyntaxNode tempVar__AST_8 = returnAST;
+								tempVar_V9.addASTChild((tempVar_t9), (tempVar__AST_8));
 							}
 						}
 						else
@@ -795,11 +795,11 @@ public partial class SignalParser : ParserBase
 					}
 				}
 
-				CommonSignal_Renamed = (CommonSignal)t.B;
+				CommonSignal_Renamed = (CommonSignal)t.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -811,7 +811,7 @@ public partial class SignalParser : ParserBase
 					consumeUntil(tempVar_Fk);
 				}
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -831,7 +831,7 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
@@ -842,18 +842,18 @@ public partial class SignalParser : ParserBase
 					{
 						ParseTerminal();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							TreeAdaptor tempVar_V2 = V;
+							TreeAdaptor tempVar_V2 = astFactory;
 							TreeBuilder tempVar_t2 = t;
-							Common.TokenSets.SyntaxNode tempVar__AST_2 = U;
-							tempVar_V2.H((tempVar_t2), (tempVar__AST_2));
+							Common.TokenSets.SyntaxNode tempVar__AST_2 = returnAST;
+							tempVar_V2.addASTChild((tempVar_t2), (tempVar__AST_2));
 						}
 
 						CommonSignal_2Renamed = null;
-						Common.TokenSets.SyntaxNode tempVar__AST = V.O(LT((1)));
+						Common.TokenSets.SyntaxNode tempVar__AST = astFactory.create(LT((1)));
 						CommonSignal_2Renamed = (CommonSignal)tempVar__AST;
-						V.H((t), (CommonSignal_2Renamed));
+						astFactory.addASTChild((t), (CommonSignal_2Renamed));
 
 						match((Int32) TokenType56);
 					}
@@ -863,13 +863,13 @@ public partial class SignalParser : ParserBase
 					}
 
 					CommonSignal_3Renamed = null;
-					TreeAdaptor tempVar_V = V;
+					TreeAdaptor tempVar_V = astFactory;
 					Token tempVar__Token = LT((1));
-					CommonSignal_3Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
-					V.H((t), (CommonSignal_3Renamed));
+					CommonSignal_3Renamed = (CommonSignal)tempVar_V.create((tempVar__Token));
+					astFactory.addASTChild((t), (CommonSignal_3Renamed));
 
 					match((Int32) TokenCloseBrace);
-					CommonSignal_Renamed = (CommonSignal)t.B;
+					CommonSignal_Renamed = (CommonSignal)t.root;
 				}
 				else
 				{
@@ -877,12 +877,12 @@ public partial class SignalParser : ParserBase
 					{
 						ParseTerminal();
 
-						if (S.C == 0)
+						if (inputState.guessing == 0)
 						{
-							V.H((t), (U));
+							astFactory.addASTChild((t), (returnAST));
 						}
 
-						CommonSignal_Renamed = (CommonSignal)t.B;
+						CommonSignal_Renamed = (CommonSignal)t.root;
 					}
 					else
 					{
@@ -892,13 +892,13 @@ public partial class SignalParser : ParserBase
 						}
 						ParseSignalSuffix2();
 
-						CommonSignal_Renamed = (CommonSignal)t.B;
+						CommonSignal_Renamed = (CommonSignal)t.root;
 					}
 				}
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -907,7 +907,7 @@ public partial class SignalParser : ParserBase
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -927,7 +927,7 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 			try
@@ -935,9 +935,9 @@ public partial class SignalParser : ParserBase
 				if (OperandStartSet.member(Convert.ToInt32(LA(1))))
 				{
 					ParseTerminal();
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H((t), (U));
+						astFactory.addASTChild((t), (returnAST));
 					}
 				}
 				else
@@ -950,22 +950,22 @@ public partial class SignalParser : ParserBase
 				}
 
 				CommonSignal_2Renamed = null;
-				CommonSignal_2Renamed = (CommonSignal)V.O(LT((1)));
-				V.H((t), (CommonSignal_2Renamed));
+				CommonSignal_2Renamed = (CommonSignal)astFactory.create(LT((1)));
+				astFactory.addASTChild((t), (CommonSignal_2Renamed));
 
 				match((Int32) 145);
 				CommonSignal_3Renamed = null;
-				TreeAdaptor tempVar_V = V;
+				TreeAdaptor tempVar_V = astFactory;
 				Token tempVar__Token = LT((1));
-				CommonSignal_3Renamed = (CommonSignal)tempVar_V.O((tempVar__Token));
-				V.H((t), (CommonSignal_3Renamed));
+				CommonSignal_3Renamed = (CommonSignal)tempVar_V.create((tempVar__Token));
+				astFactory.addASTChild((t), (CommonSignal_3Renamed));
 				match((Int32) TokenType32);
 
-				CommonSignal_Renamed = (CommonSignal)t.B;
+				CommonSignal_Renamed = (CommonSignal)t.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -974,7 +974,7 @@ public partial class SignalParser : ParserBase
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{
@@ -994,7 +994,7 @@ public partial class SignalParser : ParserBase
 		try
 		{
 
-			U = null;
+			returnAST = null;
 			t = new TreeBuilder();
 			CommonSignal_Renamed = null;
 
@@ -1002,29 +1002,29 @@ public partial class SignalParser : ParserBase
 			{
 				ParseTerminal();
 
-				if (S.C == 0)
+				if (inputState.guessing == 0)
 				{
-					V.H((t), (U));
+					astFactory.addASTChild((t), (returnAST));
 				}
 
 				if (TokenType53 == Convert.ToInt32(LA(1)))
 				{
 
 					CommonSignal_2Renamed = null;
-					Common.TokenSets.SyntaxNode tempVar_AST = V.O(LT((1)));
+					Common.TokenSets.SyntaxNode tempVar_AST = astFactory.create(LT((1)));
 					CommonSignal_2Renamed = (CommonSignal)tempVar_AST;
-					V.H((t), (CommonSignal_2Renamed));
+					astFactory.addASTChild((t), (CommonSignal_2Renamed));
 					match((Int32) TokenType53);
 					ParseOperatorChain();
 
-					if (S.C == 0)
+					if (inputState.guessing == 0)
 					{
-						V.H((t), (U));
+						astFactory.addASTChild((t), (returnAST));
 					}
 
 					CommonSignal_3Renamed = null;
-					CommonSignal_3Renamed = (CommonSignal) V.O((LT((1))));
-					V.H((t), (CommonSignal_3Renamed));
+					CommonSignal_3Renamed = (CommonSignal) astFactory.create((LT((1))));
+					astFactory.addASTChild((t), (CommonSignal_3Renamed));
 					match((Int32) TokenType54);
 				}
 				else if (Convert.ToInt32(LA(1)) != 1)
@@ -1032,11 +1032,11 @@ public partial class SignalParser : ParserBase
 					throw new NestedErrorException(LT(1), getFilename());
 				}
 
-				CommonSignal_Renamed = (CommonSignal)t.B;
+				CommonSignal_Renamed = (CommonSignal)t.root;
 			}
 			catch (RecognitionError ex)
 			{
-				if (S.C != 0)
+				if (inputState.guessing != 0)
 				{
 					throw;
 				}
@@ -1045,7 +1045,7 @@ public partial class SignalParser : ParserBase
 				consume();
 				consumeUntil(DeclarationFollowSet);
 			}
-			U = CommonSignal_Renamed;
+			returnAST = CommonSignal_Renamed;
 		}
 		finally
 		{

@@ -7,7 +7,7 @@ public partial class SignalParser : ParserBase
     {
         traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1563946491)));
         try {
-            base.U = null;
+            base.returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal statementAST = null;
             try {
@@ -15,9 +15,9 @@ public partial class SignalParser : ParserBase
                 if ((LA(1) == TokenEquals2) && Speculate(() => match(TokenEquals2)))
                 {
                     ParseImportDirective();
-                    if (0 == base.S.C)
+                    if (0 == base.inputState.guessing)
                     {
-                        base.V.H(currentAST, base.U);
+                        base.astFactory.addASTChild(currentAST, base.returnAST);
                     }
                 }
                 else if (!OperatorSet.member(LA(1)))
@@ -117,14 +117,14 @@ public partial class SignalParser : ParserBase
                     throw new NestedErrorException(LT(1), getFilename());
                 }
 
-                if (0 == base.S.C)
+                if (0 == base.inputState.guessing)
                 {
-                    base.V.H(currentAST, base.U);
+                    base.astFactory.addASTChild(currentAST, base.returnAST);
                 }
-                statementAST = (CommonSignal)currentAST.B;
+                statementAST = (CommonSignal)currentAST.root;
             }
             catch (RecognitionError ex) {
-                if (0 != base.S.C)
+                if (0 != base.inputState.guessing)
                 {
                     throw;
                 }
@@ -132,7 +132,7 @@ public partial class SignalParser : ParserBase
                 consume();
                 consumeUntil(ExpectStatementFollow);
             }
-            base.U = statementAST;
+            base.returnAST = statementAST;
         }
         finally {
             traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 909608367)));
@@ -144,7 +144,7 @@ public partial class SignalParser : ParserBase
         string v = "";
         traceIn(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1232706519)));
         try {
-            base.U = null;
+            base.returnAST = null;
             TreeBuilder currentAST = new TreeBuilder();
             CommonSignal expressionAST = null;
             Token tc = null;
@@ -153,26 +153,26 @@ public partial class SignalParser : ParserBase
             CommonSignal x_AST = null;
             try {
                 tc = LT(1);
-                tc_AST = (CommonSignal)base.V.O(tc);
-                base.V.U(currentAST, tc_AST);
+                tc_AST = (CommonSignal)base.astFactory.create(tc);
+                base.astFactory.makeASTRoot(currentAST, tc_AST);
                 match(TokenEnd);
-                if (0 == base.S.C)
+                if (0 == base.inputState.guessing)
                 {
                     tc_AST.setType(TokenTwoHundredSixtyThree);
                 }
 
                 ParsePathSegment();
-                if (0 == base.S.C)
+                if (0 == base.inputState.guessing)
                 {
-                    base.V.H(currentAST, base.U);
+                    base.astFactory.addASTChild(currentAST, base.returnAST);
                 }
 
                 if (ClauseSet.member(LA(1)))
                 {
                     ParseStatement3();
-                    if (0 == base.S.C)
+                    if (0 == base.inputState.guessing)
                     {
-                        base.V.H(currentAST, base.U);
+                        base.astFactory.addASTChild(currentAST, base.returnAST);
                     }
                 }
                 else if (!SeparatorSet.member(LA(1)))
@@ -183,9 +183,9 @@ public partial class SignalParser : ParserBase
                 if ((LA(1) >= TokenThirtyFour) && (LA(1) <= TokenRangeEnd))
                 {
                     ParseOperand();
-                    if (0 == base.S.C)
+                    if (0 == base.inputState.guessing)
                     {
-                        base.V.H(currentAST, base.U);
+                        base.astFactory.addASTChild(currentAST, base.returnAST);
                     }
                 }
                 else
@@ -195,14 +195,14 @@ public partial class SignalParser : ParserBase
                         throw new NestedErrorException(LT(1), getFilename());
                     }
                     x = LT(1);
-                    x_AST = (CommonSignal)base.V.O(x);
-                    base.V.H(currentAST, x_AST);
+                    x_AST = (CommonSignal)base.astFactory.create(x);
+                    base.astFactory.addASTChild(currentAST, x_AST);
                     match(TokenBang);
                 }
-                expressionAST = (CommonSignal)currentAST.B;
+                expressionAST = (CommonSignal)currentAST.root;
             }
             catch (RecognitionError ex) {
-                if (0 != base.S.C)
+                if (0 != base.inputState.guessing)
                 {
                     throw;
                 }
@@ -210,7 +210,7 @@ public partial class SignalParser : ParserBase
                 consume();
                 consumeUntil(ResyncSet);
             }
-            base.U = expressionAST;
+            base.returnAST = expressionAST;
         }
         finally {
             traceOut(string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1390306495)));
@@ -223,7 +223,7 @@ public partial class SignalParser : ParserBase
     {
         bool matched = true;
         int marker = mark();
-        base.S.C++;
+        base.inputState.guessing++;
         try {
             alternative();
         }
@@ -231,7 +231,7 @@ public partial class SignalParser : ParserBase
             matched = false;
         }
         rewind(marker);
-        base.S.C--;
+        base.inputState.guessing--;
         return matched;
     }
 

@@ -56,13 +56,13 @@ namespace Transking.Tests
                 else if (c == '(') { match('('); type = LPAREN; }
                 else if (c == ')') { match(')'); type = RPAREN; }
                 else throw new InvalidCharException(c, getFilename(), getLine(), getColumn());
-                d = makeToken(type);
-                d.S(V.ToString());
+                returnToken = makeToken(type);
+                returnToken.setText(text.ToString());
                 return ReturnToken;
             }
 
             public string Scanned { get { return Text.ToString(); } }
-            public void Guess(int step) { e.H += step; }
+            public void Guess(int step) { inputState.guessing += step; }
         }
 
         // A parser in the shape of SignalParser's rules, mixing its three spellings as its files do.
@@ -82,7 +82,7 @@ namespace Transking.Tests
                 TreeBuilder tree = new TreeBuilder();
                 if (LA(1) == WORD || LA(1) == NUM)
                 {
-                    if (S.C == 0) V.H(tree, V.O(LT(1)));
+                    if (inputState.guessing == 0) astFactory.addASTChild(tree, astFactory.create(LT(1)));
                     consume();
                 }
                 else if (LA(1) == LPAREN)
@@ -96,7 +96,7 @@ namespace Transking.Tests
                 {
                     throw new NestedErrorException(LT(1), getFilename());
                 }
-                U = tree.B;
+                returnAST = tree.root;
             }
 
             // sum : atom (PLUS^ atom)*
@@ -110,7 +110,7 @@ namespace Transking.Tests
                     if (State.Backtracking == 0) Adaptor.MakeRoot(tree, Adaptor.Create(LT(1)));
                     match(PLUS);
                     atom();
-                    if (S.C == 0) V.H(tree, U);
+                    if (inputState.guessing == 0) astFactory.addASTChild(tree, returnAST);
                 }
                 ReturnAst = tree.Root;
             }
@@ -121,7 +121,7 @@ namespace Transking.Tests
                 bool synPredMatched = false;
                 int marker = mark();
                 synPredMatched = true;
-                S.C++;
+                inputState.guessing++;
                 try
                 {
                     atom();
@@ -132,7 +132,7 @@ namespace Transking.Tests
                     synPredMatched = false;
                 }
                 rewind(marker);
-                S.C--;
+                inputState.guessing--;
                 if (synPredMatched) sum(); else atom();
             }
         }
@@ -156,7 +156,7 @@ namespace Transking.Tests
             Assert.Equal(WORD, scanner.nextToken().TokenType);
             Assert.Equal(PLUS, scanner.nextToken().TokenType);
             Token number = scanner.nextToken();
-            Assert.Equal("12", number.O());
+            Assert.Equal("12", number.getText());
             Assert.Equal(8, number.getColumn());
             Assert.Equal(EOF, scanner.nextToken().TokenType);
 
@@ -242,17 +242,17 @@ namespace Transking.Tests
         {
             var factory = new TreeAdaptor("Common.CommonASTWithHiddenTokens");
             var tree = new TreeBuilder();
-            SyntaxNode a = factory.K(WORD, "a"), b = factory.K(WORD, "b"), plus = factory.K(PLUS, "+");
+            SyntaxNode a = factory.create(WORD, "a"), b = factory.create(WORD, "b"), plus = factory.create(PLUS, "+");
             Assert.IsType<CommonASTWithHiddenTokens>(a);
-            factory.H(tree, a);
-            factory.H(tree, b);
-            Assert.Same(a, tree.B);
+            factory.addASTChild(tree, a);
+            factory.addASTChild(tree, b);
+            Assert.Same(a, tree.root);
             Assert.Same(b, a.getNextSibling());
-            factory.U(tree, plus);
+            factory.makeASTRoot(tree, plus);
             Assert.Equal("(+ a b)", Tree(tree.root));
-            Assert.Same(b, tree.C);
+            Assert.Same(b, tree.child);
 
-            SyntaxNode call = factory.T(new TokenSets.SetTable.SubtreeBuilder(3).E(factory.K(LPAREN, "call")).E(null).E(tree.B));
+            SyntaxNode call = factory.make(new TokenSets.SetTable.SubtreeBuilder(3).add(factory.create(LPAREN, "call")).add(null).add(tree.root));
             Assert.Equal("(call (+ a b))", Tree(call));
         }
     }

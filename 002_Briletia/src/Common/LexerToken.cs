@@ -76,7 +76,7 @@ namespace Common
             {
                 XenoCode.Profiling.MethodDefine1.Null();
                 long entry = XenoCode.User.Profile.Profile.OnEntry(1797);
-                base.be(t);
+                base.setValues(t);
                 Char = ch;
                 LookaheadAmount = lookahead;
                 XenoCode.User.Profile.Profile.OnExit(entry);

@@ -15,8 +15,8 @@ namespace Common.Lines
             set { type_ = value; }
         }
 
-        /// <summary>setValues: sets the event type.</summary>
-        internal void be(int type)
+        /// <summary>Sets the event type.</summary>
+        internal void setValues(int type)
         {
             Type = type;
         }

@@ -8,7 +8,7 @@ namespace Common
     {
         protected internal TokenBuffer input;
         /// <summary>Guessing depth: above 0 while a syntactic predicate is being tried.</summary>
-        public int C = 0;
+        public int guessing = 0;
         protected internal string filename;
 
         public ParserState(TokenBuffer input)
@@ -16,33 +16,27 @@ namespace Common
             this.input = input;
         }
 
-        public int guessing
-        {
-            get { return C; }
-            set { C = value; }
-        }
-
         public int Guessing
         {
-            get { return C; }
-            set { C = value; }
+            get { return guessing; }
+            set { guessing = value; }
         }
 
         public int Backtracking
         {
-            get { return C; }
-            set { C = value; }
+            get { return guessing; }
+            set { guessing = value; }
         }
     }
 
     /// <summary>The LL(k) parser the parser's rules run on (ANTLR LLkParser).</summary>
     public abstract class ParserBase
     {
-        protected internal ParserState S;
+        protected internal ParserState inputState;
         /// <summary>The tree the last rule built.</summary>
-        protected internal TokenSets.SyntaxNode U;
+        protected internal TokenSets.SyntaxNode returnAST;
         /// <summary>The factory that makes the tree nodes.</summary>
-        protected internal TreeAdaptor V;
+        protected internal TreeAdaptor astFactory;
         protected string[] tokenNames;
         protected int k;
         private int traceDepth = 0;
@@ -59,68 +53,50 @@ namespace Common
 
         protected ParserBase(ParserState state, int k_)
         {
-            S = state;
+            inputState = state;
             k = k_;
-        }
-
-        protected internal ParserState inputState
-        {
-            get { return S; }
-            set { S = value; }
         }
 
         protected internal ParserState InputState
         {
-            get { return S; }
-            set { S = value; }
+            get { return inputState; }
+            set { inputState = value; }
         }
 
         protected internal ParserState State
         {
-            get { return S; }
-            set { S = value; }
-        }
-
-        protected internal TokenSets.SyntaxNode returnAST
-        {
-            get { return U; }
-            set { U = value; }
+            get { return inputState; }
+            set { inputState = value; }
         }
 
         protected internal TokenSets.SyntaxNode ReturnTree
         {
-            get { return U; }
-            set { U = value; }
+            get { return returnAST; }
+            set { returnAST = value; }
         }
 
         protected internal TokenSets.SyntaxNode ReturnAst
         {
-            get { return U; }
-            set { U = value; }
+            get { return returnAST; }
+            set { returnAST = value; }
         }
 
         protected internal TokenSets.SyntaxNode retVal
         {
-            get { return U; }
-            set { U = value; }
+            get { return returnAST; }
+            set { returnAST = value; }
         }
 
         protected internal TokenSets.SyntaxNode _retTree
         {
-            get { return U; }
-            set { U = value; }
-        }
-
-        protected internal TreeAdaptor astFactory
-        {
-            get { return V; }
-            set { V = value; }
+            get { return returnAST; }
+            set { returnAST = value; }
         }
 
         protected internal TreeAdaptor Adaptor
         {
-            get { return V; }
-            set { V = value; }
+            get { return astFactory; }
+            set { astFactory = value; }
         }
 
         public string[] TokenNames
@@ -131,17 +107,17 @@ namespace Common
 
         public int LA(int i)
         {
-            return S.input.LA(i);
+            return inputState.input.LA(i);
         }
 
         public Token LT(int i)
         {
-            return S.input.LT(i);
+            return inputState.input.LT(i);
         }
 
         public virtual void consume()
         {
-            S.input.consume();
+            inputState.input.consume();
         }
 
         /// <summary>Consumes tokens until one of the set, or the end of the input.</summary>
@@ -164,22 +140,22 @@ namespace Common
 
         public virtual int mark()
         {
-            return S.input.mark();
+            return inputState.input.mark();
         }
 
         public virtual void rewind(int pos)
         {
-            S.input.rewind(pos);
+            inputState.input.rewind(pos);
         }
 
         public virtual string getFilename()
         {
-            return S.filename;
+            return inputState.filename;
         }
 
         public virtual void setASTNodeClass(string cl)
         {
-            V.setASTNodeType(cl);
+            astFactory.setASTNodeType(cl);
         }
 
         public virtual void reportError(RecognitionError ex)
@@ -228,13 +204,13 @@ namespace Common
         {
             traceDepth += 1;
             traceIndent();
-            Console.Out.WriteLine("> " + rname + "; LA(1)==" + LT(1).getText() + (S.C > 0 ? " [guessing]" : ""));
+            Console.Out.WriteLine("> " + rname + "; LA(1)==" + LT(1).getText() + (inputState.guessing > 0 ? " [guessing]" : ""));
         }
 
         public virtual void traceOut(string rname)
         {
             traceIndent();
-            Console.Out.WriteLine("< " + rname + "; LA(1)==" + LT(1).getText() + (S.C > 0 ? " [guessing]" : ""));
+            Console.Out.WriteLine("< " + rname + "; LA(1)==" + LT(1).getText() + (inputState.guessing > 0 ? " [guessing]" : ""));
             traceDepth -= 1;
         }
     }

@@ -13,7 +13,7 @@ namespace Common
     public class ScannerState
     {
         /// <summary>Guessing depth: above 0 while a syntactic predicate is being tried.</summary>
-        public int H = 0;
+        public int guessing = 0;
         protected internal int column = 1;
         protected internal int line = 1;
         protected internal int tokenStartColumn = 1;
@@ -31,8 +31,8 @@ namespace Common
 
         public int Guessing
         {
-            get { return H; }
-            set { H = value; }
+            get { return guessing; }
+            set { guessing = value; }
         }
 
         internal char LA(int i)
@@ -91,10 +91,10 @@ namespace Common
         private const int tabsize = 8;
 
         /// <summary>The text of the token being scanned.</summary>
-        protected internal StringBuilder V;
+        protected internal StringBuilder text;
         /// <summary>The token the last rule made.</summary>
-        protected internal Token d;
-        protected internal ScannerState e;
+        protected internal Token returnToken;
+        protected internal ScannerState inputState;
         /// <summary>Whether the literals table is looked up with case.</summary>
         protected internal bool a = true;
         /// <summary>The literals table: text to token type.</summary>
@@ -110,32 +110,26 @@ namespace Common
 
         protected ScannerBase(ScannerState state)
         {
-            V = new StringBuilder();
-            e = state;
+            text = new StringBuilder();
+            inputState = state;
         }
 
         protected internal StringBuilder Text
         {
-            get { return V; }
-            set { V = value; }
+            get { return text; }
+            set { text = value; }
         }
 
         protected internal Token ReturnToken
         {
-            get { return d; }
-            set { d = value; }
-        }
-
-        protected internal Token returnToken
-        {
-            get { return d; }
-            set { d = value; }
+            get { return returnToken; }
+            set { returnToken = value; }
         }
 
         protected internal ScannerState InputState
         {
-            get { return e; }
-            set { e = value; }
+            get { return inputState; }
+            set { inputState = value; }
         }
 
         public abstract Token nextToken();
@@ -144,34 +138,34 @@ namespace Common
         {
             if (caseSensitive)
             {
-                return e.LA(i);
+                return inputState.LA(i);
             }
-            return char.ToLower(e.LA(i));
+            return char.ToLower(inputState.LA(i));
         }
 
         public virtual void consume()
         {
-            if (e.H == 0)
+            if (inputState.guessing == 0)
             {
                 char c = LA(1);
                 if (caseSensitive)
                 {
-                    V.Append(c);
+                    text.Append(c);
                 }
                 else
                 {
-                    V.Append(e.LA(1));
+                    text.Append(inputState.LA(1));
                 }
                 if (c == '\t')
                 {
-                    e.column = ((e.column - 1) / tabsize + 1) * tabsize + 1;
+                    inputState.column = ((inputState.column - 1) / tabsize + 1) * tabsize + 1;
                 }
                 else
                 {
-                    e.column++;
+                    inputState.column++;
                 }
             }
-            e.consume();
+            inputState.consume();
         }
 
         public virtual void match(char c)
@@ -220,31 +214,31 @@ namespace Common
 
         public virtual int mark()
         {
-            return e.mark();
+            return inputState.mark();
         }
 
         public virtual void rewind(int pos)
         {
-            e.rewind(pos);
+            inputState.rewind(pos);
         }
 
         public virtual void newline()
         {
-            e.line++;
-            e.column = 1;
+            inputState.line++;
+            inputState.column = 1;
         }
 
         public virtual void resetText()
         {
-            V.Length = 0;
-            e.tokenStartColumn = e.column;
-            e.tokenStartLine = e.line;
+            text.Length = 0;
+            inputState.tokenStartColumn = inputState.column;
+            inputState.tokenStartLine = inputState.line;
         }
 
         public virtual void setText(string s)
         {
             resetText();
-            V.Append(s);
+            text.Append(s);
         }
 
         public virtual void setTokenObjectClass(string cl)
@@ -256,15 +250,15 @@ namespace Common
         {
             Token newToken = (Token)Activator.CreateInstance(tokenObjectClass);
             newToken.TokenType = t;
-            newToken.setColumn(e.tokenStartColumn);
-            newToken.setLine(e.tokenStartLine);
+            newToken.setColumn(inputState.tokenStartColumn);
+            newToken.setLine(inputState.tokenStartLine);
             return newToken;
         }
 
         /// <summary>The literal's type when the text scanned is in the literals table, else ttype.</summary>
         public virtual int testLiteralsTable(int ttype)
         {
-            string tokenText = V.ToString();
+            string tokenText = text.ToString();
             if (tokenText.Length == 0)
             {
                 return ttype;
@@ -294,17 +288,17 @@ namespace Common
 
         public virtual string getFilename()
         {
-            return e.filename;
+            return inputState.filename;
         }
 
         public virtual int getLine()
         {
-            return e.line;
+            return inputState.line;
         }
 
         public virtual int getColumn()
         {
-            return e.column;
+            return inputState.column;
         }
     }
 }

@@ -29,15 +29,12 @@ namespace Common
         }
 
         public void setType(int t) { type = t; }
-        public void P(int t) { setType(t); }
 
         public string getText() { return text; }
         public string GetText() { return getText(); }
-        public string O() { return getText(); }
 
         public void setText(string s) { text = s; }
         public void SetText(string s) { setText(s); }
-        public void S(string s) { setText(s); }
 
         public int getLine() { return line; }
         public int GetValue() { return getLine(); }

@@ -76,7 +76,7 @@ namespace Common
                     array = new SyntaxNode[capacity];
                 }
 
-                public SubtreeBuilder E(SyntaxNode node)
+                public SubtreeBuilder add(SyntaxNode node)
                 {
                     array[size++] = node;
                     return this;
@@ -213,29 +213,23 @@ namespace Common
     /// <summary>The root and last child of the tree a rule is building (ANTLR ASTPair).</summary>
     public class TreeBuilder
     {
-        public TokenSets.SyntaxNode B;
-        public TokenSets.SyntaxNode C;
-
-        public TokenSets.SyntaxNode root
-        {
-            get { return B; }
-            set { B = value; }
-        }
+        public TokenSets.SyntaxNode root;
+        public TokenSets.SyntaxNode child;
 
         public TokenSets.SyntaxNode Root
         {
-            get { return B; }
-            set { B = value; }
+            get { return root; }
+            set { root = value; }
         }
 
-        /// <summary>Moves the child to the last of its siblings (advanceChildToEnd).</summary>
-        public void D()
+        /// <summary>Moves the child to the last of its siblings.</summary>
+        public void advanceChildToEnd()
         {
-            if (C != null)
+            if (child != null)
             {
-                while (C.getNextSibling() != null)
+                while (child.getNextSibling() != null)
                 {
-                    C = C.getNextSibling();
+                    child = child.getNextSibling();
                 }
             }
         }
@@ -256,8 +250,7 @@ namespace Common
             setASTNodeType(nodeTypeName);
         }
 
-        /// <summary>setMaxNodeType.</summary>
-        public void G(int NodeType)
+        public void setMaxNodeType(int NodeType)
         {
             maxNodeType = NodeType;
         }
@@ -293,7 +286,7 @@ namespace Common
             return (TokenSets.SyntaxNode)Activator.CreateInstance(defaultASTNodeTypeObject_);
         }
 
-        public TokenSets.SyntaxNode O(Token tok)
+        public TokenSets.SyntaxNode create(Token tok)
         {
             if (tok == null)
             {
@@ -304,59 +297,56 @@ namespace Common
             return t;
         }
 
-        public TokenSets.SyntaxNode create(Token tok) { return O(tok); }
-        public TokenSets.SyntaxNode Create(Token tok) { return O(tok); }
+        public TokenSets.SyntaxNode Create(Token tok) { return create(tok); }
 
-        public TokenSets.SyntaxNode K(int type, string txt)
+        public TokenSets.SyntaxNode create(int type, string txt)
         {
             TokenSets.SyntaxNode t = createNode();
             t.initialize(type, txt);
             return t;
         }
 
-        /// <summary>addASTChild: adds the child to the tree, as its root when it has none.</summary>
-        public void H(TreeBuilder currentAST, TokenSets.SyntaxNode child)
+        /// <summary>Adds the child to the tree, as its root when it has none.</summary>
+        public void addASTChild(TreeBuilder currentAST, TokenSets.SyntaxNode child)
         {
             if (child != null)
             {
-                if (currentAST.B == null)
+                if (currentAST.root == null)
                 {
-                    currentAST.B = child;
+                    currentAST.root = child;
                 }
-                else if (currentAST.C == null)
+                else if (currentAST.child == null)
                 {
-                    currentAST.B.setFirstChild(child);
+                    currentAST.root.setFirstChild(child);
                 }
                 else
                 {
-                    currentAST.C.setNextSibling(child);
+                    currentAST.child.setNextSibling(child);
                 }
-                currentAST.C = child;
-                currentAST.D();
+                currentAST.child = child;
+                currentAST.advanceChildToEnd();
             }
         }
 
-        public void addASTChild(TreeBuilder currentAST, TokenSets.SyntaxNode child) { H(currentAST, child); }
-        public void AddChild(TreeBuilder currentAST, TokenSets.SyntaxNode child) { H(currentAST, child); }
+        public void AddChild(TreeBuilder currentAST, TokenSets.SyntaxNode child) { addASTChild(currentAST, child); }
 
-        /// <summary>makeASTRoot: the node becomes the root, the tree so far its children.</summary>
-        public void U(TreeBuilder currentAST, TokenSets.SyntaxNode root)
+        /// <summary>The node becomes the root, the tree so far its children.</summary>
+        public void makeASTRoot(TreeBuilder currentAST, TokenSets.SyntaxNode root)
         {
             if (root != null)
             {
-                root.addChild(currentAST.B);
-                currentAST.C = currentAST.B;
-                currentAST.D();
-                currentAST.B = root;
+                root.addChild(currentAST.root);
+                currentAST.child = currentAST.root;
+                currentAST.advanceChildToEnd();
+                currentAST.root = root;
             }
         }
 
-        public void makeASTRoot(TreeBuilder currentAST, TokenSets.SyntaxNode root) { U(currentAST, root); }
-        public void BecomeRoot(TreeBuilder currentAST, TokenSets.SyntaxNode root) { U(currentAST, root); }
-        public void MakeRoot(TreeBuilder currentAST, TokenSets.SyntaxNode root) { U(currentAST, root); }
+        public void BecomeRoot(TreeBuilder currentAST, TokenSets.SyntaxNode root) { makeASTRoot(currentAST, root); }
+        public void MakeRoot(TreeBuilder currentAST, TokenSets.SyntaxNode root) { makeASTRoot(currentAST, root); }
 
-        /// <summary>make: the first node becomes the root of the others.</summary>
-        public TokenSets.SyntaxNode T(TokenSets.SetTable.SubtreeBuilder nodes)
+        /// <summary>The first node becomes the root of the others.</summary>
+        public TokenSets.SyntaxNode make(TokenSets.SetTable.SubtreeBuilder nodes)
         {
             TokenSets.SyntaxNode root = nodes.array[0];
             TokenSets.SyntaxNode tail = null;
