@@ -216,7 +216,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                 }
             }
         }
-        if ( _createToken && (null == _token) && (type != Token.F) ) {
+        if ( _createToken && (null == _token) && (type != Token.SKIP) ) {
             _token = makeToken(type);
             _token.setText(text.ToString(_begin, text.Length - _begin));
         }
@@ -232,7 +232,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             type = NewlineKind;
             text = new StringBuilder("End");
         }
-        if ( _createToken && (null == _token) && (type != Token.F) ) {
+        if ( _createToken && (null == _token) && (type != Token.SKIP) ) {
             _token = makeToken(type);
             _token.setText(text.ToString(_begin, text.Length - _begin));
         }
@@ -351,7 +351,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
                 text = new StringBuilder("End");
             }
         }
-        if ( _createToken && (null == _token) && (type != Token.F) ) {
+        if ( _createToken && (null == _token) && (type != Token.SKIP) ) {
             _token = makeToken(type);
             _token.setText(text.ToString(_begin, text.Length - _begin));
         }

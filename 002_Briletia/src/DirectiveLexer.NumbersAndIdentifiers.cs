@@ -198,7 +198,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 		{
 			match('&');
 		}
-		if (createToken && token == null && tokenType != Common.Token.F)
+		if (createToken && token == null && tokenType != Common.Token.SKIP)
 		{
 			token = makeToken(tokenType);
 			token.setText(base.text.ToString(start, base.text.Length - start));
@@ -259,7 +259,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 			throw new Common.InvalidCharException(LA(1), getFilename(), getLine(), getColumn());
 		}
 
-		if (createToken && token == null && tokenType != Common.Token.F)
+		if (createToken && token == null && tokenType != Common.Token.SKIP)
 		{
 			token = makeToken(tokenType);
 			token.setText(base.text.ToString(start, base.text.Length - start));
@@ -297,7 +297,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 				throw new Common.InvalidCharException(LA(1), getFilename(), getLine(), getColumn());
 		}
 
-		if (createToken && token == null && tokenType != Common.Token.F)
+		if (createToken && token == null && tokenType != Common.Token.SKIP)
 		{
 			token = makeToken(tokenType);
 			token.setText(base.text.ToString(start, base.text.Length - start));
@@ -412,7 +412,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 			throw new Common.InvalidCharException(LA(1), getFilename(), getLine(), getColumn());
 		}
 
-		if (createToken && token == null && tokenType != Common.Token.F)
+		if (createToken && token == null && tokenType != Common.Token.SKIP)
 		{
 			token = makeToken(tokenType);
 			token.setText(base.text.ToString(start, base.text.Length - start));

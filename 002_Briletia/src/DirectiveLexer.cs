@@ -78,7 +78,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
         }
 
         ReadNewlineCr(false);
-        if (createToken && token == null && tokenType != Token.F) {
+        if (createToken && token == null && tokenType != Token.SKIP) {
             token = base.makeToken(tokenType);
             token.setText(base.text.ToString(start, base.text.Length - start));
         }
@@ -155,7 +155,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             }
         }
 
-        if (createToken && token == null && tokenType != Token.F) {
+        if (createToken && token == null && tokenType != Token.SKIP) {
             token = base.makeToken(tokenType);
             token.setText(base.text.ToString(start, base.text.Length - start));
         }
@@ -235,7 +235,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             throw new InvalidCharException(base.LA(1), base.getFilename(), base.getLine(), base.getColumn());
         }
 
-        if (createToken && token == null && tokenType != Token.F) {
+        if (createToken && token == null && tokenType != Token.SKIP) {
             token = base.makeToken(tokenType);
             token.setText(base.text.ToString(start, base.text.Length - start));
         }
@@ -264,7 +264,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             base.text.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 1493511549)));
         }
 
-        if (createToken && token == null && tokenType != Token.F) {
+        if (createToken && token == null && tokenType != Token.SKIP) {
             token = base.makeToken(tokenType);
             token.setText(base.text.ToString(start, base.text.Length - start));
         }
@@ -328,7 +328,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             base.text.Length = start;
             base.text.Append(text);
         }
-        if (createToken && token == null && tokenType != Token.F) {
+        if (createToken && token == null && tokenType != Token.SKIP) {
             token = base.makeToken(tokenType);
             token.setText(base.text.ToString(start, base.text.Length - start));
         }
@@ -359,7 +359,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             base.text.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 1971901993)) + prefix);
         }
 
-        if (createToken && token == null && tokenType != Token.F) {
+        if (createToken && token == null && tokenType != Token.SKIP) {
             token = base.makeToken(tokenType);
             token.setText(base.text.ToString(start, base.text.Length - start));
         }
@@ -388,7 +388,7 @@ public partial class DirectiveLexer : ScannerBase, IBoardSource {
             base.text.Append(string.Intern(StringDecoder.cc381ffa3ede662f("", 788781061)));
         }
 
-        if (createToken && token == null && tokenType != Token.F) {
+        if (createToken && token == null && tokenType != Token.SKIP) {
             token = base.makeToken(tokenType);
             token.setText(base.text.ToString(start, base.text.Length - start));
         }

@@ -277,7 +277,7 @@ namespace App.Labels
 				selected = System.Array.CreateInstance(typeof(object), rowCount, columnCount);
 				CollectionHelper.CopyRow(ref header, 0, table, 0);
 				for (column = 0; column < columnCount; column++) {
-					sourceColumn = CollectionHelper.K(header, columnNames[column]);
+					sourceColumn = CollectionHelper.ColumnIndex(header, columnNames[column]);
 					CollectionHelper.CopyColumn(ref selected, column, table, sourceColumn);
 				}
 				table = null;

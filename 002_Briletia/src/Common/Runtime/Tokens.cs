@@ -8,8 +8,8 @@ namespace Common
     public class Token
     {
         /// <summary>Type of a token the scanner skips (ANTLR Token.SKIP).</summary>
-        public const int F = -1;
-        public const int InvalidType = F;
+        public const int SKIP = -1;
+        public const int InvalidType = SKIP;
         internal const int EofType = 1;
 
         protected int type;

@@ -2,7 +2,7 @@ namespace App.Labels
 {
 	public partial class CollectionHelper
 	{
-		public static int K(System.Array header, string name)
+		public static int ColumnIndex(System.Array header, string name)
 		{
 			int result, columns, column;
 			result = -1;
