@@ -227,7 +227,7 @@ namespace VbToCs
 
         #region Core Methods
 
-        private bool Do()
+        private bool RunStage()
         {
             bool bMore = true;
             switch (this.Stage)
@@ -331,7 +331,7 @@ namespace VbToCs
         /// </summary>
         public void RunToCompletion()
         {
-            while (Do()) ;
+            while (RunStage()) ;
         }
 
         ///<summary>

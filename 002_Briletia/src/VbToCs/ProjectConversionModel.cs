@@ -113,7 +113,7 @@ namespace VbToCs
 				if (s.EndsWith(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1967152196)))
 				{
 					dr.BeginEdit();
-					dr["Version"] = L(s);
+					dr["Version"] = CSharpPath(s);
 					dr.EndEdit();
 				}
 			}
@@ -138,7 +138,7 @@ namespace VbToCs
 			{
 				string relPath = file["RelPath"].ToString();
 				if (HasColumn(file, "DependentUpon") && file["DependentUpon"].ToString().EndsWith(".vb"))
-					file["DependentUpon"] = L(file["DependentUpon"].ToString());
+					file["DependentUpon"] = CSharpPath(file["DependentUpon"].ToString());
 				if (Array.IndexOf(files, file) < 0)
 					continue;
 
@@ -157,7 +157,7 @@ namespace VbToCs
 				step.FileEnded += new FileConversionStep.FileFinishHandler(RaiseFileEnded);
 				step.RunToCompletion();
 				addVBReference = addVBReference || step.AddVBReference;
-				file["RelPath"] = L(relPath);
+				file["RelPath"] = CSharpPath(relPath);
 			}
 
 			if (!addVBReference)

@@ -67,13 +67,13 @@ namespace VbToCs
 
         private string GetInputFileName()
         {
-            return this.L(this.InputPath);
+            return this.CSharpPath(this.InputPath);
         }
 
         /// <summary>
         /// Gives the C# counterpart of a VB file path (.vb -> .cs, .vbproj -> .csproj)
         /// </summary>
-        protected string L(string path)
+        protected string CSharpPath(string path)
         {
             return System.IO.Path.ChangeExtension(path, System.IO.Path.GetExtension(path).Replace(string.Intern("vb"), string.Intern("cs")));
         }
