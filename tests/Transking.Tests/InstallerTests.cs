@@ -21,22 +21,18 @@ namespace Transking.Tests
             return installer;
         }
 
-        [Fact]
-        public void InstallRegistersTranskingWithCodebaseInDestPath()
+        // Runs the test on a new install folder, with regasm found through "path"; the folder holds Transking.dll or not.
+        private static void InDestPath(bool withTransking, Action<string> test)
         {
             string dest = Path.Combine(Path.GetTempPath(), "InstallerTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dest);
-            File.Copy(Path.Combine(Bin, "Transking.dll"), Path.Combine(dest, "Transking.dll"));
+            if (withTransking)
+                File.Copy(Path.Combine(Bin, "Transking.dll"), Path.Combine(dest, "Transking.dll"));
             string path = Environment.GetEnvironmentVariable("path");
             Environment.SetEnvironmentVariable("path", "/nonexistent;" + Bin);
             try
             {
-                InstallerFor(dest).Install(new Hashtable());
-
-                // Install returns when regasm has ended.
-                string record = File.ReadAllText(Path.Combine(dest, "regasm.log"));
-                Assert.Equal("folder=" + dest + "\tassembly=" + Path.Combine(dest, "Transking.dll")
-                    + "\tcodebase=yes\targs=/nologo /silent /codebase Transking.dll\n", record);
+                test(dest);
             }
             finally
             {
@@ -46,22 +42,24 @@ namespace Transking.Tests
         }
 
         [Fact]
+        public void InstallRegistersTranskingWithCodebaseInDestPath()
+        {
+            InDestPath(true, dest =>
+            {
+                InstallerFor(dest).Install(new Hashtable());
+
+                // Install returns when regasm has ended.
+                string record = File.ReadAllText(Path.Combine(dest, "regasm.log"));
+                Assert.Equal("folder=" + dest + "\tassembly=" + Path.Combine(dest, "Transking.dll")
+                    + "\tcodebase=yes\targs=/nologo /silent /codebase Transking.dll\n", record);
+            });
+        }
+
+        [Fact]
         public void InstallFailsWhenRegasmFails()
         {
             // No Transking.dll in DestPath: regasm exits with an error, and so does the install.
-            string dest = Path.Combine(Path.GetTempPath(), "InstallerTests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dest);
-            string path = Environment.GetEnvironmentVariable("path");
-            Environment.SetEnvironmentVariable("path", Bin);
-            try
-            {
-                Assert.Throws<InstallException>(() => InstallerFor(dest).Install(new Hashtable()));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("path", path);
-                Directory.Delete(dest, true);
-            }
+            InDestPath(false, dest => Assert.Throws<InstallException>(() => InstallerFor(dest).Install(new Hashtable())));
         }
 
         [Fact]
