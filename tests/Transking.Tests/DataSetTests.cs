@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using VbToCs;
 using Xunit;
 
@@ -28,6 +29,19 @@ namespace Transking.Tests
             var statement = readModule.GetStatementsRows().Single();
             Assert.Equal("On Error Resume Next", statement.StatementText);
             Assert.Equal(-1, statement.StatementLineNumber);
+        }
+
+        [Fact]
+        public void ProjectReportSurvivesBinarySerialization()
+        {
+            var report = new ProjectDataSet();
+            report.VBProject.AddVBProjectRow("Project1.vbp", report.VSSolution.AddNewVSSolutionRow());
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, report);
+            stream.Position = 0;
+
+            var back = (ProjectDataSet)new BinaryFormatter().Deserialize(stream);
+            Assert.Equal("Project1.vbp", back.VSSolution[0].GetVBProjectRows().Single().VBSource);
         }
 
         [Fact]

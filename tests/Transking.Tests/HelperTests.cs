@@ -1,4 +1,8 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
 using App.Labels;
+using VbToCs;
 using Xunit;
 
 namespace Transking.Tests
@@ -25,6 +29,54 @@ namespace Transking.Tests
             Assert.Equal(25.0, ValueConverter.Percentage(1, 4));
             Assert.False(CoreUtilities.IsNotEmpty(0.0));
             Assert.True(CoreUtilities.IsNotEmpty(2.0));
+            Assert.True(ValueConverter.IsEither(2, 1, 2));
+            Assert.True(ValueConverter.IsEither(new string('a', 2), "aa", "b"));
+            Assert.False(ValueConverter.IsEither(3, 1, 2));
+        }
+
+        public class Row
+        {
+            public string Name;
+            public string Label { get { return Name; } }
+        }
+
+        [Fact]
+        public void SqlTextSeparatorHelpersReadOneCharacterAtATime()
+        {
+            Assert.Equal("ab", SqlText.TrimSeparators(" ab "));
+            Assert.Equal(3, SqlText.SkipSeparators("abcd", 3, 4));
+        }
+
+        [Fact]
+        public void CollectionHelperReadsEachItemsFieldAndPastesABlockOfRows()
+        {
+            ArrayList names = CollectionHelper.CollectFieldValues(new[] { new Row { Name = "a" }, new Row { Name = "b" } }, "Name");
+            Assert.Equal(new object[] { "a", "b" }, names.ToArray());
+
+            Array table = new object[3, 2];
+            CollectionHelper.PasteBlock(ref table, 1, new[,] { { "a", "b" }, { "c", "d" } });
+            Assert.Null(table.GetValue(0, 0));
+            Assert.Equal("a", table.GetValue(1, 0));
+            Assert.Equal("d", table.GetValue(2, 1));
+        }
+
+        [Fact]
+        public void DottedNameParserRetriesWithoutHashMarksOnlyWhenNothingMatches()
+        {
+            var parser = new DottedNameParser("a#b");
+            Assert.Equal("ab", parser.Replace(new ArrayList { "x", "ab" }, false));
+            Assert.Equal("a#b", parser.CurrentString);
+        }
+
+        [Fact]
+        public void TypeMemberCacheNamesEachOverloadGroupAfterItsMember()
+        {
+            var cache = new TypeMemberCache(new HybridDictionary(true));
+            cache.LoadAssembly(typeof(Row).Assembly.GetName().Name);
+            cache.SelectGroup("Label");
+            Assert.Equal("Label", cache.get_Name());
+            cache.SelectGroup("get_Label");
+            Assert.Equal("get_Label", cache.get_Name());
         }
 
         [Fact]

@@ -82,7 +82,7 @@ namespace VbToCs
             string strSchema;
             global::System.Data.DataSet ds;
             global::System.Runtime.Serialization.SerializationInfo serializationInfo = info;
-            string keySchema = global::System.String.Intern(@"Vb6_conversion\Source_Code\Vb6_Conversion_D.xsd");
+            string keySchema = global::System.String.Intern("XmlSchema");
             global::System.Type typeDataSet = typeof(string);
             strSchema = (string)serializationInfo.GetValue(keySchema, typeDataSet);
             if ((strSchema != null))

@@ -191,7 +191,7 @@ namespace VbToCs
 			{
 				MethodDefine1.Null();
 				long entry = XenoCode.User.Profile.Profile.OnEntry(1775);
-				name = ((object) member).GetType().Name;
+				name = member.Name;
 				functionGroup = member.ReflectedType.Name;
 				this.AddOverload(new MemberInfoRecord(type, member));
 				XenoCode.User.Profile.Profile.OnExit(entry);
@@ -200,7 +200,7 @@ namespace VbToCs
 			{
 				MethodDefine1.Null();
 				long entry = XenoCode.User.Profile.Profile.OnEntry(1776);
-				name = ((object) member).GetType().Name;
+				name = member.Name;
 				functionGroup = member.ReflectedType.Name;
 				this.AddOverload(new MemberInfoRecord(type, member));
 				XenoCode.User.Profile.Profile.OnExit(entry);

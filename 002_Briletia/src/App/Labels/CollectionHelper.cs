@@ -22,7 +22,7 @@ namespace App.Labels
 			System.Collections.ArrayList result;
 			result = new System.Collections.ArrayList();
 			foreach (object item in items) {
-				result.Add(item.GetType().InvokeMember(fieldName, System.Reflection.BindingFlags.GetField, null, null, null));
+				result.Add(item.GetType().InvokeMember(fieldName, System.Reflection.BindingFlags.GetField, null, item, null));
 			}
 			return result;
 		}
@@ -43,7 +43,7 @@ namespace App.Labels
 			CollectionHelper.CopyRowRange(ref target, row, 0, source, sourceRow, 0, source.GetLength((int) 1));
 		}
 
-		public static void PasteBlock(ref System.Array target, int rowOffset, string[] source)
+		public static void PasteBlock(ref System.Array target, int rowOffset, string[,] source)
 		{
 			int columns, rows, column, row;
 			columns = source.GetLength(1);

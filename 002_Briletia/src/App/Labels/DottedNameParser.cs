@@ -261,7 +261,7 @@ namespace App.Labels
 
 			newValue = FindMatch(pOldValues, pCapsLock);
 
-			if (SqlText.HasValue(newValue))
+			if (SqlText.IsEmpty(newValue))
 			{
 				ownStack = new ValueStack();
 				ownStack.Add(this.CurrentString);

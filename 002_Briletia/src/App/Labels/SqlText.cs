@@ -55,7 +55,7 @@ namespace App.Labels
 
         public static int SkipSeparators(string text, int start, int end)
         {
-            for (; start < end && IsSeparator(Between(text, start, 1)); start++)
+            for (; start < end && IsSeparator(Mid(text, start, 1)); start++)
             {
             }
 
@@ -365,20 +365,20 @@ namespace App.Labels
             int length;
             result = text.Trim();
             length = result.Length;
-            index = 1;
+            index = 0;
             while (index < length && IsSeparator(result[index].ToString()))
             {
                 index++;
             }
 
-            if (index > 1)
+            if (index > 0)
             {
                 result = FromIndex(result, index);
                 length = result.Length;
             }
 
             index = length;
-            while (index > 1 && IsSeparator(result[index].ToString()))
+            while (index > 0 && IsSeparator(result[index - 1].ToString()))
             {
                 index--;
             }

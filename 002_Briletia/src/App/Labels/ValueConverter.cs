@@ -43,9 +43,9 @@ namespace App.Labels
 
 		public static bool IsEither(object value, object first, object second)
 		{
-			if (value != first)
+			if (!object.Equals(value, first))
 			{
-				return value == second;
+				return object.Equals(value, second);
 			}
 			return true;
 		}
