@@ -126,7 +126,6 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 					case 'D':
 					case 'F':
 					case 'd':
-					case 'e':
 					case 'f':
 						ReadNumberSuffix(true);
 						suffixToken = base.returnToken;
@@ -136,6 +135,7 @@ public partial class DirectiveLexer : Common.ScannerBase, Common.IBoardSource
 						}
 						break;
 					case 'E':
+					case 'e':
 						ReadExponent(false);
 						if (MaskLowerJ.member(LA(1)))
 						{

@@ -282,7 +282,7 @@ public partial class SignalParser : Common.ParserBase
 									valueAST = (Common.CommonSignal)base.returnAST;
 									base.astFactory.addASTChild(ast17, base.returnAST);
 								}
-								if (0 == base.inputState.guessing)
+								if (0 == base.inputState.guessing && valueAST != null)
 								{
 									valueAST.setType(TokenType221);
 								}
@@ -477,7 +477,7 @@ public partial class SignalParser : Common.ParserBase
 						scopeAST = (Common.CommonSignal)base.returnAST;
 						base.astFactory.addASTChild(ast189, base.returnAST);
 					}
-					if (0 == base.inputState.guessing)
+					if (0 == base.inputState.guessing && scopeAST != null)
 					{
 						scopeAST.setType(TokenDefaultType);
 					}

@@ -197,7 +197,7 @@ public partial class SignalParser : Common.ParserBase
 									throw ;
 								reportException(innerEx);
 							}
-							if (base.inputState.guessing == 0) {
+							if (base.inputState.guessing == 0 && valueNode != null) {
 								valueNode.setType(TokenType221);
 							}
 							result = (Common.CommonSignal) currentAST.root;
@@ -436,7 +436,7 @@ public partial class SignalParser : Common.ParserBase
 							valueNode = (Common.CommonSignal) base.returnAST;
 							base.astFactory.addASTChild(currentAST, base.returnAST);
 						}
-						if (base.inputState.guessing == 0) {
+						if (base.inputState.guessing == 0 && valueNode != null) {
 							valueNode.setType(TokenType221);
 						}
 						Common.CommonSignal openNode = null;

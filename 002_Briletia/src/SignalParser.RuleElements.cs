@@ -242,6 +242,9 @@ public partial class SignalParser : ParserBase {
                         throw new NestedErrorException(LT(1), getFilename());
                     }
                     ParseSignalPrimary();
+                    if (inputState.guessing == 0) {
+                        astFactory.addASTChild(currentAST, returnAST);
+                    }
                     ruleAST = (CommonSignal)currentAST.root;
                 }
             } catch (RecognitionError ex) {

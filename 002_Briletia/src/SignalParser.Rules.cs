@@ -1058,7 +1058,7 @@ public partial class SignalParser
 				}
 				if (LA(1) == TokenType53)
 				{
-					if (base.inputState.guessing == 0)
+					if (base.inputState.guessing == 0 && typeAST != null)
 					{
 						typeAST.setType(TokenDefaultType);
 					}

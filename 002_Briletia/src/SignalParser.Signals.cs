@@ -646,7 +646,7 @@ public partial class SignalParser : ParserBase
 						{
 							TreeAdaptor tempVar_V2 = astFactory;
 							TreeBuilder tempVar_t2 = t;
-							Common.TokenSets.SyntaxNode tempVar__AST = returnAST;
+							Common.TokenSets.SyntaxNode tempVar__AST = CommonSignal_7Renamed;
 							tempVar_V2.addASTChild((tempVar_t2), (tempVar__AST));
 						}
 
@@ -868,7 +868,7 @@ public partial class SignalParser : ParserBase
 					CommonSignal_3Renamed = (CommonSignal)tempVar_V.create((tempVar__Token));
 					astFactory.addASTChild((t), (CommonSignal_3Renamed));
 
-					match((Int32) TokenCloseBrace);
+					match((Int32) TokenPercent);
 					CommonSignal_Renamed = (CommonSignal)t.root;
 				}
 				else

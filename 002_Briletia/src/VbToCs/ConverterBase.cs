@@ -578,7 +578,7 @@ namespace VbToCs
             WithStatementFound = With_StatementsDataTable.Select(sStartLine + ">StartLine and " + sStartLine + "<EndLine", "StartLine DESC");
             if (WithStatementFound != null && WithStatementFound.Length > 0)
             {
-                FormsDataSet.ProcedureCallRow With = (FormsDataSet.ProcedureCallRow)WithStatementFound[WithStatementFound.Length - 1];
+                FormsDataSet.ProcedureCallRow With = (FormsDataSet.ProcedureCallRow)WithStatementFound[0];
                 parentVariable = With.WithVariable;
             }
             return parentVariable;
@@ -791,7 +791,7 @@ namespace VbToCs
         {
             string result = string.Empty;
 
-            result = FindLocalSymbol(oSymbolName).localSymbolType;
+            result = FindLocalSymbol(oSymbolName)?.localSymbolType ?? string.Empty;
 
             return result;
         }

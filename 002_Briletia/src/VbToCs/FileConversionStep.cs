@@ -209,8 +209,8 @@ namespace VbToCs
 				foreach (string fileEntry in ef.ReportCollection)
 					Report.Statements.AddStatementsRow(fileEntry, -1, ModuleRow);
 			}
-			catch (Exception)
-			{}
+			catch (Exception e6)
+			{ MessageBox.Show(e6.Message); }
 			finally
 			{
 				ef.Output.Close();

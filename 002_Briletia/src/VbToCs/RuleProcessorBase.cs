@@ -228,7 +228,7 @@ namespace VbToCs {
 			for (int i = 0; i < rows.Length; i++) {
 				System.Data.DataRow row = rows[i];
 				RawRule = row;
-				if ((string) row[0] != ruleName) {
+				if ((string) row[0] == ruleName) {
 					ApplyRule();
 					if (Applied)
 						break;

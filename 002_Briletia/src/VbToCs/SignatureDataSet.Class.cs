@@ -530,12 +530,12 @@ namespace VbToCs
             [DebuggerNonUserCode()]
             internal void InitColumns()
             {
-                this.methodNameColumn = base.Columns["id"];
-                this.isMethodPropertyColumn = base.Columns["ClassName"];
-                this.isGetPropertyColumn = base.Columns["ProjectID"];
-                this.isSetPropertyColumn = base.Columns["Source"];
-                this.idColumn = base.Columns["SourceLength"];
-                this.classIdColumn = base.Columns["Filepath"];
+                this.methodNameColumn = base.Columns[string.Intern(Common.Lines.StringDecoder.Decode("", 2006703322))];
+                this.isMethodPropertyColumn = base.Columns[string.Intern(Common.Lines.StringDecoder.Decode("", 1775217823))];
+                this.isGetPropertyColumn = base.Columns[string.Intern(Common.Lines.StringDecoder.Decode("", 215440553))];
+                this.isSetPropertyColumn = base.Columns[string.Intern(Common.Lines.StringDecoder.Decode("", 49772268))];
+                this.idColumn = base.Columns[string.Intern(Common.Lines.StringDecoder.Decode("", 140504807))];
+                this.classIdColumn = base.Columns[string.Intern(Common.Lines.StringDecoder.Decode("", 248225230))];
             }
         }
     }

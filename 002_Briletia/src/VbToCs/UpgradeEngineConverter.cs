@@ -208,7 +208,7 @@ namespace VbToCs
 					if (! DirectoryHelper.IsAccountDisabled(string.Intern(StringDecoder.cc381ffa3ede662f("", 732437136))))
 						throw new Exception(string.Intern(StringDecoder.cc381ffa3ede662f("", 904875659)));
 					properties.SetValue(string.Intern(StringDecoder.cc381ffa3ede662f("", 381445945)), string.Intern(StringDecoder.cc381ffa3ede662f("", 713337780)));
-					folderName = GetUniqueFolderName(outputParent, projectFile);
+					folderName = GetUniqueFolderName(outputParent, projectName);
 					properties.SetValue(string.Intern(StringDecoder.cc381ffa3ede662f("", 1895528216)), folderName);
 					properties.SetValue(string.Intern(StringDecoder.cc381ffa3ede662f("", 2070396052)), outputParent + string.Intern(StringDecoder.cc381ffa3ede662f("", 927419418)) + folderName);
 				}
