@@ -891,6 +891,10 @@ public partial class SignalParser : ParserBase
 							throw new NestedErrorException(LT(1), getFilename());
 						}
 						ParseSignalSuffix2();
+						if (inputState.guessing == 0)
+						{
+							astFactory.addASTChild((t), (returnAST));
+						}
 
 						CommonSignal_Renamed = (CommonSignal)t.root;
 					}

@@ -20,6 +20,8 @@ namespace Transking.Tests
             Assert.False(ValueConverter.ToBoolean(0.0));
             Assert.True(ValueConverter.ToBoolean("True"));
             Assert.False(ValueConverter.ToBoolean("False"));
+            Assert.False(ValueConverter.ToBoolean("false"));
+            Assert.False(ValueConverter.ToBoolean(""));
             Assert.True(ValueConverter.ToBoolean(2));
             Assert.Equal(1, ValueConverter.ToInt(true));
             Assert.Equal(7, ValueConverter.ToInt("7"));
@@ -58,6 +60,20 @@ namespace Transking.Tests
             Assert.Null(table.GetValue(0, 0));
             Assert.Equal("a", table.GetValue(1, 0));
             Assert.Equal("d", table.GetValue(2, 1));
+        }
+
+        [Fact]
+        public void CollectionHelperJoinsEndWithoutASeparatorWhenTheLastItemIsSkipped()
+        {
+            Assert.Equal(CollectionHelper.JoinItems(new ArrayList { "a", "b" }, -1, false, false), CollectionHelper.JoinItems(new ArrayList { "a", "b", "c" }, 2, false, false));
+            Assert.Equal(CollectionHelper.JoinPairsExcept(new ArrayList { "a", "b" }, new ArrayList { 1, 2 }, "z"), CollectionHelper.JoinPairsExcept(new ArrayList { "a", "b", "c" }, new ArrayList { 1, 2, 3 }, "c"));
+        }
+
+        [Fact]
+        public void CoreUtilitiesReturnNothingForAnEmptyGuidListOrAMissingApplication()
+        {
+            Assert.Null(CoreUtilities.ToGuidArray(""));
+            Assert.Null(CoreUtilities.GetRegistryLocation("Transking.Tests.NoSuchApplication"));
         }
 
         [Fact]

@@ -81,6 +81,8 @@ namespace VbToCs
 			}
 		}
 
+		private bool upgraded;
+
 		public UpgradeEngineConverter(string inputPath, string outputPath): base(inputPath, outputPath) { }
 
 		#region Overrides
@@ -88,12 +90,14 @@ namespace VbToCs
 		protected override void CreateReport()
 		{
 			this.DeleteOutputDirectory();
-			UpgradeProject(InputPath, OutputPath);
+			upgraded = UpgradeProject(InputPath, OutputPath);
 		}
 
 		protected override void FinishConversion()
 		{
 			RestoreFromBackup();
+			if (!upgraded)
+				throw new InvalidOperationException("The upgrade engine could not upgrade " + InputPath);
 		}
 		#endregion
 
@@ -235,7 +239,8 @@ namespace VbToCs
 			#endregion
 			try
 			{
-				PrepareProperties(inputPath, properties);
+				if (!PrepareProperties(inputPath, properties))
+					return false;
 				if (outputPath.Trim().Length > 0)
 					properties.SetValue(string.Intern(StringDecoder.cc381ffa3ede662f("", 1449582839)), outputPath);
 				string upgradeDirectory = properties.GetValue(string.Intern(StringDecoder.cc381ffa3ede662f("", 115461241)));

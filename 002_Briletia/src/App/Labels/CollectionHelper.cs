@@ -137,7 +137,7 @@ namespace App.Labels
 			for (count = names.Count, index = 0; index < count; ++index) {
 				if ((string) names[index] != excluded) {
 					result = result + SqlText.FormatCondition((string) names[index], values[index]);
-					if (CollectionHelper.IsBeforeLast(index, count)) {
+					if (CollectionHelper.IsBeforeLast(index, (string) names[count - 1] == excluded ? count - 1 : count)) {
 						result += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1924742856));
 					}
 				}
@@ -239,7 +239,7 @@ namespace App.Labels
 				else {
 					result += SqlText.ToSafeString(items[index]);
 				}
-				if (CollectionHelper.IsBeforeLast(index, count)) {
+				if (CollectionHelper.IsBeforeLast(index, skipIndex == count - 1 ? count - 1 : count)) {
 					result += string.Intern(Common.Lines.StringDecoder.cc381ffa3ede662f("", 1437544806));
 				}
 			}

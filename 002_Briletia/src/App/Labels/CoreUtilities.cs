@@ -17,8 +17,8 @@ namespace App.Labels
 		public static string GetRegistryLocation(string SName)
 		{
 			string nodeLocation = null;
-			RegistryKey subKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(REGLOCATION + SName);
-			nodeLocation = (string)subKey.GetValue(REGNODELOCATION);
+			using (RegistryKey subKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(REGLOCATION + SName))
+				nodeLocation = (string)subKey?.GetValue(REGNODELOCATION);
 			return nodeLocation;
 		}
 
@@ -82,7 +82,7 @@ namespace App.Labels
 			char[] tokenSeporater = {','};
 			string[] tokenCollerction = null;
 
-			tokenCollerction = stringValue.Split(tokenSeporater);
+			tokenCollerction = stringValue.Split(tokenSeporater, StringSplitOptions.RemoveEmptyEntries);
 
 			if (tokenCollerction.Length > 0)
 			{

@@ -99,7 +99,7 @@ namespace App.Labels
 					}
 					else
 					{
-						result = (string)value != "False";
+						result = (string)value != "" && !string.Equals((string)value, "False", StringComparison.OrdinalIgnoreCase);
 					}
 					break;
 				case "Int32":
